@@ -1,0 +1,102 @@
+using System;
+using ProtoBuf.Meta;
+
+namespace Mist
+{
+	namespace Common
+    {
+        sealed public partial class ProtocolSerializer : TypeModel
+        {
+		private static global::Mist.Common.S2C_SendFriendGift Read(global::Mist.Common.S2C_SendFriendGift value, global::ProtoBuf.ProtoReader source)
+		{
+			int num;
+			// A field header of zero or less ends the message.
+			while ((num = source.ReadFieldHeader()) > 0)
+			{
+				switch (num)
+				{
+					case 1:
+						// The instance is created only once a field arrives and is registered with
+						// the reader before any field is assigned.
+						if (value == null) { var __tmp = new global::Mist.Common.S2C_SendFriendGift(); global::ProtoBuf.ProtoReader.NoteObject(__tmp, source); value = __tmp; }
+						global::Mist.Common.NetResult rvalue1 = default(global::Mist.Common.NetResult);
+						int valuetmp1 = source.ReadInt32();
+						// A result code missing from NetResult throws instead of being stored as a
+						// raw number, so a newer server code fails the whole read.
+						if (global::System.Enum.IsDefined(typeof(global::Mist.Common.NetResult), valuetmp1))
+							rvalue1 = (global::Mist.Common.NetResult) valuetmp1;
+						else
+							source.ThrowEnumException(typeof(global::Mist.Common.NetResult), valuetmp1);
+						value.res = rvalue1;
+						break;
+					case 2:
+						if (value == null) { var __tmp = new global::Mist.Common.S2C_SendFriendGift(); global::ProtoBuf.ProtoReader.NoteObject(__tmp, source); value = __tmp; }
+						long vlong2 = source.ReadInt64();
+						value.friend_id = vlong2;
+						break;
+					case 3:
+						if (value == null) { var __tmp = new global::Mist.Common.S2C_SendFriendGift(); global::ProtoBuf.ProtoReader.NoteObject(__tmp, source); value = __tmp; }
+						int vint3 = source.ReadInt32();
+						value.send_time = vint3;
+						break;
+					case 4:
+						if (value == null) { var __tmp = new global::Mist.Common.S2C_SendFriendGift(); global::ProtoBuf.ProtoReader.NoteObject(__tmp, source); value = __tmp; }
+						int vint4 = source.ReadInt32();
+						value.curr_friend_point = vint4;
+						break;
+					default:
+						if (value == null) { var __tmp = new global::Mist.Common.S2C_SendFriendGift(); global::ProtoBuf.ProtoReader.NoteObject(__tmp, source); value = __tmp; }
+						// Unknown field numbers are kept on the object rather than dropped.
+						source.AppendExtensionData(value);
+						break;
+				}
+			}
+			// A message with no fields still yields a new instance, so this never returns null.
+			if (value == null) { var __tmp = new global::Mist.Common.S2C_SendFriendGift(); global::ProtoBuf.ProtoReader.NoteObject(__tmp, source); value = __tmp; }
+			return value;
+		}
+		private static void Write(global::Mist.Common.FriendSendTimeInfo obj, global::ProtoBuf.ProtoWriter dest)
+		{
+			// Only the exact FriendSendTimeInfo type is accepted; a subclass throws.
+			if (obj != null && obj.GetType() != typeof(global::Mist.Common.FriendSendTimeInfo))
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.Common.FriendSendTimeInfo), obj.GetType());
+			long val1 = obj.friend_id;
+			// Both fields are written even when zero.
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(val1, dest);
+			int val2 = obj.send_time;
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+			// Unknown fields kept while reading are written back after the known ones.
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+		}
+		private static global::Mist.Common.FriendSendTimeInfo Read(global::Mist.Common.FriendSendTimeInfo value, global::ProtoBuf.ProtoReader source)
+		{
+			int s = source.ReadFieldHeader();
+			while (s > 0)
+			{
+				switch (s)
+				{
+					case 1:
+						if (value == null) { var vt = new global::Mist.Common.FriendSendTimeInfo(); global::ProtoBuf.ProtoReader.NoteObject(vt, source); value = vt; }
+						long v1 = source.ReadInt64();
+						value.friend_id = v1;
+						break;
+					case 2:
+						if (value == null) { var vt = new global::Mist.Common.FriendSendTimeInfo(); global::ProtoBuf.ProtoReader.NoteObject(vt, source); value = vt; }
+						int v2 = source.ReadInt32();
+						value.send_time = v2;
+						break;
+					default:
+						if (value == null) { var vt = new global::Mist.Common.FriendSendTimeInfo(); global::ProtoBuf.ProtoReader.NoteObject(vt, source); value = vt; }
+						source.AppendExtensionData(value);
+						break;
+				}
+				s = source.ReadFieldHeader();
+			}
+			if (value == null) { var vt = new global::Mist.Common.FriendSendTimeInfo(); global::ProtoBuf.ProtoReader.NoteObject(vt, source); value = vt; }
+			return value;
+		}
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using Mist.Common;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class ProtocolSerializer : TypeModel
+{
+	private static S2C_Challenge_Duel_End_Fight Read(S2C_Challenge_Duel_End_Fight value, ProtoReader source)
+    {
+		NetResult res = default(NetResult);
+		// A zero header marks the end of this message, so the loop stops there.
+		for (int num; (num = source.ReadFieldHeader ()) > 0; ) {
+			if (num == 1) {
+				// The object is created only when a field arrives and is registered with the
+				// reader for reference tracking.
+				if (value == null) {
+					S2C_Challenge_Duel_End_Fight obj = new S2C_Challenge_Duel_End_Fight();
+					ProtoReader.NoteObject (obj, source);
+					value = obj;
+				}
+				int num2 = source.ReadInt32 ();
+				// Valid codes are 1 to 205 except 8; anything else throws instead of being stored.
+				if (num2 < 1 || num2 == 8 || num2 > 205) {
+					source.ThrowEnumException (typeof(NetResult), num2);
+				} else {
+					res = (NetResult)num2;
+				}
+				value.res = res;
+			} else if (num == 2) {
+				if (value == null) {
+					S2C_Challenge_Duel_End_Fight obj2 = new S2C_Challenge_Duel_End_Fight();
+					ProtoReader.NoteObject (obj2, source);
+					value = obj2;
+				}
+				int rank = source.ReadInt32 ();
+				value.rank = rank;
+			} else if (num == 4) {
+				if (value == null) {
+					S2C_Challenge_Duel_End_Fight obj3 = new S2C_Challenge_Duel_End_Fight();
+					ProtoReader.NoteObject (obj3, source);
+					value = obj3;
+				}
+				int curr_score = source.ReadInt32 ();
+				value.curr_score = curr_score;
+			} else if (num == 5) {
+				if (value == null) {
+					S2C_Challenge_Duel_End_Fight obj4 = new S2C_Challenge_Duel_End_Fight();
+					ProtoReader.NoteObject (obj4, source);
+					value = obj4;
+				}
+				int successive_win = source.ReadInt32 ();
+				value.successive_win = successive_win;
+			} else if (num == 6) {
+				if (value == null) {
+					S2C_Challenge_Duel_End_Fight obj5 = new S2C_Challenge_Duel_End_Fight();
+					ProtoReader.NoteObject (obj5, source);
+					value = obj5;
+				}
+				bool is_win = source.ReadBoolean ();
+				value.is_win = is_win;
+			} else if (num == 7) {
+				if (value == null) {
+					S2C_Challenge_Duel_End_Fight obj6 = new S2C_Challenge_Duel_End_Fight();
+					ProtoReader.NoteObject (obj6, source);
+					value = obj6;
+				}
+				int clear_time = source.ReadInt32 ();
+				value.clear_time = clear_time;
+			} else if (num == 8) {
+				if (value == null) {
+					S2C_Challenge_Duel_End_Fight obj7 = new S2C_Challenge_Duel_End_Fight();
+					ProtoReader.NoteObject (obj7, source);
+					value = obj7;
+				}
+				// Passing the existing asset lets a repeated field 8 merge into it, and a null
+				// result keeps the old one.
+				PlayerAsset playerAsset = value.player_asset;
+				// Start and End must pair so the nested read stays within its length.
+				SubItemToken token = ProtoReader.StartSubItem (source);
+				PlayerAsset value2 = ProtocolSerializer.Read (playerAsset, source);
+				ProtoReader.EndSubItem (token, source);
+				PlayerAsset playerAsset2 = value2;
+				if (playerAsset2 != null) {
+					value.player_asset = playerAsset2;
+				}
+			} else {
+				if (value == null) {
+					S2C_Challenge_Duel_End_Fight obj8 = new S2C_Challenge_Duel_End_Fight();
+					ProtoReader.NoteObject (obj8, source);
+					value = obj8;
+				}
+				// Field 3 and other unknown numbers are kept as extension data.
+				source.AppendExtensionData (value);
+			}
+		}
+		// An empty message still returns a new instance, never null.
+		if (value == null) {
+			S2C_Challenge_Duel_End_Fight obj9 = new S2C_Challenge_Duel_End_Fight();
+			ProtoReader.NoteObject (obj9, source);
+			value = obj9;
+		}
+        return value;
+    }
+}

@@ -1,0 +1,151 @@
+public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel {
+    private static Mist.Common.S2C_BuyShopItem Read(Mist.Common.S2C_BuyShopItem instance, global::ProtoBuf.ProtoReader source) {
+        Mist.Common.NetResult oneofResult = default(Mist.Common.NetResult);
+        int num;
+        // ReadFieldHeader returns 0 at the end of the message, so fields may arrive in any order
+        // and the loop stops only there.
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if ((object)instance == null) {
+                        // The new instance is registered with the reader before any field is
+                        // stored, so reference tracking sees it as soon as it exists.
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.S2C_BuyShopItem()), source);
+                    }
+                    var tokenEnum = source.ReadInt32();
+                    // Only codes 1 through 205 other than 8 are accepted; any other value,
+                    // including 0, makes the reader throw instead of storing an undefined result.
+                    if (tokenEnum >= 1 && tokenEnum <= 205 && tokenEnum != 8) {
+                        oneofResult = (Mist.Common.NetResult)tokenEnum;
+                    } else {
+                        source.ThrowEnumException(typeof(Mist.Common.NetResult), tokenEnum);
+                    }
+                    instance.res = oneofResult;
+                    continue;
+                }
+                case 2: {
+                    if ((object)instance == null) {
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.S2C_BuyShopItem()), source);
+                    }
+                    var __value = instance.changed_currency;
+                    if ((__value == null)) {
+                        __value = new global::System.Collections.Generic.List<Mist.Common.PlayerAsset>();
+                    }
+                    var __keyField = source.FieldNumber;
+                    // Consecutive entries with the same field number are read in one pass;
+                    // TryReadFieldHeader consumes the next header only when it repeats this field,
+                    // otherwise the outer loop reads it.
+                    do {
+                        // Each entry is length-delimited, and EndSubItem must pair with this token
+                        // so the reader resumes right after the entry.
+                        var __token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::Mist.Common.PlayerAsset oneof = Read((global::Mist.Common.PlayerAsset)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(__token, source); __value.Add(oneof);
+                    }
+                    while (source.TryReadFieldHeader(__keyField));
+                    continue;
+                }
+                case 3: {
+                    if ((object)instance == null) {
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.S2C_BuyShopItem()), source);
+                    }
+                    var __value = instance.changed_battery;
+                    if ((__value == null)) {
+                        __value = new global::System.Collections.Generic.List<Mist.Common.PlayerAsset>();
+                    }
+                    var __keyField = source.FieldNumber;
+                    do {
+                        var __token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::Mist.Common.PlayerAsset oneof = Read((global::Mist.Common.PlayerAsset)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(__token, source); __value.Add(oneof);
+                    }
+                    while (source.TryReadFieldHeader(__keyField));
+                    continue;
+                }
+                case 4: {
+                    if ((object)instance == null) {
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.S2C_BuyShopItem()), source);
+                    }
+                    var __value = instance.create_item;
+                    if ((__value == null)) {
+                        __value = new global::System.Collections.Generic.List<Mist.Common.ItemInfoArgs>();
+                    }
+                    var __keyField = source.FieldNumber;
+                    do {
+                        var __token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::Mist.Common.ItemInfoArgs oneof = Read((global::Mist.Common.ItemInfoArgs)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(__token, source); __value.Add(oneof);
+                    }
+                    while (source.TryReadFieldHeader(__keyField));
+                    continue;
+                }
+                case 5: {
+                    if ((object)instance == null) {
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.S2C_BuyShopItem()), source);
+                    }
+                    var __value = instance.equip_info_list;
+                    if ((__value == null)) {
+                        __value = new global::System.Collections.Generic.List<Mist.Common.EquipInfo>();
+                    }
+                    var __keyField = source.FieldNumber;
+                    do {
+                        var __token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::Mist.Common.EquipInfo oneof = Read((global::Mist.Common.EquipInfo)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(__token, source); __value.Add(oneof);
+                    }
+                    while (source.TryReadFieldHeader(__keyField));
+                    continue;
+                }
+                default: {
+                    if ((object)instance == null) {
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.S2C_BuyShopItem()), source);
+                    } source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                } break;
+            }
+        }
+        // An empty message still yields a new instance, so the caller never receives null.
+        if ((object)instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.S2C_BuyShopItem()), source);
+        }
+        return instance;
+    }
+
+    private static void Write(Mist.Common.C2S_BuyContentsShopItem instance, global::ProtoBuf.ProtoWriter source) {
+        // Only the exact type is written; a subclass is rejected rather than serialized without
+        // its extra fields.
+        if (instance.GetType() != typeof(Mist.Common.C2S_BuyContentsShopItem)) {
+            ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_BuyContentsShopItem), instance.GetType());
+        } {
+            var __value = instance.shop_item_id;
+            // The field is always written, even when zero; with id 0 that is the key byte 0x08 (1
+            // << 3 | varint) followed by one 0x00 byte.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, source); global::ProtoBuf.ProtoWriter.WriteInt32(__value, source);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, source);
+    }
+
+    private static Mist.Common.C2S_BuyContentsShopItem Read(Mist.Common.C2S_BuyContentsShopItem instance, global::ProtoBuf.ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1: {
+                    if ((object)instance == null) {
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.C2S_BuyContentsShopItem()), source);
+                    }
+                    // If field 1 repeats, the last value read wins.
+                    instance.shop_item_id = source.ReadInt32();
+                    continue;
+                }
+                default: {
+                    if ((object)instance == null) {
+                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.C2S_BuyContentsShopItem()), source);
+                    } source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                } break;
+            }
+        }
+        if ((object)instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.C2S_BuyContentsShopItem()), source);
+        }
+        return instance;
+    }
+}

@@ -1,0 +1,47 @@
+public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
+{
+  private static global::Mist.Common.S2C_LoadDSInfo Read(global::Mist.Common.S2C_LoadDSInfo instance, global::ProtoBuf.ProtoReader source)
+  {
+    global::Mist.Common.NetResult val = default(global::Mist.Common.NetResult);
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) switch (field)
+    {
+      case 1:
+        if ((object)instance == null) global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Mist.Common.S2C_LoadDSInfo()), source);
+        int raw = source.ReadInt32();
+        // Only codes 1 to 205, except 8, are accepted. Any other value, including 0, throws and
+        // aborts the whole read.
+        if (raw >= 1 && raw <= 205 && raw != 8)
+        {
+          val = (global::Mist.Common.NetResult)raw;
+        }
+        else
+        {
+          source.ThrowEnumException(typeof(global::Mist.Common.NetResult), raw);
+        }
+        instance.res = val;
+        break;
+      case 2:
+        if ((object)instance == null) global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Mist.Common.S2C_LoadDSInfo()), source);
+        global::Mist.Common.DSDefaultInfo __read0 = instance.ds_info;
+        // StartSubItem and EndSubItem must stay paired so the reader stops at the nested record's
+        // end.
+        var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+        var x0 = Read(__read0, source);
+        global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
+        global::Mist.Common.DSDefaultInfo  __assign0 = x0;
+        // A null nested result keeps the existing ds_info instead of clearing it.
+        if ((object)__assign0 != null) instance.ds_info = __assign0;
+
+        break;
+      default:
+        if ((object)instance == null) global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Mist.Common.S2C_LoadDSInfo()), source);
+        source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+
+        break;
+    }
+    // An empty message still returns a new instance, never null.
+    if ((object)instance == null) global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Mist.Common.S2C_LoadDSInfo()), source);
+    return instance;
+  }
+}
