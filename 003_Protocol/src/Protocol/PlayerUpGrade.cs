@@ -6,6 +6,7 @@ namespace Protocol
 	/// </summary>
 	public class PlayerUpGrade
 	{
+		[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Request")]
 		public class Request : IRequest, IProtocol
 		{
 			public eOperator eOperator
@@ -54,6 +55,7 @@ namespace Protocol
 				}
 			}
 		}
+		[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Response")]
 		public class Response : IResponse, IProtocol
 		{
 			public eOperator eOperator

@@ -6,6 +6,7 @@ namespace Protocol
 	/// </summary>
 	public class PlayerUpGradeByPlayer
 	{
+		[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Request")]
 		public class Request : IRequest, IProtocol
 		{
 			public eOperator eOperator
@@ -47,6 +48,7 @@ namespace Protocol
 				}
 			}
 		}
+		[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Response")]
 		public class Response : IResponse, IProtocol
 		{
 			public eOperator eOperator
