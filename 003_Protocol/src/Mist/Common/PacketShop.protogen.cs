@@ -59,17 +59,17 @@ namespace Mist.Common
       /// appends, and an empty list is simply omitted.
       /// </summary>
       private readonly global::System.Collections.Generic.List<int> _packageIDList = new global::System.Collections.Generic.List<int>();
-      [global::ProtoBuf.ProtoMember(6, Name=@"packageIDList", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      [global::ProtoBuf.ProtoMember(7, Name=@"packageIDList", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public global::System.Collections.Generic.List<int> packageIDList
       {
         get => _packageIDList;
       }
     
       /// <summary>
-      /// Tag 7 follows the list at tag 6; tags, not declaration position, fix the wire layout.
+      /// Not on the wire: ProtocolSerializer gives tag 7 to packageIDList, and 9 and 10 below to
+      /// prevShop and minLV.
       /// </summary>
       private string _image;
-      [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"image", DataFormat = global::ProtoBuf.DataFormat.Default)]
       public string image
       {
         get => _image;
@@ -85,7 +85,6 @@ namespace Mist.Common
       }
       
       private int _endCondition;
-      [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"endCondition", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int endCondition
       {
         get => _endCondition;
@@ -93,7 +92,6 @@ namespace Mist.Common
       }
       
       private int _imageCount;
-      [global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"imageCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int imageCount
       {
         get => _imageCount;
@@ -101,11 +99,10 @@ namespace Mist.Common
       }
       
       /// <summary>
-      /// The three popCondition and stageKeyID pairs use consecutive tags 11 to 16; they are all
-      /// required, so every shop entry must supply all six even when a pair is unused.
+      /// The three popCondition and stageKeyID pairs are not on the wire: ProtocolSerializer gives
+      /// their former tags 11 to 16 to the members below.
       /// </summary>
       private int _popCondition1;
-      [global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"popCondition1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int popCondition1
       {
         get => _popCondition1;
@@ -113,7 +110,6 @@ namespace Mist.Common
       }
       
       private int _stageKeyID1;
-      [global::ProtoBuf.ProtoMember(12, IsRequired = true, Name=@"stageKeyID1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int stageKeyID1
       {
         get => _stageKeyID1;
@@ -121,7 +117,6 @@ namespace Mist.Common
       }
       
       private int _popCondition2;
-      [global::ProtoBuf.ProtoMember(13, IsRequired = true, Name=@"popCondition2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int popCondition2
       {
         get => _popCondition2;
@@ -129,7 +124,6 @@ namespace Mist.Common
       }
       
       private int _stageKeyID2;
-      [global::ProtoBuf.ProtoMember(14, IsRequired = true, Name=@"stageKeyID2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int stageKeyID2
       {
         get => _stageKeyID2;
@@ -137,7 +131,6 @@ namespace Mist.Common
       }
       
       private int _popCondition3;
-      [global::ProtoBuf.ProtoMember(15, IsRequired = true, Name=@"popCondition3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int popCondition3
       {
         get => _popCondition3;
@@ -145,7 +138,6 @@ namespace Mist.Common
       }
       
       private int _stageKeyID3;
-      [global::ProtoBuf.ProtoMember(16, IsRequired = true, Name=@"stageKeyID3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int stageKeyID3
       {
         get => _stageKeyID3;
@@ -153,15 +145,100 @@ namespace Mist.Common
       }
       
       /// <summary>
-      /// Last required field; adding another required field later would make every older sender's
-      /// messages fail to decode on newer receivers.
+      /// Not on the wire either: tag 17 is windowOpenCondition in ProtocolSerializer.
       /// </summary>
       private int _windowCondition;
-      [global::ProtoBuf.ProtoMember(17, IsRequired = true, Name=@"windowCondition", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int windowCondition
       {
         get => _windowCondition;
         set => _windowCondition = value;
+      }
+      private bool _openByButton;
+      [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"openByButton", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      public bool openByButton
+      {
+        get => _openByButton;
+        set => _openByButton = value;
+      }
+      
+      private int _prevShop;
+      [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"prevShop", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int prevShop
+      {
+        get => _prevShop;
+        set => _prevShop = value;
+      }
+      
+      private int _minLV;
+      [global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"minLV", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int minLV
+      {
+        get => _minLV;
+        set => _minLV = value;
+      }
+      
+      private int _maxLV;
+      [global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"maxLV", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int maxLV
+      {
+        get => _maxLV;
+        set => _maxLV = value;
+      }
+      
+      private int _ignoreCount;
+      [global::ProtoBuf.ProtoMember(12, IsRequired = true, Name=@"ignoreCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int ignoreCount
+      {
+        get => _ignoreCount;
+        set => _ignoreCount = value;
+      }
+      
+      private int _lobbyEnterCondtion;
+      [global::ProtoBuf.ProtoMember(13, IsRequired = true, Name=@"lobbyEnterCondtion", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int lobbyEnterCondtion
+      {
+        get => _lobbyEnterCondtion;
+        set => _lobbyEnterCondtion = value;
+      }
+      
+      private int _dungeonType;
+      [global::ProtoBuf.ProtoMember(14, IsRequired = true, Name=@"dungeonType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int dungeonType
+      {
+        get => _dungeonType;
+        set => _dungeonType = value;
+      }
+      
+      private int _minStageKeyID;
+      [global::ProtoBuf.ProtoMember(15, IsRequired = true, Name=@"minStageKeyID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int minStageKeyID
+      {
+        get => _minStageKeyID;
+        set => _minStageKeyID = value;
+      }
+      
+      private int _maxStageKeyID;
+      [global::ProtoBuf.ProtoMember(16, IsRequired = true, Name=@"maxStageKeyID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int maxStageKeyID
+      {
+        get => _maxStageKeyID;
+        set => _maxStageKeyID = value;
+      }
+      
+      private int _windowOpenCondition;
+      [global::ProtoBuf.ProtoMember(17, IsRequired = true, Name=@"windowOpenCondition", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int windowOpenCondition
+      {
+        get => _windowOpenCondition;
+        set => _windowOpenCondition = value;
+      }
+      
+      private int _windowCloseCondition;
+      [global::ProtoBuf.ProtoMember(18, IsRequired = true, Name=@"windowCloseCondition", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int windowCloseCondition
+      {
+        get => _windowCloseCondition;
+        set => _windowCloseCondition = value;
       }
       private global::ProtoBuf.IExtension extensionObject;
       global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -502,12 +502,21 @@ namespace Mist.Common
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
   
+    private DSDefaultInfo _ds_info = null;
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"ds_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public DSDefaultInfo ds_info
+    {
+      get { return _ds_info; }
+      set { _ds_info = value; }
+    }
+
     /// <summary>
     /// Optional message. With DefaultValue(null), a null value is left off the wire, and on read it
-    /// stays null when tag 16 is absent. Callers must check for null before touching .list.
+    /// stays null when tag 17 is absent. Callers must check for null before touching .list.
     /// </summary>
     private S2C_GetPlayerInfoResponse.NoticeInfoList _notice_info = null;
-    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"notice_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"notice_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public S2C_GetPlayerInfoResponse.NoticeInfoList notice_info
     {
@@ -609,11 +618,11 @@ namespace Mist.Common
     }
   
     /// <summary>
-    /// Optional and null by default. A missing tag 17 leaves it null, so readers check for null
+    /// Optional and null by default. A missing tag 18 leaves it null, so readers check for null
     /// before iterating.
     /// </summary>
     private S2C_GetPlayerInfoResponse.EventInfoList _event_info = null;
-    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"event_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"event_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public S2C_GetPlayerInfoResponse.EventInfoList event_info
     {
@@ -696,11 +705,11 @@ namespace Mist.Common
     }
   
     /// <summary>
-    /// Optional shop block under tag 18, the highest tag in this message, so new fields start at
-    /// 19. A null value is omitted when written and left null when absent on read.
+    /// Optional shop block under tag 19, the highest tag in this message, so new fields start at
+    /// 20. A null value is omitted when written and left null when absent on read.
     /// </summary>
     private PktPackageShopInfo _package_info = null;
-    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"package_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"package_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public PktPackageShopInfo package_info
     {

@@ -1,0 +1,26 @@
+namespace Mist.Common
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_Challenge_SoloRaid_End_Stage")]
+  public class C2S_Challenge_SoloRaid_End_Stage : global::ProtoBuf.IExtensible
+  {
+    public C2S_Challenge_SoloRaid_End_Stage() {}
+
+    private int _cert_key;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"cert_key", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int cert_key
+    {
+      get { return _cert_key; }
+      set { _cert_key = value; }
+    }
+    private int _score;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int score
+    {
+      get { return _score; }
+      set { _score = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

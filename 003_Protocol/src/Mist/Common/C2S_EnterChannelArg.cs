@@ -1,0 +1,12 @@
+namespace Mist.Common
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_EnterChannelArg")]
+  public class C2S_EnterChannelArg : global::ProtoBuf.IExtensible
+  {
+    public C2S_EnterChannelArg() {}
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

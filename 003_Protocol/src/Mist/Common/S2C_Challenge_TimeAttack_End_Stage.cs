@@ -1,0 +1,39 @@
+namespace Mist.Common
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_Challenge_TimeAttack_End_Stage")]
+  public class S2C_Challenge_TimeAttack_End_Stage : global::ProtoBuf.IExtensible
+  {
+    public S2C_Challenge_TimeAttack_End_Stage() {}
+
+    private NetResult _res;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public NetResult res
+    {
+      get { return _res; }
+      set { _res = value; }
+    }
+    private int _rank;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int rank
+    {
+      get { return _rank; }
+      set { _rank = value; }
+    }
+    private int _score;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int score
+    {
+      get { return _score; }
+      set { _score = value; }
+    }
+    private readonly global::System.Collections.Generic.List<PlayerAsset> _player_asset = new global::System.Collections.Generic.List<PlayerAsset>();
+    [global::ProtoBuf.ProtoMember(4, Name=@"player_asset", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<PlayerAsset> player_asset
+    {
+      get { return _player_asset; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

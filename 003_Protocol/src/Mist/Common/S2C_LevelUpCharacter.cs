@@ -1,0 +1,12 @@
+namespace Mist.Common
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_LevelUpCharacter")]
+  public class S2C_LevelUpCharacter : global::ProtoBuf.IExtensible
+  {
+    public S2C_LevelUpCharacter() {}
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

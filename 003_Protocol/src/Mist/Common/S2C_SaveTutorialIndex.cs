@@ -1,0 +1,38 @@
+namespace Mist.Common
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_SaveTutorialIndex")]
+  public class S2C_SaveTutorialIndex : global::ProtoBuf.IExtensible
+  {
+    public S2C_SaveTutorialIndex() {}
+
+    private NetResult _res;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public NetResult res
+    {
+      get { return _res; }
+      set { _res = value; }
+    }
+    private int _tutorial_index;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"tutorial_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int tutorial_index
+    {
+      get { return _tutorial_index; }
+      set { _tutorial_index = value; }
+    }
+    private readonly global::System.Collections.Generic.List<TotalRewardInfo> _reward_info = new global::System.Collections.Generic.List<TotalRewardInfo>();
+    [global::ProtoBuf.ProtoMember(3, Name=@"reward_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<TotalRewardInfo> reward_info
+    {
+      get { return _reward_info; }
+    }
+    private readonly global::System.Collections.Generic.List<ItemInfoArgs> _create_item = new global::System.Collections.Generic.List<ItemInfoArgs>();
+    [global::ProtoBuf.ProtoMember(4, Name=@"create_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<ItemInfoArgs> create_item
+    {
+      get { return _create_item; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
