@@ -19,3 +19,11 @@ Serializer.Serialize(buffer, request);
 buffer.Position = 0;
 var requestBack = Serializer.Deserialize<Protocol.MailList.Request>(buffer);
 Console.WriteLine($"lobby: {requestBack.eOperator} page {requestBack.RequestPage}");
+
+var mist = new ProtocolSerializer();
+var login = new Mist.Common.C2S_Login { PID = "player-1", gamecode = "mist", authfenreto = true };
+buffer = new MemoryStream();
+mist.Serialize(buffer, login);
+buffer.Position = 0;
+var loginBack = (Mist.Common.C2S_Login)mist.Deserialize(buffer, null, typeof(Mist.Common.C2S_Login));
+Console.WriteLine($"mist: {loginBack.PID} {loginBack.gamecode} {loginBack.authfenreto}");

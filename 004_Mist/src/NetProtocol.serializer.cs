@@ -18,7 +18,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                   // NoteObject registers it with the reader for reference tracking. Every creation
                   // site in this method is guarded by the same null check, so whichever field
                   // comes first creates it exactly once and later fields reuse it.
-                  if(instance == null) instance = (global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info)global::ProtoBuf.ProtoReader.NoteObject(new global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info(), source);
+                  if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info(), source);
                   // The result code arrives as a plain varint Int32. It is checked against the
                   // list below before anything is stored, so res is only ever set to one of the
                   // named members.
@@ -214,7 +214,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                           instance.res = global::Mist.Common.NetResult.INSUFFICIENT_CASH;
                           break;
                       case 60:
-                          instance.res = global::Mist.Common.NetResult.INSUFFICIENT_MONEY;
+                          instance.res = global::Mist.Common.NetResult.RES_ALREADY_EQUIPPED_SLOT_TARGET;
                           break;
                       case 61:
                           instance.res = global::Mist.Common.NetResult.INSUFFICIENT_POINT;
@@ -256,7 +256,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                           instance.res = global::Mist.Common.NetResult.CHARACTER_LEVEL_IS_MAX;
                           break;
                       case 74:
-                          instance.res = global::Mist.Common.NetResult.NOT_ENOUGH_VALUE;
+                          instance.res = global::Mist.Common.NetResult.RES_NEED_LOGIN;
                           break;
                       case 75:
                           instance.res = global::Mist.Common.NetResult.ENHANCE_CHARACTER_INVALID_STATE;
@@ -580,13 +580,13 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                           instance.res = global::Mist.Common.NetResult.CARD_BATTLE_IGNORE_KO_COUNT;
                           break;
                       case 182:
-                          instance.res = global::Mist.Common.NetResult.NO_DATA;
+                          instance.res = global::Mist.Common.NetResult.RES_USE_POINT_CARD_CASH_BONUS;
                           break;
                       case 183:
                           instance.res = global::Mist.Common.NetResult.INVALID_USER_NO;
                           break;
                       case 184:
-                          instance.res = global::Mist.Common.NetResult.NOT_ENOUGH_POINT;
+                          instance.res = global::Mist.Common.NetResult.RES_USE_POINT_CARD_ORBIT_CARD_ELEMENTAL;
                           break;
                       case 185:
                           instance.res = global::Mist.Common.NetResult.COMPETITION_NEED_POINT;
@@ -610,7 +610,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                           instance.res = global::Mist.Common.NetResult.NOT_EXIST_STATE_IN_PLAYER;
                           break;
                       case 192:
-                          instance.res = global::Mist.Common.NetResult.INVALID_STATE;
+                          instance.res = global::Mist.Common.NetResult.RES_GET_POINT_CARD_EVOLUTION_CARD_ELEMENTAL;
                           break;
                       case 193:
                           instance.res = global::Mist.Common.NetResult.INVALID_POLICY;
@@ -656,7 +656,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
               // rank, score and reward_value are read as plain Int32 varints. A negative value
               // sent as a ten-byte varint is read back as the same negative number.
               case 2: {
-                  if(instance == null) instance = (global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info)global::ProtoBuf.ProtoReader.NoteObject(new global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info(), source);
+                  if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info(), source);
                   int val = source.ReadInt32();
                   // If field 2 appears more than once, each later value overwrites the earlier
                   // one, so the last one wins. The same holds for every field in this message,
@@ -665,7 +665,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
               }
               continue;
               case 3: {
-                  if(instance == null) instance = (global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info)global::ProtoBuf.ProtoReader.NoteObject(new global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info(), source);
+                  if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info(), source);
                   // score is stored as read, with no range check. Zero and negative values pass
                   // through unchanged.
                   int val = source.ReadInt32();
@@ -673,7 +673,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
               }
               continue;
               case 4: {
-                  if(instance == null) instance = (global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info)global::ProtoBuf.ProtoReader.NoteObject(new global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info(), source);
+                  if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info(), source);
                   // reward_value is stored as read, with no range check, like rank and score.
                   int val = source.ReadInt32();
                   instance.reward_value = val;
@@ -682,7 +682,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
           }
           // Reached only for field numbers without a case above. Every known case ends in continue
           // and skips this path.
-          if(instance == null) instance = (global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info)global::ProtoBuf.ProtoReader.NoteObject(new global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info(), source);
+          if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info(), source);
           // Field numbers this reader does not know end up here. Their data is kept in the
           // instance's extension storage instead of being dropped. The call also consumes the
           // field's payload, so the next ReadFieldHeader starts on a field boundary. The instance
@@ -691,7 +691,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
       }
       // A message with no fields never enters the loop body, so the instance is created here.
       // Callers therefore never get null back, even for an empty payload.
-      if(instance == null) instance = (global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info)global::ProtoBuf.ProtoReader.NoteObject(new global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info(), source);
+      if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_Challenge_TimeAttack_Load_Player_Info(), source);
       return instance;
   }
   
@@ -738,7 +738,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
       while ((num = source.ReadFieldHeader()) > 0) {
           switch (num) {
               case 1: {
-                  if(instance == null) instance = (global::Mist.Common.C2S_Challenge_TimeAttack_Start_Stage)global::ProtoBuf.ProtoReader.NoteObject(new global::Mist.Common.C2S_Challenge_TimeAttack_Start_Stage(), source);
+                  if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_Challenge_TimeAttack_Start_Stage(), source);
                   // There is no range check on stage_key_id or start_buff_type; any Int32 is
                   // accepted as sent.
                   int val = source.ReadInt32();
@@ -746,20 +746,20 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
               }
               continue;
               case 2: {
-                  if(instance == null) instance = (global::Mist.Common.C2S_Challenge_TimeAttack_Start_Stage)global::ProtoBuf.ProtoReader.NoteObject(new global::Mist.Common.C2S_Challenge_TimeAttack_Start_Stage(), source);
+                  if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_Challenge_TimeAttack_Start_Stage(), source);
                   int val = source.ReadInt32();
                   instance.start_buff_type = val;
               }
               continue;
           }
-          if(instance == null) instance = (global::Mist.Common.C2S_Challenge_TimeAttack_Start_Stage)global::ProtoBuf.ProtoReader.NoteObject(new global::Mist.Common.C2S_Challenge_TimeAttack_Start_Stage(), source);
+          if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_Challenge_TimeAttack_Start_Stage(), source);
           // Unknown fields of the request are kept on the instance, which lets Write emit them
           // again after the two known fields.
           source.AppendExtensionData(instance);
       }
       // An empty request still yields a non-null instance, with both fields as the constructor
       // leaves them.
-      if(instance == null) instance = (global::Mist.Common.C2S_Challenge_TimeAttack_Start_Stage)global::ProtoBuf.ProtoReader.NoteObject(new global::Mist.Common.C2S_Challenge_TimeAttack_Start_Stage(), source);
+      if(instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_Challenge_TimeAttack_Start_Stage(), source);
       return instance;
   }
 }

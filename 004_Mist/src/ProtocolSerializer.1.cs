@@ -298,15 +298,15 @@ public sealed partial class ProtocolSerializer : TypeModel
         // The header value is (field number << 3) | wire type, and Varint is 0. Field 1 therefore
         // gives 0x08, field 2 gives 0x10 and field 3 gives 0x18. A package_id of 5 is sent as the
         // two bytes 0x10 0x05.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Int32 is written as a plain varint. Values 0 to 127 take one byte, and a negative value
         // is sign-extended to 64 bits, so it always takes ten bytes.
         ProtoWriter.WriteInt32(val, writer);
         val = obj.package_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);
         val = obj.package_sequence;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);
         // Extension data kept by an earlier read goes after the known fields. Unknown fields from
         // an incoming message are therefore written back out.

@@ -117,7 +117,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		long itemSerail = value.ItemSerail;
 		// Field 1 is always written, even when it is zero. A negative serial encodes as a 10-byte
 		// varint.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(itemSerail, writer);
 		ProtoWriter.AppendExtensionData(value, writer);
 	}

@@ -504,7 +504,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 						// Every element gets its own header. For serials 5 and 300 the bytes are
 						// 08 05 08 AC 02. The tag is (1 << 3) | 0 = 8, and 300 encodes as AC 02. A
 						// negative serial takes 10 bytes as an int64 varint.
-						ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 						ProtoWriter.WriteInt64(tmp1, dest);
 					}
 				}
@@ -542,7 +542,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 					SubItemToken subToken1 = ProtoReader.StartSubItem(source);
 					// Each packed element must be a varint. The loop reads until the sub-item's
 					// length is used up, so a zero-length block adds nothing.
-					while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+					while (ProtoReader.HasSubValue(WireType.Variant, source)) {
 						repeated1.Add(source.ReadInt64());
 					}
 					ProtoReader.EndSubItem(subToken1, source);

@@ -89,7 +89,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 					value = global::Mist.Common.NetResult.CANNOT_FIND_GATCHA_INFO;
 					break;
 				case 18:
-					value = global::Mist.Common.NetResult.PLAYER_NOT_FOUND;
+					value = global::Mist.Common.NetResult.RES_DECRYPT_FAILED;
 					break;
 				case 19:
 					value = global::Mist.Common.NetResult.CANNOT_FIND_GATCHA_LIST;
@@ -176,7 +176,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 					value = global::Mist.Common.NetResult.CANNOT_FIND_INVITE;
 					break;
 				case 47:
-					value = global::Mist.Common.NetResult.ALREADY_INVITE;
+					value = global::Mist.Common.NetResult.RES_VERIFY_FAIL_SCRATCH_ITEM;
 					break;
 				case 48:
 					value = global::Mist.Common.NetResult.FRINED_LIST_IS_FULL;
@@ -736,11 +736,11 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// 300 becomes header 0x10 ((2 << 3) | 0) followed by the varint bytes 0xAC 0x02. Field 1
 		// uses header 0x08.
 		long target_ItemSerail = instance.Target_ItemSerail;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// This is written as a varint, so a negative serial takes 10 bytes on the wire.
 		ProtoWriter.WriteInt64(target_ItemSerail, writer);
 		int target_Item_Exp = instance.Target_Item_Exp;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		// A negative exp value is sign-extended as a varint and also takes 10 bytes.
 		ProtoWriter.WriteInt32(target_Item_Exp, writer);
 		// A null consumedItemInfo leaves field 3 out entirely. On read, the property then keeps
@@ -841,7 +841,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// The serial is always written, even when it is 0, so field 1 is always present on the
 		// wire. With header 0x08, a serial of 5 encodes as 0x08 0x05.
 		long target_ItemSerail = instance.Target_ItemSerail;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(target_ItemSerail, writer);
 		// Unknown fields kept by Read are re-emitted after field 1.
 		ProtoWriter.AppendExtensionData(instance, writer);

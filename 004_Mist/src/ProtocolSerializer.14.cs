@@ -820,7 +820,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Passing null makes each element a new ItemInfoArgs instead of merging into
 					// an earlier one.
-					ItemInfoArgs item = Read(null, reader);
+					ItemInfoArgs item = Read((ItemInfoArgs)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list2.Add(item);
 				}
@@ -914,7 +914,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 					List<ItemInfoArgs> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// A null target means every element is a new instance.
-					ItemInfoArgs item = Read(null, reader);
+					ItemInfoArgs item = Read((ItemInfoArgs)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list2.Add(item);
 				}

@@ -92,7 +92,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
                         case 60: newFieldValue = global::Mist.Common.NetResult.EXIST_PASSWORD; break;
                         case 61: newFieldValue = global::Mist.Common.NetResult.MIN_IVEN; break;
                         case 62: newFieldValue = global::Mist.Common.NetResult.ALREADY_ENDED_STAGE; break;
-                        case 63: newFieldValue = global::Mist.Common.NetResult.ALREADY_MAX_LEVEL; break;
+                        case 63: newFieldValue = global::Mist.Common.NetResult.RES_ALREADY_EXIST_COUPON_PURCHASE; break;
                         case 64: newFieldValue = global::Mist.Common.NetResult.NOT_GAME_READY; break;
                         case 65: newFieldValue = global::Mist.Common.NetResult.DB_ERROR; break;
                         case 66: newFieldValue = global::Mist.Common.NetResult.DBPROXY_ERROR; break;
@@ -158,7 +158,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
                         case 126: newFieldValue = global::Mist.Common.NetResult.NOT_EXIST_FIELD_BOSS; break;
                         case 127: newFieldValue = global::Mist.Common.NetResult.NOT_ENOUGH_MAX_FAIL; break;
                         case 128: newFieldValue = global::Mist.Common.NetResult.NO_REWARD_FAIL; break;
-                        case 129: newFieldValue = global::Mist.Common.NetResult.INVALID_TOKEN; break;
+                        case 129: newFieldValue = global::Mist.Common.NetResult.RES_WRONG_LEVEL_ADVANCED_USER_COUPON; break;
                         case 130: newFieldValue = global::Mist.Common.NetResult.NO_QUEST; break;
                         case 131: newFieldValue = global::Mist.Common.NetResult.REWARD_RECIEVED; break;
                         case 132: newFieldValue = global::Mist.Common.NetResult.ATTENDANCE_END; break;
@@ -201,11 +201,11 @@ public sealed partial class ProtocolSerializer : TypeModel {
                         case 169: newFieldValue = global::Mist.Common.NetResult.NOT_POINT; break;
                         case 170: newFieldValue = global::Mist.Common.NetResult.INCORRECT_DATA; break;
                         case 171: newFieldValue = global::Mist.Common.NetResult.PURCHASEABLE; break;
-                        case 172: newFieldValue = global::Mist.Common.NetResult.ALREADY_PURCHASED; break;
+                        case 172: newFieldValue = global::Mist.Common.NetResult.RES_INVALID_DATA_IN_THIS_SERVERCHANNEL; break;
                         case 173: newFieldValue = global::Mist.Common.NetResult.EXPIRED_DATE; break;
                         case 174: newFieldValue = global::Mist.Common.NetResult.EMAIL_MIN_ERROR; break;
                         case 175: newFieldValue = global::Mist.Common.NetResult.EMAIL_MAX_ERROR; break;
-                        case 176: newFieldValue = global::Mist.Common.NetResult.ALREADY_EXIST_EMAIL; break;
+                        case 176: newFieldValue = global::Mist.Common.NetResult.RES_OTHER_SERVERCHANNEL_WWWEXCEPTION; break;
                         case 177: newFieldValue = global::Mist.Common.NetResult.FAILED_TO_SEND; break;
                         case 178: newFieldValue = global::Mist.Common.NetResult.INVALID_PERIOD; break;
                         case 179: newFieldValue = global::Mist.Common.NetResult.NOT_CHANGE_EXPIRE_DATE; break;

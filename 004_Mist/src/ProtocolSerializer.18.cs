@@ -82,7 +82,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                             // throws, like any number outside 1 to 205.
                             case 9:
                                 {
-                                    netResult = Mist.Common.NetResult.Fail;
+                                    netResult = Mist.Common.NetResult.RES_SUCCESS;
                                     break;
                                 }
                             case 10:
@@ -102,7 +102,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                                 }
                             case 13:
                                 {
-                                    netResult = Mist.Common.NetResult.DBError;
+                                    netResult = Mist.Common.NetResult.RES_SLIDE_NONE;
                                     break;
                                 }
                             case 14:
@@ -237,7 +237,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                                 }
                             case 40:
                                 {
-                                    netResult = Mist.Common.NetResult.ItemNotFound;
+                                    netResult = Mist.Common.NetResult.RES_NULL_SCRATCH_TOKEN;
                                     break;
                                 }
                             case 41:
@@ -442,7 +442,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                                 }
                             case 81:
                                 {
-                                    netResult = Mist.Common.NetResult.NotEnoughGold;
+                                    netResult = Mist.Common.NetResult.RES_WWWERROR;
                                     break;
                                 }
                             case 82:

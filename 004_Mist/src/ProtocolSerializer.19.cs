@@ -163,7 +163,7 @@ public sealed partial class ProtocolSerializer: ProtoBuf.Meta.TypeModel
 		EventArg.EventType buffValue = value.eventType;
 		// Field 1 is always written, before its value is checked. An undefined event type throws,
 		// so a partly written header never completes.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (buffValue)
 		{
 		// Wire numbers are mapped case by case, so they do not depend on the enum's underlying

@@ -47,7 +47,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         break;
       case 7: r = global::Mist.Common.NetResult.PasswordNotMatched;
         break;
-      case 9: r = global::Mist.Common.NetResult.DBError;
+      case 9: r = global::Mist.Common.NetResult.RES_SUCCESS;
         break;
       case 10: r = global::Mist.Common.NetResult.NotAccepted;
         break;
@@ -81,7 +81,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         break;
       case 25: r = global::Mist.Common.NetResult.AccountJoinFailed;
         break;
-      case 26: r = global::Mist.Common.NetResult.CharacterNotFound;
+      case 26: r = global::Mist.Common.NetResult.RES_ALREADY_EXIST_NICKNAME;
         break;
       case 27: r = global::Mist.Common.NetResult.CharacterJoinFailed;
         break;
@@ -179,7 +179,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         break;
       case 74: r = global::Mist.Common.NetResult.NotGuildMasterButReFixInfomationRequest;
         break;
-      case 75: r = global::Mist.Common.NetResult.GuildNotFound;
+      case 75: r = global::Mist.Common.NetResult.RES_ALREADY_APPLIED_OFFERWALL;
         break;
       case 76: r = global::Mist.Common.NetResult.GuildIsRunFull;
         break;

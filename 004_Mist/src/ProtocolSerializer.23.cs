@@ -903,7 +903,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // guild, networkid, shardid and newchannel are written even when zero, so the reader
         // always sees them.
         int guild = value.guild;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Int32 values are varint-encoded. For example, 300 takes two bytes (AC 02), while a
         // negative value such as -1 is sign-extended and takes ten bytes.
         ProtoWriter.WriteInt32(guild, writer);
@@ -915,14 +915,14 @@ public sealed partial class ProtocolSerializer : TypeModel
             ProtoWriter.WriteString(str, writer);
         }
         long networkid = value.networkid;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         // networkid keeps all 64 bits on the wire, and the matching Read uses ReadInt64.
         ProtoWriter.WriteInt64(networkid, writer);
         int shardid = value.shardid;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(shardid, writer);
         int newchannel = value.newchannel;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(newchannel, writer);
         // Extension data goes last, after the known fields, so unknown fields kept by Read are
         // sent on with the message.

@@ -731,7 +731,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         // Field 1 is always written, even when loginCount is 0. For example, a loginCount of 3
         // encodes as the header byte 0x08, which is (1 << 3) | 0 for a varint, followed by 0x03. A
         // negative count written as a varint int32 takes ten bytes.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         // This runs after the known field, so unknown fields that Read kept on the instance go
         // back out unchanged. A reader loops over headers, so the order of the fields does not

@@ -750,11 +750,11 @@ public sealed partial class ProtocolSerializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_LoadMail), __sequence.GetType());
 		}
 		long val = __sequence.mail_serial_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// A negative mail_serial_id takes ten bytes as a varint.
 		ProtoBuf.ProtoWriter.WriteInt64(val, dest);
 		int val2 = __sequence.event_sequence;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		// A negative event_sequence is sign-extended to 64 bits and also takes ten bytes.
 		ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 		// Unknown fields captured when this object was read are written after fields 1 and 2, so a

@@ -119,7 +119,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
             var __value = instance.shop_item_id;
             // The field is always written, even when zero; with id 0 that is the key byte 0x08 (1
             // << 3 | varint) followed by one 0x00 byte.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, source); global::ProtoBuf.ProtoWriter.WriteInt32(__value, source);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source); global::ProtoBuf.ProtoWriter.WriteInt32(__value, source);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, source);
     }

@@ -153,7 +153,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 						result = Mist.Common.NetResult.ATTR_INVEN_TYPE_MISMATCH;
 						break;
 					case 42:
-						result = Mist.Common.NetResult.USER_NOT_FOUND;
+						result = Mist.Common.NetResult.RES_WRONG_SCRATCH_CARD;
 						break;
 					case 43:
 						result = Mist.Common.NetResult.INCORRECT_NUM_OF_AUGMENT_ITEM;
@@ -366,7 +366,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 						result = Mist.Common.NetResult.EQUIP_ON_OTHER_CHARACTER;
 						break;
 					case 113:
-						result = Mist.Common.NetResult.NOT_ENOUGH_MONEY;
+						result = Mist.Common.NetResult.RES_LACK_CONDITION_PACKAGE;
 						break;
 					case 114:
 						result = Mist.Common.NetResult.ALREADY_SET_ITEM;
@@ -570,13 +570,13 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 						result = Mist.Common.NetResult.ALILEAGUE_TICKET_BUY_IS_LIMIT_INITIALIZE;
 						break;
 					case 181:
-						result = Mist.Common.NetResult.ITEM_NOT_FOUND;
+						result = Mist.Common.NetResult.RES_USE_POINT_CARD_COIN;
 						break;
 					case 182:
 						result = Mist.Common.NetResult.USER_NOT_HAVE_ENOUGH_PIRZEL;
 						break;
 					case 183:
-						result = Mist.Common.NetResult.CHARACTER_NOT_FOUND;
+						result = Mist.Common.NetResult.RES_USE_POINT_CARD_BUFF;
 						break;
 					case 184:
 						result = Mist.Common.NetResult.CHARACTER_IS_MAX_LEVEL;

@@ -1,4 +1,4 @@
-public sealed class ProtocolSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one S2C_Challenge_Set_Start_Stage_Time reply. value may be null or an existing

@@ -191,7 +191,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                         case 77:
                             { value = global::Mist.Common.NetResult.INVALID_PC_BOX_PASSWORD; break; }
                         case 78:
-                            { value = global::Mist.Common.NetResult.INVALID_CHARACTER; break; }
+                            { value = global::Mist.Common.NetResult.RES_NOT_CONFIRM_PAYMENTID; break; }
                         case 79:
                             { value = global::Mist.Common.NetResult.OVER_FREE_CHARACTER; break; }
                         case 80:
@@ -283,7 +283,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                         case 123:
                             { value = global::Mist.Common.NetResult.PLAY_BACK_TIME_OVER; break; }
                         case 124:
-                            { value = global::Mist.Common.NetResult.INSUFFICIENT_CASH; break; }
+                            { value = global::Mist.Common.NetResult.RES_INCORRECT_PENTALPHA_SPEND_VALUE; break; }
                         case 125:
                             { value = global::Mist.Common.NetResult.ALREADY_OPEN_CONTENT; break; }
                         case 126:
@@ -371,11 +371,11 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                         case 167:
                             { value = global::Mist.Common.NetResult.OVER_DIFFRENCE_SERVER_PARTNER_LEVEL; break; }
                         case 168:
-                            { value = global::Mist.Common.NetResult.REQUEST_FAIL; break; }
+                            { value = global::Mist.Common.NetResult.RES_RESERVED_168; break; }
                         case 169:
                             { value = global::Mist.Common.NetResult.CANCEL_FAIL; break; }
                         case 170:
-                            { value = global::Mist.Common.NetResult.INVALID_REWARD; break; }
+                            { value = global::Mist.Common.NetResult.RES_UNSELECTED_POST; break; }
                         case 171:
                             { value = global::Mist.Common.NetResult.FULL_INVEN; break; }
                         case 172:
@@ -554,12 +554,12 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // Header for field 1, varint: (1 << 3) | 0 = 0x08. Example: cert_key 150 is written as 08
         // 96 01. A negative cert_key takes ten bytes, because an int32 varint is sign-extended to
         // 64 bits.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         bool tmp2 = instance.is_win;
         // Header for field 2, varint: (2 << 3) | 0 = 0x10. The boolean becomes a single byte, 0 or
         // 1. Example: cert_key 150 with is_win true encodes to the five bytes 08 96 01 10 01.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(tmp2, dest);
         // Unknown fields kept from an earlier read are written after the known ones. The order
         // does not matter to a protobuf reader, which accepts fields in any order.

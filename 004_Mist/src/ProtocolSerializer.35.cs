@@ -228,7 +228,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     value = global::Mist.Common.NetResult.ItemNotSold;
                     break;
                 case 61:
-                    value = global::Mist.Common.NetResult.ItemNotFound;
+                    value = global::Mist.Common.NetResult.RES_NOT_EXIST_EQUIPPING_INFO;
                     break;
                 case 62:
                     value = global::Mist.Common.NetResult.NotEnoughZeni;
@@ -561,7 +561,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     value = global::Mist.Common.NetResult.AooiMaxLevel;
                     break;
                 case 172:
-                    value = global::Mist.Common.NetResult.AlreadyApply;
+                    value = global::Mist.Common.NetResult.RES_INVALID_DATA_IN_THIS_SERVERCHANNEL;
                     break;
                 case 173:
                     value = global::Mist.Common.NetResult.RechargeCountOver;
@@ -648,7 +648,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     value = global::Mist.Common.NetResult.AmitaeEndEvent;
                     break;
                 case 201:
-                    value = global::Mist.Common.NetResult.FullFriendCount;
+                    value = global::Mist.Common.NetResult.RES_GET_POINT_CARD_VIP;
                     break;
                 case 202:
                     value = global::Mist.Common.NetResult.ExpiredFriendRequestTime;

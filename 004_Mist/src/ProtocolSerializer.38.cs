@@ -83,7 +83,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
             case 51: result = Mist.Common.NetResult.INVALID_GACHA_TYPE; break;
             case 52: result = Mist.Common.NetResult.INVALID_BOX_GACHA_UID; break;
             case 53: result = Mist.Common.NetResult.ALREADY_CONTINUE_COUNT; break;
-            case 54: result = Mist.Common.NetResult.INVALID_STAGE_ID; break;
+            case 54: result = Mist.Common.NetResult.RES_INVALID_PURCHASE_INFO; break;
             case 55: result = Mist.Common.NetResult.ALREADY_EVENT_STAGE_ID; break;
             case 56: result = Mist.Common.NetResult.ALREADY_EXIST_PARTY_NAME; break;
             case 57: result = Mist.Common.NetResult.INVALID_PARTY; break;

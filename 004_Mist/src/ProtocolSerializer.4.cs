@@ -730,7 +730,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         int num = valueFrom.heroType;
         // heroType is always written, even when it is 0, so the reader always sees field 1. A
         // negative heroType takes 10 bytes, because int32 varints are sign-extended to 64 bits.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, destination);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, destination);
         ProtoWriter.WriteInt32(num, destination);
         // Extension data is written after the known fields. It writes back any unknown fields
         // collected when this object was read.
@@ -795,7 +795,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(C2S_ReconnectServer), ((object)valueFrom).GetType());
         long num = valueFrom.playernetid;
         // playernetid is written unconditionally, so 0 still goes out as 0x08 0x00.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, destination);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, destination);
         ProtoWriter.WriteInt64(num, destination);
         string str1 = valueFrom.securitykey;
         // A null securitykey leaves field 2 out entirely. An empty string is still written, as

@@ -2,7 +2,7 @@ using Mist;
 using Mist.Common;
 using System;
 using System.Collections.Generic;
-using System.ExceptionServices;
+using System.Runtime.ExceptionServices;
 
 public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 	/// <summary>
@@ -225,7 +225,7 @@ case 186: res = global::Mist.Common.NetResult.OverflowInscriptionEnergy; break;
 case 187: res = global::Mist.Common.NetResult.OverflowInventoryCharacterInfos; break;
 case 188: res = global::Mist.Common.NetResult.OverflowInventoryItemInfos; break;
 case 189: res = global::Mist.Common.NetResult.OverflowMemoryChip; break;
-case 190: res = global::Mist.Common.NetResult.OverflowMonsterCollectionSlot; break;
+case 190: res = global::Mist.Common.NetResult.RES_GET_POINT_CARD_BUFF; break;
 case 191: res = global::Mist.Common.NetResult.OverflowNormalItem; break;
 case 192: res = global::Mist.Common.NetResult.OverflowDepotItemInfos; break;
 case 193: res = global::Mist.Common.NetResult.IncreaseEventItemAlbum; break;
@@ -329,7 +329,7 @@ default: reader.ThrowEnumException(typeof(global::Mist.Common.NetResult), num2);
 // Field 1 is written even when the value is zero, so the receiver always sees an explicit shop
 // type. As a varint, a value such as 5 takes one byte, while a negative value such as -1 is
 // sign-extended and takes ten.
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 ProtoBuf.ProtoWriter.WriteInt32(contents_shop_type, writer);
 		// Extension data is appended after the known field. This re-emits unknown fields that were
 		// captured when the object was read.

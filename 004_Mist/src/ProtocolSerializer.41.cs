@@ -316,7 +316,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 			// Field 1, wire type Varint, gives header byte (1 << 3) | 0 = 0x08. Serial 300 is then
 			// sent as 0xAC 0x02. A negative serial is sign-extended as a 64-bit varint and takes
 			// 10 bytes.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Written unconditionally, so a serial of 0 is still sent rather than left out as a
 			// default.
 			ProtoWriter.WriteInt64(val, dest);
@@ -325,7 +325,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 			global::System.Boolean val = obj.is_premium;
 			// Field 2, Varint, gives header byte (2 << 3) | 0 = 0x10. This is followed by 0x01 for
 			// true or 0x00 for false. False is also always written.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(val, dest);
 		}
 		// Extension data picked up by Read is emitted after the known fields. A message read and

@@ -38,7 +38,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
                         case 4: result = NetResult.DataSaveError; break;
                         case 5: result = NetResult.WrongId; break;
                         case 6: result = NetResult.NotDoing; break;
-                        case 7: result = NetResult.Timeout; break;
+                        case 7: result = NetResult.RES_TEST2; break;
                         // There is no case for wire value 8, so 8 reaches the default branch and
                         // throws.
                         case 9: result = NetResult.ChargeComplete; break;
@@ -48,7 +48,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
                         case 13: result = NetResult.AlreadyReport; break;
                         case 14: result = NetResult.UpdateNeed; break;
                         case 15: result = NetResult.NoExistDialed; break;
-                        case 16: result = NetResult.Failed; break;
+                        case 16: result = NetResult.RES_USER_NOT_EXIST; break;
                         case 17: result = NetResult.NameChangeCoupon; break;
                         case 18: result = NetResult.NameChangeAdMoney; break;
                         case 19: result = NetResult.NameChangeCash; break;
@@ -111,7 +111,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
                         case 76: result = NetResult.AlreadyDetailResult; break;
                         case 77: result = NetResult.DuplicateTag; break;
                         case 78: result = NetResult.IllegalScriptAccess; break;
-                        case 79: result = NetResult.IllegalParameter; break;
+                        case 79: result = NetResult.RES_FAIL_DB_PROCESS; break;
                         case 80: result = NetResult.IllegalState; break;
                         case 81: result = NetResult.NoCharactersCampaignMember; break;
                         case 82: result = NetResult.OnlyCharactersCampaignMember; break;
@@ -150,7 +150,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
                         case 112: result = NetResult.SERVICE_OVER_STOCK; break;
                         case 113: result = NetResult.GACHA_LIMIT_OVER; break;
                         case 114: result = NetResult.SERVICE_DEV_CHECK_FAILED; break;
-                        case 115: result = NetResult.INVALID_SESSION; break;
+                        case 115: result = NetResult.RES_INACTIVE_QUEST; break;
                         case 116: result = NetResult.INVALID_CLIENTRESULT_SIGNATURE; break;
                         case 117: result = NetResult.INVALID_COUPON_GIVEN; break;
                         case 118: result = NetResult.INVALID_COUPON_USE; break;
@@ -182,7 +182,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
                         case 144: result = NetResult.NOT_ALLOWED_BANED_USER; break;
                         case 145: result = NetResult.CAN_NOT_MAKE_FRIEND_WITH_SELF; break;
                         case 146: result = NetResult.CAN_NOT_INVITE_TO_SELF; break;
-                        case 147: result = NetResult.ALREADY_FRIEND; break;
+                        case 147: result = NetResult.RES_OVERFLOWED_RESULT; break;
                         case 148: result = NetResult.ALREADY_REQUEST_FRIEND; break;
                         case 149: result = NetResult.ALREADY_GET_FRIEND_POINT; break;
                         case 150: result = NetResult.NOT_FRIEND_STATE; break;
@@ -222,7 +222,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
                         case 184: result = NetResult.PIECE_DECK_NO_PIECE; break;
                         case 185: result = NetResult.REQUEST_FRIEND_ERROR; break;
                         case 186: result = NetResult.NO_EXIST_SCHEDULE_CAMPAIGN; break;
-                        case 187: result = NetResult.SERVER_ERROR; break;
+                        case 187: result = NetResult.RES_USE_POINT_CARD_ITEM; break;
                         case 188: result = NetResult.DECK_COUNT_OVER; break;
                         case 189: result = NetResult.ADD_DECK_NO_CHARACTER; break;
                         case 190: result = NetResult.RESUPPLY_MONEY_SHORTAGE; break;

@@ -42,7 +42,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     // Each branch maps one wire number to one named member, so the mapping does
                     // not depend on the enum's numeric layout. Reordering or renumbering the enum
                     // leaves this unaffected, but a new wire number must be added here.
-                    if (enumValue == 1) value = global::Mist.Common.NetResult.RES_SUCCESS;
+                    if (enumValue == 1) value = global::Mist.Common.NetResult.RES_WWWEXCEPTION;
                     else if (enumValue == 2) value = global::Mist.Common.NetResult.RES_FAIL;
                     else if (enumValue == 3) value = global::Mist.Common.NetResult.RES_USER_NO_EXIST;
                     else if (enumValue == 4) value = global::Mist.Common.NetResult.RES_SAME_PASSWORD;

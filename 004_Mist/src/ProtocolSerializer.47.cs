@@ -272,7 +272,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             _result=NetResult.ItemNotfound;
             break;
           case 17:
-            _result=NetResult.DBError;
+            _result=NetResult.RES_GET_SESSIONID_ERROR;
             break;
           case 18:
             _result=NetResult.GameserverOversized;
@@ -623,7 +623,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             _result=NetResult.AlreadyHaveParty;
             break;
           case 134:
-            _result=NetResult.PartyNotFound;
+            _result=NetResult.RES_NOT_EXIST_AD_ATT_REPORT;
             break;
           case 135:
             _result=NetResult.NotCorrectPartyLeader;
@@ -686,7 +686,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             _result=NetResult.PlayingRankingFail;
             break;
           case 155:
-            _result=NetResult.NotEnoughCash;
+            _result=NetResult.RES_INVALID_PAGE_NO;
             break;
           case 156:
             _result=NetResult.AlreadyFunctionItem;

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using Mist.Common;
-public sealed class ProtocolSerializer : TypeModel 
+public sealed partial class ProtocolSerializer : TypeModel 
 {
     private static Mist.Common.S2C_InitializeDummyPayment Read(Mist.Common.S2C_InitializeDummyPayment value, ProtoBuf.ProtoReader source)
     {

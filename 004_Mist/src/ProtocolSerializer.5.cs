@@ -192,7 +192,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 					netResult = NetResult.NoSearchGuild;
 					break;
 				case 53:
-					netResult = NetResult.FullMember;
+					netResult = NetResult.RES_ITEM_ALREADY_SOLD_OUT;
 					break;
 				case 54:
 					netResult = NetResult.NotPermitCommandInPvpMap;

@@ -696,7 +696,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 	// costs two bytes: the header (2 << 3 | 0 = 0x10) and 0x00. Under standard varint encoding, a
 	// negative int32 is sign-extended and takes ten bytes after the header.
 	int num1 =value.reward;
-	  global :: ProtoBuf . ProtoWriter . WriteFieldHeader (2, global :: ProtoBuf . WireType . Varint , dest );
+	  global :: ProtoBuf . ProtoWriter . WriteFieldHeader (2, global :: ProtoBuf . WireType . Variant , dest );
 	  global :: ProtoBuf . ProtoWriter . WriteInt32 (num1 , dest );
 	  // Extension data collected when the object was read is appended after the known fields.
 	  // Unknown fields are therefore passed on unchanged.

@@ -42,7 +42,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				switch (number)
 				{
 				case 1:
-					result = Mist.Common.NetResult.Failed;
+					result = Mist.Common.NetResult.RES_WWWEXCEPTION;
 					break;
 				case 2:
 					result = Mist.Common.NetResult.None;
@@ -188,7 +188,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 					result = Mist.Common.NetResult.OSTerminate;
 					break;
 				case 50:
-					result = Mist.Common.NetResult.NotLevelUp;
+					result = Mist.Common.NetResult.RES_ALREADY_WAITING_BUY_ATTEMPT;
 					break;
 				case 51:
 					result = Mist.Common.NetResult.Overflow;

@@ -53,7 +53,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                             tmp = global::Mist.Common.NetResult.Err_InvalidData;
                             break;
                         case 2:
-                            tmp = global::Mist.Common.NetResult.Success;
+                            tmp = global::Mist.Common.NetResult.RES_PARSEEXCEPTION;
                             break;
                         case 3:
                             tmp = global::Mist.Common.NetResult.AccountBusy;
@@ -170,7 +170,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                             tmp = global::Mist.Common.NetResult.JoinTeamOnly;
                             break;
                         case 42:
-                            tmp = global::Mist.Common.NetResult.ServerMaintenance;
+                            tmp = global::Mist.Common.NetResult.RES_WRONG_SCRATCH_CARD;
                             break;
                         case 43:
                             tmp = global::Mist.Common.NetResult.ReLoginFromGame;

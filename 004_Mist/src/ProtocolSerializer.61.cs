@@ -85,7 +85,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
                     case 54: d = Mist.Common.NetResult.GUILD_ALREADY_JOINED; break;
                     case 55: d = Mist.Common.NetResult.GUILD_ALREADY_JOIN_REQUEST_SEND; break;
                     case 56: d = Mist.Common.NetResult.STORY_BATTLE_ALREADY_CLEARED; break;
-                    case 57: d = Mist.Common.NetResult.INVALID_RECEIPT; break;
+                    case 57: d = Mist.Common.NetResult.RES_INSUFFICIENT_SUBSCRIPTION_ASSET; break;
                     case 58: d = Mist.Common.NetResult.GUILD_ALREADY_JOIN_OTHER; break;
                     case 59: d = Mist.Common.NetResult.INVALID_IDENTIFY_NUMBER; break;
                     case 60: d = Mist.Common.NetResult.FOUNDATION_JOIN_NUMBER_FULL; break;
@@ -231,7 +231,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
                     case 200: d = Mist.Common.NetResult.VIP_LEVEL_IS_MAX; break;
                     case 201: d = Mist.Common.NetResult.PURCHASE_OVERFLOW; break;
                     case 202: d = Mist.Common.NetResult.ALREADY_FIRST_CLAER; break;
-                    case 203: d = Mist.Common.NetResult.STAGE_CLEAR_FAIL; break;
+                    case 203: d = Mist.Common.NetResult.RES_GET_POINT_CARD_EXP; break;
                     case 204: d = Mist.Common.NetResult.LEAGUE_PRE_EQUIPMENT_NOT_EQUIP; break;
                     case 205: d = Mist.Common.NetResult.LEAGUE_PRE_EQUIPMENT_BLOCKED; break;
                     // Any number not listed throws. This includes 0, 8, negative values and

@@ -970,7 +970,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // The tag is (1 << 3) | 0 = 8, so a value of 0 encodes as the two bytes 0x08 0x00. A value
         // of 300 takes one tag byte plus two varint bytes. A negative id is written in its
         // ten-byte two's-complement varint form.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(lastTargetID, dest);
         // Written after the known field so that unknown fields captured by an earlier read go out
         // again with the request. The receiver's own field 1 logic is unaffected.

@@ -123,7 +123,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         }
         long targetId = message.target_id;
         // Field 1 is always written, even when target_id is 0.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(targetId, writer);
         // Extension data kept from an earlier read is written after the known field.
         ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);

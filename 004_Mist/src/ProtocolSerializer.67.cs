@@ -82,10 +82,10 @@ public sealed partial class ProtocolSerializer : TypeModel
 		}
 		uint cert_key = obj.cert_key;
 		// Both fields are always written, even when they are zero or false.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(cert_key, dest);
 		bool is_win = obj.is_win;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(is_win, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}

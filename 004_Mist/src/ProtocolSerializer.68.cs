@@ -767,7 +767,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // The header byte is (1 << 3) | 0 = 0x08. Example: barrier_index 3 encodes as bytes 08 03,
         // and 300 as 08 AC 02. A negative index is sign-extended and takes 10 bytes after the
         // header.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(barrierIndex, writer);
         // Unknown fields captured by Read are written after field 1, so a message passed through
         // unchanged keeps them.

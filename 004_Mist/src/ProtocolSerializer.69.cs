@@ -121,7 +121,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         }
         long targetId = value.target_id;
         // The target id and shard are written even when zero. The name is omitted when null.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(targetId, writer);
         string text = value.target_name;
         if (text != null)
@@ -130,7 +130,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
         int targetShard = value.target_shard;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(targetShard, writer);
         // Unknown fields kept from an earlier read are written after the known ones.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);

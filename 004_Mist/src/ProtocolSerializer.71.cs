@@ -31,7 +31,7 @@ private static readonly Int32[] S2C_ProtocolValues = {
 static void Write(S2C_Protocol value, ProtoWriter dest)
 {
 // The header is written before the check, so a rejected value leaves it already in dest.
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 // Linear scan, so order here doesn't matter.
 if (Array.IndexOf(S2C_ProtocolValues, (Int32)value) >= 0)
 {

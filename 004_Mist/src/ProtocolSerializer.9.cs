@@ -213,7 +213,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 								toRead = NetResult.OVER_ROLLDICE;
 								break;
 							case 66:
-								toRead = NetResult.NOT_FOUND;
+								toRead = NetResult.RES_ECHO_DIVERT;
 								break;
 							case 67:
 								toRead = NetResult.NOT_FOUND_GUILD;
@@ -537,7 +537,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 								toRead = NetResult.NO_ATTACKABLE_HISTORY;
 								break;
 							case 174:
-								toRead = NetResult.NOT_READY;
+								toRead = NetResult.RES_OTHER_SERVERCHANNEL_AUTH_FAIL_OPENID;
 								break;
 							case 175:
 								toRead = NetResult.TEAM_BATTLE_FULL;
@@ -600,7 +600,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 								toRead = NetResult.FRIENDS_FULL;
 								break;
 							case 195:
-								toRead = NetResult.ALREADY_FRIENDS;
+								toRead = NetResult.RES_GET_POINT_CARD_SALE_ITEM;
 								break;
 							case 196:
 								toRead = NetResult.FIRST_REWORD;
@@ -624,7 +624,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 								toRead = NetResult.PARTNER_REQUEST_FULL;
 								break;
 							case 203:
-								toRead = NetResult.ALREADY_PLAYING;
+								toRead = NetResult.RES_GET_POINT_CARD_EXP;
 								break;
 							case 204:
 								toRead = NetResult.NOT_BATTLEABLE_STATE;

@@ -202,7 +202,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                                 }
                             case 34:
                                 {
-                                    key = Mist.Common.NetResult.INVALID_REQUEST;
+                                    key = Mist.Common.NetResult.RES_EXCEED_PLAYER_ASSET;
                                     break;
                                 }
                             case 35:
@@ -237,7 +237,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                                 }
                             case 41:
                                 {
-                                    key = Mist.Common.NetResult.INVALID_SKILL;
+                                    key = Mist.Common.NetResult.RES_NOT_EXIST_SCRATCH_TOKEN;
                                     break;
                                 }
                             case 42:
@@ -312,12 +312,12 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                                 }
                             case 56:
                                 {
-                                    key = Mist.Common.NetResult.INVALID_STAGE;
+                                    key = Mist.Common.NetResult.RES_WRONG_CURRENT_PASSWORD;
                                     break;
                                 }
                             case 57:
                                 {
-                                    key = Mist.Common.NetResult.INVALID_ROOM;
+                                    key = Mist.Common.NetResult.RES_INSUFFICIENT_SUBSCRIPTION_ASSET;
                                     break;
                                 }
                             case 58:
@@ -452,7 +452,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                                 }
                             case 84:
                                 {
-                                    key = Mist.Common.NetResult.INVALID_CASH;
+                                    key = Mist.Common.NetResult.RES_SIGN_SRC_LIST_NULL;
                                     break;
                                 }
                             case 85:
@@ -472,7 +472,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                                 }
                             case 88:
                                 {
-                                    key = Mist.Common.NetResult.INVALID_STATE;
+                                    key = Mist.Common.NetResult.RES_TOS_BLOCKED;
                                     break;
                                 }
                             case 89:
@@ -622,7 +622,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                                 }
                             case 118:
                                 {
-                                    key = Mist.Common.NetResult.INVALID_ZONE;
+                                    key = Mist.Common.NetResult.RES_WRONG_PENTALPHA_COUPON;
                                     break;
                                 }
                             case 119:

@@ -4,8 +4,6 @@ using ProtoBuf;
 using Mist.Common;
 using ProtoBuf.Meta;
 
-namespace Mist
-{
 	public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -1148,4 +1146,3 @@ namespace Mist
 			return instance;
 		}
 	}
-}

@@ -1,10 +1,7 @@
+using Mist.Common;
 using System;
 using ProtoBuf.Meta;
 
-namespace Mist
-{
-	namespace Common
-    {
         sealed public partial class ProtocolSerializer : TypeModel
         {
 		private static global::Mist.Common.S2C_SendFriendGift Read(global::Mist.Common.S2C_SendFriendGift value, global::ProtoBuf.ProtoReader source)
@@ -98,5 +95,3 @@ namespace Mist
 			return value;
 		}
         }
-    }
-}

@@ -1,4 +1,4 @@
-namespace Protocol {
+using Mist.Common;
     #pragma warning disable 1591
 
     public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
@@ -291,12 +291,12 @@ namespace Protocol {
             // as a varint that is (1 << 3) | 0 = 8, a single byte. Integer and boolean fields in
             // this method are always written, even when zero or false, so the receiver always sees
             // them.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // WriteInt32 emits a varint: 300 becomes the two bytes 0xAC 0x02. A negative value
             // such as -1 is sign-extended to 64 bits and takes ten bytes.
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
             int num2 = instance.package_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             string str3 = instance.store_type;
             // String fields are written only when non-null. A null leaves the field out entirely,
@@ -341,7 +341,7 @@ namespace Protocol {
             bool bool10 = instance.gift_flag;
             // A bool goes out as a varint 0 or 1. Even false costs two bytes here, one for the
             // header and one for the value.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(bool10, dest);
             string str11 = instance.user_ip;
             if(str11 != null) {
@@ -364,7 +364,7 @@ namespace Protocol {
                 global::ProtoBuf.ProtoWriter.WriteString(str14, dest);
             }
             int num15 = instance.user_level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num15, dest);
             string str16 = instance.gift_receive_userkey;
             if(str16 != null) {
@@ -375,7 +375,7 @@ namespace Protocol {
             }
             int num17 = instance.package_sequence;
             // Header for field 17 as a varint: (17 << 3) | 0 = 136, written as 0x88 0x01.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num17, dest);
             // Extension data goes last, after every known field. Fields this type does not
             // declare, kept from an earlier read, are sent back out this way. Protobuf readers
@@ -385,4 +385,3 @@ namespace Protocol {
         }
     }
         #pragma warning restore 1591
-}

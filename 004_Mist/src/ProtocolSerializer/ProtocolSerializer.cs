@@ -1,6 +1,5 @@
+using Mist.Common;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtocolSerializer
-{
 
     public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -145,6 +144,5 @@ namespace ProtocolSerializer
             return obj;
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

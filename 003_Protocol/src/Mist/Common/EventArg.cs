@@ -5,11 +5,12 @@ namespace Mist.Common
   {
     public EventArg() {}
 
-    private readonly global::System.Collections.Generic.List<EventArg.EventType> _eventType = new global::System.Collections.Generic.List<EventArg.EventType>();
-    [global::ProtoBuf.ProtoMember(1, Name=@"eventType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<EventArg.EventType> eventType
+    private EventArg.EventType _eventType;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"eventType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public EventArg.EventType eventType
     {
       get { return _eventType; }
+      set { _eventType = value; }
     }
     private readonly global::System.Collections.Generic.List<EventArg.EventValue> _eventValues = new global::System.Collections.Generic.List<EventArg.EventValue>();
     [global::ProtoBuf.ProtoMember(2, Name=@"eventValues", DataFormat = global::ProtoBuf.DataFormat.Default)]

@@ -2,8 +2,6 @@ using Mist.Common;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace Mist.Common
-{
 	public sealed partial class ProtocolSerializer : TypeModel
 	{
 		private static void Write(S2C_ResetChallengeEnterCount obj, ProtoWriter dest)
@@ -205,4 +203,3 @@ namespace Mist.Common
 			return obj;
 		}
 	}
-}

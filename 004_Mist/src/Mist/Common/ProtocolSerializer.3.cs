@@ -1,5 +1,4 @@
-namespace Mist.Common
-{
+using Mist.Common;
 	public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -214,4 +213,3 @@ namespace Mist.Common
 			return instance;
 		}
 	}
-}

@@ -1,7 +1,6 @@
+using Mist.Common;
 using System.Collections.Generic;
 
-namespace Mist.Common
-{
     public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
     {
  /// <summary>
@@ -123,7 +122,7 @@ namespace Mist.Common
                             case 83: val = Mist.Common.NetResult.HERO_ALREADY_HAVE; break;
                             case 84: val = Mist.Common.NetResult.NOT_ALLOWED_VALUE; break;
                             case 85: val = Mist.Common.NetResult.NOT_FOR_NEWBIE; break;
-                            case 86: val = Mist.Common.NetResult.NOT_ENOUGH_MEMBER; break;
+                            case 86: val = Mist.Common.NetResult.RES_EXCEED_ASSET_UPPER_LIMIT; break;
                             case 87: val = Mist.Common.NetResult.ALREADY_OKAYED_USER; break;
                             case 88: val = Mist.Common.NetResult.ALREADY_PARTY_MEMBER; break;
                             case 89: val = Mist.Common.NetResult.JOIN_COUNT_INSUFFICIENT; break;
@@ -141,8 +140,8 @@ namespace Mist.Common
                             case 101: val = Mist.Common.NetResult.OVER_MAX_MAILBOX_COUNT; break;
                             case 102: val = Mist.Common.NetResult.EXAMPLE_COMMON_BATTLE_END; break;
                             case 103: val = Mist.Common.NetResult.TITLE_COUNT_OVER; break;
-                            case 104: val = Mist.Common.NetResult.INVALID_VALUE; break;
-                            case 105: val = Mist.Common.NetResult.NOT_FOUND; break;
+                            case 104: val = Mist.Common.NetResult.RES_ASSET_MISSING; break;
+                            case 105: val = Mist.Common.NetResult.RES_ALREADY_APPLIED_TENCENT; break;
                             case 106: val = Mist.Common.NetResult.CHALLENGE_MAX_COUNT_REACHED; break;
                             case 107: val = Mist.Common.NetResult.INVALID_COZY_ROOM_STATUS_ACTION; break;
                             case 108: val = Mist.Common.NetResult.QUEST_OVER_DAILY_LIMIT; break;
@@ -153,7 +152,7 @@ namespace Mist.Common
                             case 113: val = Mist.Common.NetResult.MY_CROSS_QUE_EXIST; break;
                             case 114: val = Mist.Common.NetResult.CQ_MATCH_ING; break;
                             case 115: val = Mist.Common.NetResult.NOT_MATCH_ING; break;
-                            case 116: val = Mist.Common.NetResult.UNKNOWN_ERROR; break;
+                            case 116: val = Mist.Common.NetResult.RES_INACTIVE_LIVEOP; break;
                             case 117: val = Mist.Common.NetResult.MAP_SCREEN_UNCONTROLLABLE_VALUE; break;
                             case 118: val = Mist.Common.NetResult.NOT_ENOUGH_EVENT_CURRENCVY; break;
                             case 119: val = Mist.Common.NetResult.TOWER_SEASON_RETWARD_COMPLETE; break;
@@ -171,7 +170,7 @@ namespace Mist.Common
                             case 131: val = Mist.Common.NetResult.STAGE_COUNT_CUT_IN_HALF; break;
                             case 132: val = Mist.Common.NetResult.TIME_SHOP_REFRESH_COUNT_UNEXPECTED; break;
                             case 133: val = Mist.Common.NetResult.USE_ESCAPE_SCROLL; break;
-                            case 134: val = Mist.Common.NetResult.ALREADY_EXIST_ID; break;
+                            case 134: val = Mist.Common.NetResult.RES_NOT_EXIST_AD_ATT_REPORT; break;
                             case 135: val = Mist.Common.NetResult.INVALID_UNIQUE_ID; break;
                             case 136: val = Mist.Common.NetResult.NOT_ENOUGH_POINT; break;
                             case 137: val = Mist.Common.NetResult.PRODUCT_HAS_SOLD_OUT; break;
@@ -204,7 +203,7 @@ namespace Mist.Common
                             case 164: val = Mist.Common.NetResult.ICON_TABLE_NOT_FOUND; break;
                             case 165: val = Mist.Common.NetResult.ALL_LEVEL_BOT; break;
                             case 166: val = Mist.Common.NetResult.INVALID_REMAIN_CURRENCY_KIND; break;
-                            case 167: val = Mist.Common.NetResult.INVALID_GEM; break;
+                            case 167: val = Mist.Common.NetResult.RES_RESERVED_167; break;
                             case 168: val = Mist.Common.NetResult.NOT_ENOUGH_CANDIDATE; break;
                             case 169: val = Mist.Common.NetResult.NOT_ENOUGH_REMAIN_CURRENCY_RESET_COUNT; break;
                             case 170: val = Mist.Common.NetResult.NOT_UNKNOWN_PLATFORM; break;
@@ -343,16 +342,16 @@ namespace Mist.Common
         // Written even when zero. Example: target_id 0 becomes the header byte 0x08 (field 1
         // shifted left 3, wire type 0) followed by the single byte 0x00.
         long target_id = msg.target_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source);
         ProtoBuf.ProtoWriter.WriteInt64(target_id, source);
         int target_shard_id = msg.target_shard_id;
         // The header for field 2 is the byte 0x10. A negative shard id takes ten varint bytes,
         // because int32 varints are sign-extended to 64 bits.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, source);
         ProtoBuf.ProtoWriter.WriteInt32(target_shard_id, source);
         Mist.Common.EnumTargetInfoContentsType contents_type = msg.contents_type;
         // The header for field 3 is the byte 0x18 and is written before the value is checked.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, source);
         // Enum members are mapped to fixed wire numbers, STAGE to 1 and ARENA to 2, independent of
         // the enum's own numeric values.
         switch (contents_type)
@@ -461,4 +460,3 @@ namespace Mist.Common
 
 }
 
-}

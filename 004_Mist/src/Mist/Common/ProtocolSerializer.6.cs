@@ -1,10 +1,9 @@
+using Mist.Common;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 
-namespace Mist.Common
-{
     public sealed partial class ProtocolSerializer : TypeModel 
     {
         /// <summary>
@@ -24,7 +23,7 @@ namespace Mist.Common
                 {
                     // Each serial gets its own header, so the list is written unpacked. A null or
                     // empty list writes no field 1 at all.
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt64(towerSerial, writer);
                 }
             }
@@ -55,7 +54,7 @@ namespace Mist.Common
                         if(reader.WireType == WireType.String)
                         {
                             SubItemToken subToken_tower_serial_list = ProtoReader.StartSubItem(reader);
-                            while(ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while(ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 towerSerialList.Add(reader.ReadInt64());
                             }
@@ -164,4 +163,3 @@ namespace Mist.Common
         }
 
     }
-}

@@ -2,7 +2,6 @@ using Mist.Common;
 using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
-namespace Mist.Common {
     /// <summary>
     /// Serialize and Deserialize Protocol
     /// </summary>
@@ -193,4 +192,3 @@ namespace Mist.Common {
             return obj;
         }
     }
-}

@@ -1,10 +1,9 @@
+using Mist.Common;
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace Mist.Common
-{
     public sealed partial class ProtocolSerializer : TypeModel
     {
         private static S2C_SellItem Read(S2C_SellItem obj, ProtoReader source)
@@ -49,9 +48,6 @@ namespace Mist.Common
             return obj;
         }
     }
-}
-namespace Mist.Common
-{
     public sealed partial class ProtocolSerializer : TypeModel
     {
         private static C2S_LevelUpItem Read(C2S_LevelUpItem obj, ProtoReader source)
@@ -89,9 +85,6 @@ namespace Mist.Common
             return obj;
         }
     }
-}
-namespace Mist.Common
-{
     public sealed partial class ProtocolSerializer : TypeModel
     {
         private static void Write(C2S_LevelUpItem.ItemLevelUpResourceInfo obj, ProtoWriter dest)
@@ -106,19 +99,16 @@ namespace Mist.Common
             var tmp_resource_id = (long)obj.resource_id;
             // Both fields are written even when zero. For example, a resource_stack of 0 still
             // emits field 2 with a zero varint.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp_resource_id, dest);
 
             var tmp_resource_stack = (int)obj.resource_stack;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp_resource_stack, dest);
 
             ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }
     }
-}
-namespace Mist.Common
-{
     public sealed partial class ProtocolSerializer : TypeModel
     {
         private static void Write(C2S_LevelUpItem obj, ProtoWriter dest)
@@ -129,7 +119,7 @@ namespace Mist.Common
             }
 
             var tmp_target_id = (long)obj.target_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp_target_id, dest);
 
             if(obj.resource_list != null) { var tmp_resource_list_entr = obj.resource_list; int count_resource_list = tmp_resource_list_entr.Count; for(int i = 0; i < count_resource_list; i++){ global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo tmp_resource_list_entr1= tmp_resource_list_entr[i];
@@ -145,4 +135,3 @@ namespace Mist.Common
             ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }
     }
-}

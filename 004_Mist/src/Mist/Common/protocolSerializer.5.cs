@@ -1,4 +1,4 @@
-namespace Mist.Common {
+using Mist.Common;
   using global::System;
   using global::System.Collections.Generic;
   using global::ProtoBuf;
@@ -338,4 +338,3 @@ namespace Mist.Common {
 
   }
 
-}

@@ -1,6 +1,4 @@
 #pragma warning disable 1591
-namespace Mist.Common
-{
     using System.Collections.Generic;
     using ProtoBuf;
     using ProtoBuf.Meta;
@@ -125,8 +123,8 @@ namespace Mist.Common
                             case 99: netResult = global::Mist.Common.NetResult.INVALID_ROBOT_PLAYER; break;
                             case 100: netResult = global::Mist.Common.NetResult.INVALID_MODE; break;
                             case 101: netResult = global::Mist.Common.NetResult.INVALID_ANSWER_TIME; break;
-                            case 102: netResult = global::Mist.Common.NetResult.INVALID_STAGE; break;
-                            case 103: netResult = global::Mist.Common.NetResult.INVALID_ITEM; break;
+                            case 102: netResult = global::Mist.Common.NetResult.RES_AUTH_FAIL_APP_VERSION; break;
+                            case 103: netResult = global::Mist.Common.NetResult.RES_APP_VERSION_MISSING; break;
                             case 104: netResult = global::Mist.Common.NetResult.INVALID_BONUS; break;
                             case 105: netResult = global::Mist.Common.NetResult.INVALID_CARD; break;
                             case 106: netResult = global::Mist.Common.NetResult.INVALID_WEAPON; break;
@@ -140,8 +138,8 @@ namespace Mist.Common
                             case 114: netResult = global::Mist.Common.NetResult.INVALID_ATTENDANCE_COUNT; break;
                             case 115: netResult = global::Mist.Common.NetResult.INVALID_EVENT_NOTIFY; break;
                             case 116: netResult = global::Mist.Common.NetResult.INVALID_PURCHAGE; break;
-                            case 117: netResult = global::Mist.Common.NetResult.INVALID_LEVEL; break;
-                            case 118: netResult = global::Mist.Common.NetResult.INVALID_EXP; break;
+                            case 117: netResult = global::Mist.Common.NetResult.RES_ALREADY_PENTALPHA_COUPON; break;
+                            case 118: netResult = global::Mist.Common.NetResult.RES_WRONG_PENTALPHA_COUPON; break;
                             case 119: netResult = global::Mist.Common.NetResult.INVALID_FRIENDLEVEL; break;
                             case 120: netResult = global::Mist.Common.NetResult.INVALID_FRIEND_EXP; break;
                             case 121: netResult = global::Mist.Common.NetResult.INVALID_START_STAGE; break;
@@ -177,7 +175,7 @@ namespace Mist.Common
                             case 151: netResult = global::Mist.Common.NetResult.NOT_SATISFIED_MASTER_LEVEL; break;
                             case 152: netResult = global::Mist.Common.NetResult.NOT_SATISFIED_MASTER_GRADE; break;
                             case 153: netResult = global::Mist.Common.NetResult.NOT_SATISFIED_BONUS; break;
-                            case 154: netResult = global::Mist.Common.NetResult.NOT_FOUND_ITEM_ID; break;
+                            case 154: netResult = global::Mist.Common.NetResult.RES_INADEQUATE_REQUEST; break;
                             case 155: netResult = global::Mist.Common.NetResult.NOT_FOUND_WEAPON_ID; break;
                             case 156: netResult = global::Mist.Common.NetResult.NOT_FOUND_PART_ID; break;
                             case 157: netResult = global::Mist.Common.NetResult.NOT_FOUND_BONUS_ID; break;
@@ -263,7 +261,7 @@ namespace Mist.Common
                         {
                             List<global::Mist.Common.PlayerAsset> list = __inst_changed_currency;
                             global::ProtoBuf.SubItemToken __st_token_t = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Mist.Common.PlayerAsset __newItem2 = global::Mist.Common.ProtocolSerializer.Read((global::Mist.Common.PlayerAsset)null, source);
+                            global::Mist.Common.PlayerAsset __newItem2 = global::ProtocolSerializer.Read((global::Mist.Common.PlayerAsset)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(__st_token_t, source);
                             list.Add(__newItem2);
                         }
@@ -287,7 +285,7 @@ namespace Mist.Common
                         {
                             List<global::Mist.Common.PlayerAsset> list = __inst_changed_battery;
                             global::ProtoBuf.SubItemToken __st_token_t = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Mist.Common.PlayerAsset __newItem2 = global::Mist.Common.ProtocolSerializer.Read((global::Mist.Common.PlayerAsset)null, source);
+                            global::Mist.Common.PlayerAsset __newItem2 = global::ProtocolSerializer.Read((global::Mist.Common.PlayerAsset)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(__st_token_t, source);
                             list.Add(__newItem2);
                         }
@@ -311,7 +309,7 @@ namespace Mist.Common
                         {
                             List<global::Mist.Common.ItemInfoArgs> list = __inst_create_item;
                             global::ProtoBuf.SubItemToken __st_token_t = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Mist.Common.ItemInfoArgs __newItem2 = global::Mist.Common.ProtocolSerializer.Read((global::Mist.Common.ItemInfoArgs)null, source);
+                            global::Mist.Common.ItemInfoArgs __newItem2 = global::ProtocolSerializer.Read((global::Mist.Common.ItemInfoArgs)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(__st_token_t, source);
                             list.Add(__newItem2);
                         }
@@ -418,5 +416,4 @@ namespace Mist.Common
             return result;
         }
     }
-}
 #pragma warning restore

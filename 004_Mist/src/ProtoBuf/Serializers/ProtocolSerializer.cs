@@ -1,9 +1,8 @@
+using Mist.Common;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Serializers
-{
   public sealed partial class ProtocolSerializer : TypeModel
   {
     /// <summary>
@@ -806,4 +805,3 @@ namespace ProtoBuf.Serializers
       return obj;
     }
   }
-}

@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Mist.Common;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using Xunit;
+
+public class MistTests
+{
+    static readonly TypeModel Model = new ProtocolSerializer();
+
+    static byte[] Bytes(object value)
+    {
+        var stream = new MemoryStream();
+        Model.Serialize(stream, value);
+        return stream.ToArray();
+    }
+
+    static object Read(byte[] bytes, Type type) => Model.Deserialize(new MemoryStream(bytes), null, type);
+
+    static readonly Dictionary<Type, int> KnownTypes = (Dictionary<Type, int>)typeof(ProtocolSerializer)
+        .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
+    /// <summary>The keys that Serialize and Deserialize dispatch so far.</summary>
+    static readonly int[] Keys = {
+        2, 6, 7, 9, 42, 44, 45, 54, 56, 57, 59, 61, 63, 64, 65, 66, 67, 68, 69, 70, 82, 86, 87, 89, 91, 93, 94, 96, 97,
+        113, 115, 116, 123, 126, 128, 130, 135, 136, 145, 147, 149, 151, 153, 155, 157, 164, 171, 175, 180, 182, 185, 187,
+        190, 192, 195, 197, 199, 207, 208, 210, 212, 214, 227, 229, 231, 238, 240, 244, 246, 248, 250, 252, 254, 256, 257,
+        261, 263, 264, 270, 272, 274, 276, 278, 279, 283, 288, 290, 292, 294, 296, 298, 300, 302, 318, 319 };
+
+    [Fact]
+    public void EveryDispatchedTypeRoundTripsToEqualValuesAndTheSameBytes()
+    {
+        foreach (var key in Keys)
+        {
+            var type = KnownTypes.Single(k => k.Value == key).Key;
+            var value = type.IsEnum ? Enum.GetValues(type).GetValue(1) : Filler.Fill(type);
+            var bytes = Bytes(value);
+            var read = Read(bytes, type);
+            Filler.Equal(value, read, type.Name);
+            Assert.Equal(bytes, Bytes(read));
+        }
+    }
+
+    [Fact]
+    public void ProtocolCodesThatTheSerializerDoesNotListAreRefused()
+    {
+        Assert.ThrowsAny<ProtoException>(() => Bytes((S2C_Protocol)2001));
+        Assert.ThrowsAny<ProtoException>(() => Bytes((C2S_Protocol)3004));
+        Assert.ThrowsAny<ProtoException>(() => Read(new byte[] { 0x08, 0xD1, 0x0F }, typeof(S2C_Protocol)));
+        Assert.ThrowsAny<ProtoException>(() => Read(new byte[] { 0x08, 0xBC, 0x17 }, typeof(C2S_Protocol)));
+    }
+
+    [Fact]
+    public void UnknownFieldSurvivesReadAndWrite()
+    {
+        var known = Bytes(Filler.Fill(typeof(C2S_Login)));
+        var unknown = new byte[] { 0x98, 0x06, 42 };
+        var read = Read(known.Concat(unknown).ToArray(), typeof(C2S_Login));
+        Assert.Equal(known.Concat(unknown).ToArray(), Bytes(read));
+    }
+
+    class DerivedLogin : C2S_Login { }
+
+    [Fact]
+    public void SubclassInstanceIsRefused()
+    {
+        Assert.ThrowsAny<InvalidOperationException>(() => Bytes(new DerivedLogin()));
+    }
+}
