@@ -1165,6 +1165,33 @@ public sealed partial class ProtocolSerializer : TypeModel
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
+	private static void Write(Mist.Common.DSDefaultInfo obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(Mist.Common.DSDefaultInfo))
+			TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.DSDefaultInfo), obj.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(obj.level, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(obj.exp, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(obj.startGatherTime, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(obj.endProtectTime, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(obj.winCount, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(obj.damage, writer);
+		if (obj.towerInfoList != null)
+			foreach (Mist.Common.PktDSTowerTinyInfo item in obj.towerInfoList)
+			{
+				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
 	private static void Write(Mist.Common.EventArg.EventValue obj, ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(Mist.Common.EventArg.EventValue))

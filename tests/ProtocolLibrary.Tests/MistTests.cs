@@ -26,10 +26,13 @@ public class MistTests
 
     /// <summary>The keys that Serialize and Deserialize dispatch so far.</summary>
     static readonly int[] Keys = {
-        2, 6, 7, 9, 42, 44, 45, 54, 56, 57, 59, 61, 63, 64, 65, 66, 67, 68, 69, 70, 82, 86, 87, 89, 91, 93, 94, 96, 97,
-        113, 115, 116, 123, 126, 128, 130, 135, 136, 145, 147, 149, 151, 153, 155, 157, 164, 171, 175, 180, 182, 185, 187,
-        190, 192, 195, 197, 199, 207, 208, 210, 212, 214, 227, 229, 231, 238, 240, 244, 246, 248, 250, 252, 254, 256, 257,
-        261, 263, 264, 270, 272, 274, 276, 278, 279, 283, 288, 290, 292, 294, 296, 298, 300, 302, 318, 319 };
+        0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 23, 24, 25, 26, 27, 28, 29,
+        30, 31, 32, 33, 34, 35, 36, 37, 38, 39, 40, 41, 42, 43, 44, 45, 46, 47, 48, 49, 50, 51, 52, 53, 54, 55, 56,
+        57, 58, 59, 60, 61, 62, 63, 64, 65, 66, 67, 68, 69, 70, 71, 72, 73, 74, 75, 76, 77, 78, 79, 82, 86, 87, 89,
+        91, 93, 94, 96, 97, 113, 115, 116, 123, 126, 128, 130, 135, 136, 145, 147, 149, 151, 153, 155, 157, 164, 171,
+        175, 180, 182, 185, 187, 190, 192, 195, 197, 199, 207, 208, 210, 212, 214, 227, 229, 231, 238, 240, 244, 246,
+        248, 250, 252, 254, 256, 257, 261, 263, 264, 270, 272, 274, 276, 278, 279, 280, 283, 288, 290, 292, 294, 296,
+        298, 300, 302, 318, 319 };
 
     [Fact]
     public void EveryDispatchedTypeRoundTripsToEqualValuesAndTheSameBytes()
@@ -43,6 +46,13 @@ public class MistTests
             Filler.Equal(value, read, type.Name);
             Assert.Equal(bytes, Bytes(read));
         }
+    }
+
+    [Fact]
+    public void NetResultCodesThatTheReadersDoNotListAreRefused()
+    {
+        Assert.ThrowsAny<ProtoException>(() => Read(new byte[] { 0x08, 0x08 }, typeof(S2C_UserInfoFromAuth)));
+        Assert.ThrowsAny<ProtoException>(() => Read(new byte[] { 0x08, 0xCE, 0x01 }, typeof(S2C_UserInfoFromAuth)));
     }
 
     [Fact]
