@@ -1223,6 +1223,13 @@ public sealed partial class ProtocolSerializer : TypeModel
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
+	private static void Write(Mist.Common.PlayerBattleInfo obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(Mist.Common.PlayerBattleInfo))
+			TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.PlayerBattleInfo), obj.GetType());
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
 	private static void Write(Mist.Common.S2C_UpdateChatServerInfo.ChatServerList obj, ProtoWriter writer)
 	{
 		if (obj.GetType() != typeof(Mist.Common.S2C_UpdateChatServerInfo.ChatServerList))
