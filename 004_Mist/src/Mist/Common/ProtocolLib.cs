@@ -21,7 +21,7 @@ namespace Mist.Common {
 [ProtoBuf.ProtoContract(Name=@"S2C_VerifyRewardAndCoupon")]
   public partial class S2C_VerifyRewardAndCoupon : ProtoBuf.IExtensible
   {
-    private Mist.Common.NetResult _res = new Mist.Common.NetResult();
+    private Mist.Common.NetResult _res = Mist.Common.NetResult.RES_WWWEXCEPTION;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"res", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(Mist.Common.NetResult.RES_WWWEXCEPTION)]
     public Mist.Common.NetResult res
