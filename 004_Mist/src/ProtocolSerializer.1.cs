@@ -289,11 +289,11 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// </summary>
     private static void Write(Mist.Common.C2S_PurchasePackageGoodsForGameAsset obj, ProtoWriter writer)
     {
-        Type actualType = ((object)obj).GetType();
+        Type actualType = obj.GetType();
         // Only the exact type is accepted, because this method writes just the three fields below
         // and rejects any subclass instead. obj must be non-null, since GetType on null throws
         // before anything is written.
-        if ((object)actualType != typeof(Mist.Common.C2S_PurchasePackageGoodsForGameAsset)) TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_PurchasePackageGoodsForGameAsset), actualType);
+        if (actualType != typeof(Mist.Common.C2S_PurchasePackageGoodsForGameAsset)) TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_PurchasePackageGoodsForGameAsset), actualType);
         int val = obj.package_shop_id;
         // The header value is (field number << 3) | wire type, and Varint is 0. Field 1 therefore
         // gives 0x08, field 2 gives 0x10 and field 3 gives 0x18. A package_id of 5 is sent as the

@@ -94,7 +94,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                         }
                         // Unknown fields are kept as extension data, so the message type must
                         // implement IExtensible or this cast throws.
-                        reader.AppendExtensionData((IExtensible)value);
+                        reader.AppendExtensionData(value);
                     }
 					continue;
 			}
@@ -147,7 +147,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                             value = new Mist.Common.C2S_UnEquipItem();
                             ProtoReader.NoteObject(value, reader);
                         }
-                        reader.AppendExtensionData((IExtensible)value);
+                        reader.AppendExtensionData(value);
                     }
 					continue;
 			}

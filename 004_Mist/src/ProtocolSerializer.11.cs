@@ -488,8 +488,8 @@ public sealed partial class ProtocolSerializer : TypeModel {
 	{
 		// Only the exact type may be written. A subclass instance throws here instead of being
 		// silently written as the base type.
-		if (((object)(obj)).GetType() != typeof(Mist.Common.C2S_SellItem)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_SellItem), ((object)(obj)).GetType());
+		if (obj.GetType() != typeof(Mist.Common.C2S_SellItem)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_SellItem), obj.GetType());
 		}
 		
 		{

@@ -12,7 +12,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 case 1: {
                     // The object cast bypasses any overloaded equality. NoteObject registers the
                     // new entry with the reader before any field is assigned.
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo local0 = new global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(local0, source);
                         instance = local0;
@@ -21,7 +21,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     continue;
                 }
                 case 2: {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo local1 = new global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(local1, source);
                         instance = local1;
@@ -30,20 +30,20 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     continue;
                 }
                 default: {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo local2 = new global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(local2, source);
                         instance = local2;
                     }
                     // Unknown field numbers are kept rather than skipped, so the type must
                     // implement IExtensible or this cast throws.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
                 }
             }
         }
         // An entry with no fields still yields a new empty instance, never null.
-        if ((object)instance == null) {
+        if (instance == null) {
             global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo local3 = new global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo();
             global::ProtoBuf.ProtoReader.NoteObject(local3, source);
             instance = local3;

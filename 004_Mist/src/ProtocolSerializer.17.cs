@@ -748,7 +748,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // The type must match exactly: a subclass is rejected rather than written as this type.
         // ThrowUnexpectedSubtype throws before any field is written, so nothing reaches the writer
         // for it.
-        if ((object)instance.GetType() != typeof(Mist.Common.C2S_SelectReward))
+        if (instance.GetType() != typeof(Mist.Common.C2S_SelectReward))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_SelectReward), instance.GetType());
         }

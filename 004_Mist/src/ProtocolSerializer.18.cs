@@ -1170,9 +1170,9 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is written; a subclass is rejected rather than written with just
         // these two fields. obj must not be null, since GetType is called on it.
-        if (((object)obj).GetType() != typeof(Mist.Common.C2S_AutoSweepGame))
+        if (obj.GetType() != typeof(Mist.Common.C2S_AutoSweepGame))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_AutoSweepGame), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_AutoSweepGame), obj.GetType());
         }
         int stageId = obj.StageID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

@@ -156,7 +156,7 @@ public sealed partial class ProtocolSerializer: ProtoBuf.Meta.TypeModel
 	private static void Write(EventArg value, ProtoWriter dest)
 	{
 		// Only the exact type is written; a subclass throws rather than being encoded as its base.
-		if ((object)value.GetType() != typeof(EventArg))
+		if (value.GetType() != typeof(EventArg))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(EventArg), value.GetType());
 		}

@@ -24,7 +24,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				{
 					// The instance is created on the first field that needs it, so a
 					// caller-supplied object is filled in place rather than replaced.
-					if ((object)value == null)
+					if (value == null)
 					{
 						Mist.Common.S2C_EnterChannelArg _new = new Mist.Common.S2C_EnterChannelArg();
 						// Registers the new instance with the reader before its fields are read,
@@ -257,7 +257,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				break;
 				case 2:
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						Mist.Common.S2C_EnterChannelArg _new2 = new Mist.Common.S2C_EnterChannelArg();
 						ProtoBuf.ProtoReader.NoteObject(_new2, source);
@@ -270,7 +270,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				break;
 				default:
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						Mist.Common.S2C_EnterChannelArg _new3 = new Mist.Common.S2C_EnterChannelArg();
 						ProtoBuf.ProtoReader.NoteObject(_new3, source);
@@ -285,7 +285,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			}
 		}
 		// Covers a message with no fields at all, so callers always get an instance.
-		if ((object)value == null)
+		if (value == null)
 		{
 			Mist.Common.S2C_EnterChannelArg _new4 = new Mist.Common.S2C_EnterChannelArg();
 			ProtoBuf.ProtoReader.NoteObject(_new4, source);
@@ -334,7 +334,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			{
 				case 1:
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						Mist.Common.C2S_ChangeChannelArg _new = new Mist.Common.C2S_ChangeChannelArg();
 						ProtoBuf.ProtoReader.NoteObject(_new, source);
@@ -348,7 +348,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				break;
 				case 2:
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						Mist.Common.C2S_ChangeChannelArg _new2 = new Mist.Common.C2S_ChangeChannelArg();
 						ProtoBuf.ProtoReader.NoteObject(_new2, source);
@@ -362,7 +362,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				break;
 				default:
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						Mist.Common.C2S_ChangeChannelArg _new3 = new Mist.Common.C2S_ChangeChannelArg();
 						ProtoBuf.ProtoReader.NoteObject(_new3, source);
@@ -376,7 +376,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			}
 		}
 		// Guarantees an instance even when the stream held no fields.
-		if ((object)value == null)
+		if (value == null)
 		{
 			Mist.Common.C2S_ChangeChannelArg _new4 = new Mist.Common.C2S_ChangeChannelArg();
 			ProtoBuf.ProtoReader.NoteObject(_new4, source);

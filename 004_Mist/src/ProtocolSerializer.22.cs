@@ -11,7 +11,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
                 case 1:
                     // The instance is created only when the first field arrives, and NoteObject
                     // registers it with the reader before any field is assigned.
-                    if ((object)value == null) {
+                    if (value == null) {
                         Mist.Common.S2C_ChangeGuildArg arg = new Mist.Common.S2C_ChangeGuildArg();
                         ProtoBuf.ProtoReader.NoteObject(arg, reader);
                         value = arg;
@@ -27,7 +27,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
                     value.res = result;
                     break;
                 case 2:
-                    if ((object)value == null) {
+                    if (value == null) {
                         Mist.Common.S2C_ChangeGuildArg arg = new Mist.Common.S2C_ChangeGuildArg();
                         ProtoBuf.ProtoReader.NoteObject(arg, reader);
                         value = arg;
@@ -36,7 +36,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
                     value.changedGuild = num;
                     break;
                 default:
-                    if ((object)value == null) {
+                    if (value == null) {
                         Mist.Common.S2C_ChangeGuildArg arg = new Mist.Common.S2C_ChangeGuildArg();
                         ProtoBuf.ProtoReader.NoteObject(arg, reader);
                         value = arg;
@@ -48,7 +48,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
         }
         // An empty message still yields a new default instance, so the caller never gets null
         // back.
-        if ((object)value == null) {
+        if (value == null) {
             Mist.Common.S2C_ChangeGuildArg arg = new Mist.Common.S2C_ChangeGuildArg();
             ProtoBuf.ProtoReader.NoteObject(arg, reader);
             value = arg;
@@ -57,7 +57,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static void Write(Mist.Common.C2S_ChangeChatCategoryArg value, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is written; a subclass throws instead of being written as this type.
-        if ((object)value.GetType() != typeof(Mist.Common.C2S_ChangeChatCategoryArg)) {
+        if (value.GetType() != typeof(Mist.Common.C2S_ChangeChatCategoryArg)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_ChangeChatCategoryArg), value.GetType());
         }
         long num = value.networkid;
@@ -79,7 +79,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
         while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
-                    if ((object)value == null) {
+                    if (value == null) {
                         Mist.Common.C2S_ChangeChatCategoryArg arg = new Mist.Common.C2S_ChangeChatCategoryArg();
                         ProtoBuf.ProtoReader.NoteObject(arg, reader);
                         value = arg;
@@ -88,7 +88,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
                     value.networkid = networkid;
                     break;
                 case 2:
-                    if ((object)value == null) {
+                    if (value == null) {
                         Mist.Common.C2S_ChangeChatCategoryArg arg = new Mist.Common.C2S_ChangeChatCategoryArg();
                         ProtoBuf.ProtoReader.NoteObject(arg, reader);
                         value = arg;
@@ -97,7 +97,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
                     value.isGuild = flag;
                     break;
                 default:
-                    if ((object)value == null) {
+                    if (value == null) {
                         Mist.Common.C2S_ChangeChatCategoryArg arg = new Mist.Common.C2S_ChangeChatCategoryArg();
                         ProtoBuf.ProtoReader.NoteObject(arg, reader);
                         value = arg;
@@ -106,7 +106,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
                     break;
             }
         }
-        if ((object)value == null) {
+        if (value == null) {
             Mist.Common.C2S_ChangeChatCategoryArg arg = new Mist.Common.C2S_ChangeChatCategoryArg();
             ProtoBuf.ProtoReader.NoteObject(arg, reader);
             value = arg;

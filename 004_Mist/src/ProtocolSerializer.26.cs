@@ -68,7 +68,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     {
         // Only MailInfo's own fields are written, so a subclass would silently lose its data.
         // Subclasses are refused instead.
-        if ((object)(obj.GetType()) != (object)typeof(global::Mist.Common.S2C_LoadMail.MailInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.Common.S2C_LoadMail.MailInfo), obj.GetType());
+        if (obj.GetType() != typeof(global::Mist.Common.S2C_LoadMail.MailInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.Common.S2C_LoadMail.MailInfo), obj.GetType());
         var mailSerialId = (long)obj.mail_serial_id;
         // The numeric fields 1 to 4 are always written, even when zero. Fields 5 and 6 are left
         // out when null.
@@ -97,7 +97,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         }
         // Unknown fields kept during Read are written back here, so they survive a read–write
         // round trip.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads one mail entry. Fields may arrive in any order, and a repeated field overwrites the

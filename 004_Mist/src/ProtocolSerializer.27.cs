@@ -35,7 +35,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// Unrecognised field numbers are kept as extension data rather than dropped.
-					source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 				}
 				break;
 			}

@@ -7,10 +7,10 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         // The new instance is registered with the reader before any field is
                         // stored, so reference tracking sees it as soon as it exists.
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.S2C_BuyShopItem()), source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_BuyShopItem(), source);
                     }
                     var tokenEnum = source.ReadInt32();
                     // Only codes 1 through 205 other than 8 are accepted; any other value,
@@ -24,8 +24,8 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     continue;
                 }
                 case 2: {
-                    if ((object)instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.S2C_BuyShopItem()), source);
+                    if (instance == null) {
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_BuyShopItem(), source);
                     }
                     var __value = instance.changed_currency;
                     if ((__value == null)) {
@@ -46,8 +46,8 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     continue;
                 }
                 case 3: {
-                    if ((object)instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.S2C_BuyShopItem()), source);
+                    if (instance == null) {
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_BuyShopItem(), source);
                     }
                     var __value = instance.changed_battery;
                     if ((__value == null)) {
@@ -63,8 +63,8 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     continue;
                 }
                 case 4: {
-                    if ((object)instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.S2C_BuyShopItem()), source);
+                    if (instance == null) {
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_BuyShopItem(), source);
                     }
                     var __value = instance.create_item;
                     if ((__value == null)) {
@@ -80,8 +80,8 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     continue;
                 }
                 case 5: {
-                    if ((object)instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.S2C_BuyShopItem()), source);
+                    if (instance == null) {
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_BuyShopItem(), source);
                     }
                     var __value = instance.equip_info_list;
                     if ((__value == null)) {
@@ -97,15 +97,15 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     continue;
                 }
                 default: {
-                    if ((object)instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.S2C_BuyShopItem()), source);
-                    } source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    if (instance == null) {
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_BuyShopItem(), source);
+                    } source.AppendExtensionData(instance);
                 } break;
             }
         }
         // An empty message still yields a new instance, so the caller never receives null.
-        if ((object)instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.S2C_BuyShopItem()), source);
+        if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_BuyShopItem(), source);
         }
         return instance;
     }
@@ -121,7 +121,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
             // << 3 | varint) followed by one 0x00 byte.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source); global::ProtoBuf.ProtoWriter.WriteInt32(__value, source);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, source);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, source);
     }
 
     private static Mist.Common.C2S_BuyContentsShopItem Read(Mist.Common.C2S_BuyContentsShopItem instance, global::ProtoBuf.ProtoReader source) {
@@ -129,22 +129,22 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1: {
-                    if ((object)instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.C2S_BuyContentsShopItem()), source);
+                    if (instance == null) {
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.C2S_BuyContentsShopItem(), source);
                     }
                     // If field 1 repeats, the last value read wins.
                     instance.shop_item_id = source.ReadInt32();
                     continue;
                 }
                 default: {
-                    if ((object)instance == null) {
-                        global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.C2S_BuyContentsShopItem()), source);
-                    } source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    if (instance == null) {
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.C2S_BuyContentsShopItem(), source);
+                    } source.AppendExtensionData(instance);
                 } break;
             }
         }
-        if ((object)instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new Mist.Common.C2S_BuyContentsShopItem()), source);
+        if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.C2S_BuyContentsShopItem(), source);
         }
         return instance;
     }

@@ -549,7 +549,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // Rejects any subclass. This writer knows only these two fields, and would otherwise
         // silently drop a subclass's extra members. The comparison is on exact runtime type, so a
         // derived instance throws even if it adds nothing.
-        if ((object)instance.GetType() != (object)typeof(global::Mist.Common.C2S_Challenge_Duel_End_Fight)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.Common.C2S_Challenge_Duel_End_Fight), instance.GetType());
+        if (instance.GetType() != typeof(global::Mist.Common.C2S_Challenge_Duel_End_Fight)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.Common.C2S_Challenge_Duel_End_Fight), instance.GetType());
         int tmp = instance.cert_key;
         // Header for field 1, varint: (1 << 3) | 0 = 0x08. Example: cert_key 150 is written as 08
         // 96 01. A negative cert_key takes ten bytes, because an int32 varint is sign-extended to

@@ -31,20 +31,20 @@ public sealed partial class ProtocolSerializer : TypeModel
                             // NoteObject registers the new instance with the reader right after
                             // construction and before any field is read into it. Every creation
                             // branch keeps this order.
-                            ProtoReader.NoteObject((object)LobbyWithRandomID, source);
+                            ProtoReader.NoteObject(LobbyWithRandomID, source);
                             valueFrom = LobbyWithRandomID;
                         }
                         // Unknown field numbers are kept in the object's extension data rather
                         // than dropped, so newer fields survive a read followed by a write. This
                         // needs the type to implement IExtensible, or the cast throws.
-                        source.AppendExtensionData((IExtensible)valueFrom);
+                        source.AppendExtensionData(valueFrom);
                     }
                     else
                     {
                         if (valueFrom == null)
                         {
                             S2C_EnterLobbyWithRandomID LobbyWithRandomID = new S2C_EnterLobbyWithRandomID();
-                            ProtoReader.NoteObject((object)LobbyWithRandomID, source);
+                            ProtoReader.NoteObject(LobbyWithRandomID, source);
                             valueFrom = LobbyWithRandomID;
                         }
                         // Field 3 is read as a 64-bit varint, and every long value is accepted
@@ -58,7 +58,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     if (valueFrom == null)
                     {
                         S2C_EnterLobbyWithRandomID LobbyWithRandomID = new S2C_EnterLobbyWithRandomID();
-                        ProtoReader.NoteObject((object)LobbyWithRandomID, source);
+                        ProtoReader.NoteObject(LobbyWithRandomID, source);
                         valueFrom = LobbyWithRandomID;
                     }
                     string str = source.ReadString();
@@ -73,7 +73,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 if (valueFrom == null)
                 {
                     S2C_EnterLobbyWithRandomID LobbyWithRandomID = new S2C_EnterLobbyWithRandomID();
-                    ProtoReader.NoteObject((object)LobbyWithRandomID, source);
+                    ProtoReader.NoteObject(LobbyWithRandomID, source);
                     valueFrom = LobbyWithRandomID;
                 }
                 int int32 = source.ReadInt32();
@@ -710,7 +710,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         if (valueFrom == null)
         {
             S2C_EnterLobbyWithRandomID LobbyWithRandomID = new S2C_EnterLobbyWithRandomID();
-            ProtoReader.NoteObject((object)LobbyWithRandomID, source);
+            ProtoReader.NoteObject(LobbyWithRandomID, source);
             valueFrom = LobbyWithRandomID;
         }
         return valueFrom;
@@ -725,8 +725,8 @@ public sealed partial class ProtocolSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass throws instead of being written with just
         // the base fields.
-        if (((object)((object)valueFrom).GetType()) != typeof(C2S_SelectHero))
-            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_SelectHero), ((object)valueFrom).GetType());
+        if (valueFrom.GetType() != typeof(C2S_SelectHero))
+            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_SelectHero), valueFrom.GetType());
         int num = valueFrom.heroType;
         // heroType is always written, even when it is 0, so the reader always sees field 1. A
         // negative heroType takes 10 bytes, because int32 varints are sign-extended to 64 bits.
@@ -734,7 +734,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         ProtoWriter.WriteInt32(num, destination);
         // Extension data is written after the known fields. It writes back any unknown fields
         // collected when this object was read.
-        ProtoWriter.AppendExtensionData((IExtensible)valueFrom, destination);
+        ProtoWriter.AppendExtensionData(valueFrom, destination);
     }
 
     /// <summary>
@@ -752,17 +752,17 @@ public sealed partial class ProtocolSerializer : TypeModel
                 if (valueFrom == null)
                 {
                     C2S_SelectHero SelectHero = new C2S_SelectHero();
-                    ProtoReader.NoteObject((object)SelectHero, source);
+                    ProtoReader.NoteObject(SelectHero, source);
                     valueFrom = SelectHero;
                 }
-                source.AppendExtensionData((IExtensible)valueFrom);
+                source.AppendExtensionData(valueFrom);
             }
             else
             {
                 if (valueFrom == null)
                 {
                     C2S_SelectHero SelectHero = new C2S_SelectHero();
-                    ProtoReader.NoteObject((object)SelectHero, source);
+                    ProtoReader.NoteObject(SelectHero, source);
                     valueFrom = SelectHero;
                 }
                 // Field 1 is read as an int32 varint. A varint too large for int32 is rejected by
@@ -774,7 +774,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         if (valueFrom == null)
         {
             C2S_SelectHero SelectHero = new C2S_SelectHero();
-            ProtoReader.NoteObject((object)SelectHero, source);
+            ProtoReader.NoteObject(SelectHero, source);
             valueFrom = SelectHero;
         }
         return valueFrom;
@@ -791,8 +791,8 @@ public sealed partial class ProtocolSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass throws instead of losing whatever fields it
         // adds.
-        if (((object)((object)valueFrom).GetType()) != typeof(C2S_ReconnectServer))
-            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_ReconnectServer), ((object)valueFrom).GetType());
+        if (valueFrom.GetType() != typeof(C2S_ReconnectServer))
+            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_ReconnectServer), valueFrom.GetType());
         long num = valueFrom.playernetid;
         // playernetid is written unconditionally, so 0 still goes out as 0x08 0x00.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, destination);
@@ -816,7 +816,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             ProtoWriter.WriteString(str3, destination);
         }
         // Unknown fields kept from an earlier read are appended last, after fields 1 to 3.
-        ProtoWriter.AppendExtensionData((IExtensible)valueFrom, destination);
+        ProtoWriter.AppendExtensionData(valueFrom, destination);
     }
 
     /// <summary>
@@ -839,17 +839,17 @@ public sealed partial class ProtocolSerializer : TypeModel
                         if (valueFrom == null)
                         {
                             C2S_ReconnectServer ReconnectServer = new C2S_ReconnectServer();
-                            ProtoReader.NoteObject((object)ReconnectServer, source);
+                            ProtoReader.NoteObject(ReconnectServer, source);
                             valueFrom = ReconnectServer;
                         }
-                        source.AppendExtensionData((IExtensible)valueFrom);
+                        source.AppendExtensionData(valueFrom);
                     }
                     else
                     {
                         if (valueFrom == null)
                         {
                             C2S_ReconnectServer ReconnectServer = new C2S_ReconnectServer();
-                            ProtoReader.NoteObject((object)ReconnectServer, source);
+                            ProtoReader.NoteObject(ReconnectServer, source);
                             valueFrom = ReconnectServer;
                         }
                         string str = source.ReadString();
@@ -864,7 +864,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     if (valueFrom == null)
                     {
                         C2S_ReconnectServer ReconnectServer = new C2S_ReconnectServer();
-                        ProtoReader.NoteObject((object)ReconnectServer, source);
+                        ProtoReader.NoteObject(ReconnectServer, source);
                         valueFrom = ReconnectServer;
                     }
                     string str = source.ReadString();
@@ -881,7 +881,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 if (valueFrom == null)
                 {
                     C2S_ReconnectServer ReconnectServer = new C2S_ReconnectServer();
-                    ProtoReader.NoteObject((object)ReconnectServer, source);
+                    ProtoReader.NoteObject(ReconnectServer, source);
                     valueFrom = ReconnectServer;
                 }
                 // playernetid takes any long value. A repeated field 1 overwrites the earlier one.
@@ -893,7 +893,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         if (valueFrom == null)
         {
             C2S_ReconnectServer ReconnectServer = new C2S_ReconnectServer();
-            ProtoReader.NoteObject((object)ReconnectServer, source);
+            ProtoReader.NoteObject(ReconnectServer, source);
             valueFrom = ReconnectServer;
         }
         return valueFrom;

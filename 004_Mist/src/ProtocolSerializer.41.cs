@@ -306,7 +306,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 	{
 		// Compares Type references exactly, so a subclass is rejected instead of being written
 		// with only this type's two fields. The casts to object force a reference comparison.
-		if ((object)obj.GetType() != (object)typeof(global::Mist.Common.C2S_MainOptionChange))
+		if (obj.GetType() != typeof(global::Mist.Common.C2S_MainOptionChange))
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.Common.C2S_MainOptionChange), obj.GetType());
 		}

@@ -17,7 +17,7 @@ case 4:if(obj==null){obj=new S2C_MainOptionChange();ProtoReader.NoteObject(obj,r
 // Consumes every consecutive field-5 entry in one pass, reading each PlayerAsset as a
 // length-delimited sub-message.
 case 5:if(obj==null){obj=new S2C_MainOptionChange();ProtoReader.NoteObject(obj,reader);}List<PlayerAsset> assets=obj.player_asset;if(assets==null)assets=new List<PlayerAsset>();int assetField=reader.FieldNumber;do{List<PlayerAsset> target=assets;SubItemToken token=ProtoReader.StartSubItem(reader);PlayerAsset asset=Read((PlayerAsset)null,reader);ProtoReader.EndSubItem(token,reader);target.Add(asset);}while(reader.TryReadFieldHeader(assetField));break;
-default:if(obj==null){obj=new S2C_MainOptionChange();ProtoReader.NoteObject(obj,reader);}reader.AppendExtensionData((IExtensible)obj);break;
+default:if(obj==null){obj=new S2C_MainOptionChange();ProtoReader.NoteObject(obj,reader);}reader.AppendExtensionData(obj);break;
 }
 }
 // An empty message still yields a new, registered instance, so callers never get null.
@@ -27,7 +27,7 @@ return obj;
 static void Write(C2S_SubOptionChange obj,ProtoWriter writer)
 {
 // Derived types are rejected, since this writer knows only these two fields.
-if(((object)obj).GetType()!=typeof(C2S_SubOptionChange))TypeModel.ThrowUnexpectedSubtype(typeof(C2S_SubOptionChange),((object)obj).GetType());
+if(obj.GetType()!=typeof(C2S_SubOptionChange))TypeModel.ThrowUnexpectedSubtype(typeof(C2S_SubOptionChange),obj.GetType());
 long targetItemSerial=obj.target_item_serial;
 ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);
 ProtoWriter.WriteInt64(targetItemSerial,writer);
@@ -50,7 +50,7 @@ switch(field)
 case 1:if(obj==null){obj=new C2S_SubOptionChange();ProtoReader.NoteObject(obj,reader);}long targetItemSerial=reader.ReadInt64();obj.target_item_serial=targetItemSerial;break;
 // AppendBytes joins a repeated field 2 onto the bytes already held rather than replacing them.
 case 2:if(obj==null){obj=new C2S_SubOptionChange();ProtoReader.NoteObject(obj,reader);}byte[] fixIndexArray=ProtoReader.AppendBytes(obj.fixIndexArray,reader);if(fixIndexArray!=null)obj.fixIndexArray=fixIndexArray;break;
-default:if(obj==null){obj=new C2S_SubOptionChange();ProtoReader.NoteObject(obj,reader);}reader.AppendExtensionData((IExtensible)obj);break;
+default:if(obj==null){obj=new C2S_SubOptionChange();ProtoReader.NoteObject(obj,reader);}reader.AppendExtensionData(obj);break;
 }
 }
 if(obj==null){obj=new C2S_SubOptionChange();ProtoReader.NoteObject(obj,reader);}

@@ -9,7 +9,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
       // caller is filled in place. NoteObject registers the new object with the reader.
       if (instance is null) {
         instance = new global::Mist.Common.S2C_InitializePayment();
-        global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       switch (num) {
         case 1:
@@ -36,14 +36,14 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
           break;
         default:
           // Unknown field numbers are kept as extension data rather than dropped.
-          source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
       }
     }
     // A message with no fields still returns a non-null instance holding default values.
     if (instance is null) {
       instance = new global::Mist.Common.S2C_InitializePayment();
-      global::ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+      global::ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -51,7 +51,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
   
   private static void Write(global::Mist.Common.C2S_VerifyPayment instance, global::ProtoBuf.ProtoWriter dest) {
     // Only the exact type is accepted, because a subtype's extra members would be silently lost.
-    if(((object)instance).GetType() != typeof(global::Mist.Common.C2S_VerifyPayment)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.Common.C2S_VerifyPayment), ((object)instance).GetType());
+    if(instance.GetType() != typeof(global::Mist.Common.C2S_VerifyPayment)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.Common.C2S_VerifyPayment), instance.GetType());
     var packageShopId = instance.package_shop_id;
     // Integer fields 1, 2 and 13 are always written, even when zero. For example, package_shop_id
     // 5 becomes the header byte 0x08 ((1<<3)|0) followed by 0x05. A negative value takes ten
@@ -117,6 +117,6 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(package_sequence, dest);
     // Extension data captured on read is written after the known fields.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 }

@@ -30,7 +30,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     if(object.ReferenceEquals(value, null)) { value = new Mist.Common.S2C_InitializeDummyPayment(); ProtoBuf.ProtoReader.NoteObject(value, source); }
                     // Unknown fields are kept so they can be written back; the cast fails if the
                     // type stops implementing IExtensible.
-                    source.AppendExtensionData((IExtensible)value);
+                    source.AppendExtensionData(value);
                     break;
             }
         }
@@ -66,7 +66,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     break;
                 default:
                     if(object.ReferenceEquals(value, null)) { value = new Mist.Common.C2S_VerifyDummyPayment(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-                    source.AppendExtensionData((IExtensible)value);
+                    source.AppendExtensionData(value);
                     break;
             }
         }

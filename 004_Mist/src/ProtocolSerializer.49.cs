@@ -22,7 +22,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				// Lazy creation, repeated in every case. NoteObject registers the new instance
 				// with the reader before any of its fields are read, so reference-tracked data can
 				// point back to it.
-				if((object)message == null) {
+				if(message == null) {
 					Mist.Common.S2C_PurchasePackageGoodsForGameAsset created1 = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset();
 					ProtoBuf.ProtoReader.NoteObject(created1, reader);
 					message = created1;
@@ -656,7 +656,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				message.res = result;
 				break;
 			case 2:
-				if((object)message == null) {
+				if(message == null) {
 					Mist.Common.S2C_PurchasePackageGoodsForGameAsset created2 = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset();
 					ProtoBuf.ProtoReader.NoteObject(created2, reader);
 					message = created2;
@@ -684,7 +684,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				} while(reader.TryReadFieldHeader(currencyField));
 				break;
 			case 3:
-				if((object)message == null) {
+				if(message == null) {
 					Mist.Common.S2C_PurchasePackageGoodsForGameAsset created3 = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset();
 					ProtoBuf.ProtoReader.NoteObject(created3, reader);
 					message = created3;
@@ -703,7 +703,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				} while(reader.TryReadFieldHeader(batteryField));
 				break;
 			case 4:
-				if((object)message == null) {
+				if(message == null) {
 					Mist.Common.S2C_PurchasePackageGoodsForGameAsset created4 = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset();
 					ProtoBuf.ProtoReader.NoteObject(created4, reader);
 					message = created4;
@@ -722,7 +722,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				} while(reader.TryReadFieldHeader(itemField));
 				break;
 			case 5:
-				if((object)message == null) {
+				if(message == null) {
 					Mist.Common.S2C_PurchasePackageGoodsForGameAsset created5 = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset();
 					ProtoBuf.ProtoReader.NoteObject(created5, reader);
 					message = created5;
@@ -741,7 +741,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				} while(reader.TryReadFieldHeader(goodsField));
 				break;
 			default:
-				if((object)message == null) {
+				if(message == null) {
 					Mist.Common.S2C_PurchasePackageGoodsForGameAsset createdDefault = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset();
 					ProtoBuf.ProtoReader.NoteObject(createdDefault, reader);
 					message = createdDefault;
@@ -755,7 +755,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 		}
 		// Empty input, with no fields at all, still yields a new, registered instance, so callers
 		// never get null back.
-		if((object)message == null) {
+		if(message == null) {
 			Mist.Common.S2C_PurchasePackageGoodsForGameAsset createdLast = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset();
 			ProtoBuf.ProtoReader.NoteObject(createdLast, reader);
 			message = createdLast;
@@ -769,7 +769,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 	static void Write(Mist.Common.C2S_VerifyRewardAndCoupon message, ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is accepted. A derived type would carry members this method does not
 		// write, so it is rejected through ThrowUnexpectedSubtype rather than silently truncated.
-		if((object)message.GetType() != (object)typeof(Mist.Common.C2S_VerifyRewardAndCoupon)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_VerifyRewardAndCoupon), message.GetType());
+		if(message.GetType() != typeof(Mist.Common.C2S_VerifyRewardAndCoupon)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_VerifyRewardAndCoupon), message.GetType());
 		string storeType = message.store_type;
 		// A null string is left out entirely. The reader then never sees field 1 and leaves its
 		// own store_type untouched, so null does not round-trip as a value.
@@ -795,7 +795,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 		while((fieldNumber = reader.ReadFieldHeader()) > 0) {
 			switch(fieldNumber) {
 			case 1:
-				if((object)message == null) {
+				if(message == null) {
 					Mist.Common.C2S_VerifyRewardAndCoupon created1 = new Mist.Common.C2S_VerifyRewardAndCoupon();
 					ProtoBuf.ProtoReader.NoteObject(created1, reader);
 					message = created1;
@@ -806,7 +806,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				if(storeType != null) message.store_type = storeType;
 				break;
 			case 2:
-				if((object)message == null) {
+				if(message == null) {
 					Mist.Common.C2S_VerifyRewardAndCoupon created2 = new Mist.Common.C2S_VerifyRewardAndCoupon();
 					ProtoBuf.ProtoReader.NoteObject(created2, reader);
 					message = created2;
@@ -815,7 +815,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				if(userPid != null) message.user_pid = userPid;
 				break;
 			default:
-				if((object)message == null) {
+				if(message == null) {
 					Mist.Common.C2S_VerifyRewardAndCoupon createdDefault = new Mist.Common.C2S_VerifyRewardAndCoupon();
 					ProtoBuf.ProtoReader.NoteObject(createdDefault, reader);
 					message = createdDefault;
@@ -825,7 +825,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 			}
 		}
 		// As above, input with no fields still returns a new instance rather than null.
-		if((object)message == null) {
+		if(message == null) {
 			Mist.Common.C2S_VerifyRewardAndCoupon createdLast = new Mist.Common.C2S_VerifyRewardAndCoupon();
 			ProtoBuf.ProtoReader.NoteObject(createdLast, reader);
 			message = createdLast;

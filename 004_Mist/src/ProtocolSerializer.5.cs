@@ -725,7 +725,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		ProtoWriter.WriteInt32(charactertype, dest);
 		// Extension data picked up when this message was read is written after field 1, so unknown
 		// fields round-trip.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	/// <summary>

@@ -817,7 +817,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		}
 		// The cast goes through object, so it compiles for any static type. It throws at runtime
 		// if the type does not implement IExtensible.
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	/// <summary>

@@ -280,7 +280,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     // rejected. This requires S2C_GetPushStatus to implement ProtoBuf.IExtensible,
                     // otherwise the cast throws InvalidCastException. Newer server fields
                     // therefore survive into the object.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                     continue;
                 }
             }
@@ -329,7 +329,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         // Unknown fields captured by an earlier Read are written back after the known ones. This
         // lets a message round-trip without losing them. The cast requires C2S_SetPushStatus to
         // implement ProtoBuf.IExtensible.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Reads a C2S_SetPushStatus with the same wire numbers that Write uses. It merges into a
@@ -379,7 +379,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     // Unknown field numbers are stored as extension data. This is what lets Write
                     // emit them again later. The cast requires C2S_SetPushStatus to implement
                     // ProtoBuf.IExtensible.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                     continue;
                 }
             }

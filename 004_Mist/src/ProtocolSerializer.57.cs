@@ -29,19 +29,19 @@ public sealed partial class ProtocolSerializer : TypeModel
                 if (instance == null)
                 {
                     global::Mist.Common.S2C_SellDSTower created = new global::Mist.Common.S2C_SellDSTower();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 // Fields this reader does not know are kept in the instance's extension data
                 // rather than dropped. Writing the object back out can then re-emit them
                 // unchanged.
-                source.AppendExtensionData((IExtensible)instance);
+                source.AppendExtensionData(instance);
                 break;
             case 1:
                 if (instance == null)
                 {
                     global::Mist.Common.S2C_SellDSTower created = new global::Mist.Common.S2C_SellDSTower();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 // Read as a 32-bit varint, then checked against the table below.
@@ -1085,7 +1085,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 if (instance == null)
                 {
                     global::Mist.Common.S2C_SellDSTower created = new global::Mist.Common.S2C_SellDSTower();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 // Read as a 32-bit varint. A negative gold value still decodes, because on the
@@ -1099,7 +1099,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     if (instance == null)
                     {
                         global::Mist.Common.S2C_SellDSTower created = new global::Mist.Common.S2C_SellDSTower();
-                        ProtoReader.NoteObject((object)created, source);
+                        ProtoReader.NoteObject(created, source);
                         instance = created;
                     }
                     // Serials are collected into the list the instance currently holds, so reading
@@ -1153,7 +1153,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         if (instance == null)
         {
             global::Mist.Common.S2C_SellDSTower created = new global::Mist.Common.S2C_SellDSTower();
-            ProtoReader.NoteObject((object)created, source);
+            ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;
@@ -1169,8 +1169,8 @@ public sealed partial class ProtocolSerializer : TypeModel
         // Only this exact type is accepted. A derived instance could hold members this writer
         // knows nothing about, so it is rejected instead of being written with only the base
         // fields.
-        if (((object)instance).GetType() != typeof(Mist.Common.C2S_MakeDSTower))
-            TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_MakeDSTower), ((object)instance).GetType());
+        if (instance.GetType() != typeof(Mist.Common.C2S_MakeDSTower))
+            TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_MakeDSTower), instance.GetType());
         int _current = instance.target_tower_type_id;
         // Field 1 is always written, even when the id is 0, so the receiver always gets an
         // explicit value. The header byte is (1 << 3) | 0 = 0x08. Example: id 5 is sent as 0x08
@@ -1182,7 +1182,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         ProtoWriter.WriteInt32(_current, writer);
         // Extension data goes after the known field. Unknown fields captured by the reader on this
         // object are re-emitted as they were received.
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
@@ -1200,18 +1200,18 @@ public sealed partial class ProtocolSerializer : TypeModel
                 if (instance == null)
                 {
                     global::Mist.Common.C2S_MakeDSTower created = new global::Mist.Common.C2S_MakeDSTower();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 // Unknown field numbers are stored rather than skipped, so the request can be
                 // written back out with them intact.
-                source.AppendExtensionData((IExtensible)instance);
+                source.AppendExtensionData(instance);
                 break;
             case 1:
                 if (instance == null)
                 {
                     global::Mist.Common.C2S_MakeDSTower created = new global::Mist.Common.C2S_MakeDSTower();
-                    ProtoReader.NoteObject((object)created, source);
+                    ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
                 // Field 1 is read as a 32-bit varint. If it appears more than once, the last value
@@ -1226,7 +1226,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         if (instance == null)
         {
             global::Mist.Common.C2S_MakeDSTower created = new global::Mist.Common.C2S_MakeDSTower();
-            ProtoReader.NoteObject((object)created, source);
+            ProtoReader.NoteObject(created, source);
             instance = created;
         }
         return instance;

@@ -93,7 +93,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                         }
                         // Unrecognised field numbers are kept as extension data so they survive a
                         // later write.
-                        b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                        b.AppendExtensionData(a);
                         break;
                     }
             }
@@ -111,16 +111,16 @@ public sealed partial class ProtocolSerializer : TypeModel
     private static void Write(Mist.Common.C2S_DecompositionDSTower a, ProtoBuf.ProtoWriter b)
     {
         // Exact type match: a subclass instance throws instead of being written as this type.
-        if (((object)a).GetType() != typeof(Mist.Common.C2S_DecompositionDSTower))
+        if (a.GetType() != typeof(Mist.Common.C2S_DecompositionDSTower))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_DecompositionDSTower), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_DecompositionDSTower), a.GetType());
         }
         long target_tower_serial = a.target_tower_serial;
         // Field 1 is always written, even when the serial is 0.
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoWriter.WriteInt64(target_tower_serial, b);
         // Unknown fields captured on read follow the known ones.
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static Mist.Common.C2S_DecompositionDSTower Read(Mist.Common.C2S_DecompositionDSTower a, ProtoBuf.ProtoReader b)
@@ -147,7 +147,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 ProtoReader.NoteObject(c2S_DecompositionDSTower, b);
                 a = c2S_DecompositionDSTower;
             }
-            b.AppendExtensionData((ProtoBuf.IExtensible)a);
+            b.AppendExtensionData(a);
         }
         if (a == null)
         {

@@ -68,7 +68,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             }
             // Unknown field numbers are kept as extension data rather than dropped, so they
             // survive a later write of the same object.
-            reader.AppendExtensionData((IExtensible)value);
+            reader.AppendExtensionData(value);
         }
         // An empty message still produces a default instance instead of null.
         if (value == null)
@@ -103,7 +103,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         ProtoWriter.WriteInt32(experience, writer);
         // Kept unknown fields are appended after the known ones, so data read from a newer message
         // is written back out.
-        ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static Mist.Common.HeroInfoArgs Read(Mist.Common.HeroInfoArgs value, ProtoReader reader)
@@ -156,7 +156,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 ProtoReader.NoteObject(created, reader);
                 value = created;
             }
-            reader.AppendExtensionData((IExtensible)value);
+            reader.AppendExtensionData(value);
         }
         if (value == null)
         {
@@ -187,7 +187,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         int packageSequence = value.package_sequence;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(packageSequence, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static Mist.Common.C2S_GetPlayerInfo Read(Mist.Common.C2S_GetPlayerInfo value, ProtoReader reader)
@@ -256,7 +256,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             }
             // Unknown fields are stored on the object, as in the other readers, and are written
             // back out by Write.
-            reader.AppendExtensionData((IExtensible)value);
+            reader.AppendExtensionData(value);
         }
         if (value == null)
         {

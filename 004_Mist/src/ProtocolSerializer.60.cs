@@ -7,7 +7,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
     while ((field = source.ReadFieldHeader()) > 0) switch (field)
     {
       case 1:
-        if ((object)instance == null) global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Mist.Common.S2C_LoadDSInfo()), source);
+        if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadDSInfo(), source);
         int raw = source.ReadInt32();
         // Only codes 1 to 205, except 8, are accepted. Any other value, including 0, throws and
         // aborts the whole read.
@@ -22,7 +22,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         instance.res = val;
         break;
       case 2:
-        if ((object)instance == null) global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Mist.Common.S2C_LoadDSInfo()), source);
+        if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadDSInfo(), source);
         global::Mist.Common.DSDefaultInfo __read0 = instance.ds_info;
         // StartSubItem and EndSubItem must stay paired so the reader stops at the nested record's
         // end.
@@ -31,17 +31,17 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
         global::Mist.Common.DSDefaultInfo  __assign0 = x0;
         // A null nested result keeps the existing ds_info instead of clearing it.
-        if ((object)__assign0 != null) instance.ds_info = __assign0;
+        if (__assign0 != null) instance.ds_info = __assign0;
 
         break;
       default:
-        if ((object)instance == null) global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Mist.Common.S2C_LoadDSInfo()), source);
-        source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+        if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadDSInfo(), source);
+        source.AppendExtensionData(instance);
 
         break;
     }
     // An empty message still returns a new instance, never null.
-    if ((object)instance == null) global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::Mist.Common.S2C_LoadDSInfo()), source);
+    if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadDSInfo(), source);
     return instance;
   }
 }

@@ -946,7 +946,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             // AppendExtensionData also consumes the field's payload, which the loop needs in order
             // to move on to the next header.
             if (instance == null) { ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_GetDSReward(), source); }
-            source.AppendExtensionData((IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
         // An empty message still yields a non-null object, with every field at its default.
         // Callers can rely on a non-null return.
@@ -961,7 +961,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     {
         // Exact type match. A subclass instance is rejected, because this writer only emits the
         // base type's fields and would silently lose the rest.
-        if ((object)instance.GetType() != typeof(Mist.Common.C2S_SearchDSTarget))
+        if (instance.GetType() != typeof(Mist.Common.C2S_SearchDSTarget))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_SearchDSTarget), instance.GetType());
         }

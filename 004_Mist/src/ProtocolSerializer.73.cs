@@ -259,7 +259,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
     else if ((int) value == 3952)
       ProtoWriter.WriteInt32(3952, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) value);
+      ProtoWriter.ThrowEnumException(dest, value);
   }
 
   /// <summary>

@@ -228,7 +228,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		else if ((int) value == 5)
 			ProtoWriter.WriteInt32(5, dest);
 		else
-			ProtoWriter.ThrowEnumException(dest, (object) value);
+			ProtoWriter.ThrowEnumException(dest, value);
 	}
 
 	private static Mist.Common.AssociationAccount Read(Mist.Common.AssociationAccount value, ProtoReader source)

@@ -941,7 +941,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		else if ((int) value == 3)
 			ProtoWriter.WriteInt32(3, dest);
 		else
-			ProtoWriter.ThrowEnumException(dest, (object) value);
+			ProtoWriter.ThrowEnumException(dest, value);
 	}
 
 	private static Mist.Common.EventArg.EventType Read(Mist.Common.EventArg.EventType value, ProtoReader source)

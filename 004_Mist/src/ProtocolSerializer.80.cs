@@ -1020,7 +1020,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		else if ((int) value == 2)
 			ProtoWriter.WriteInt32(2, dest);
 		else
-			ProtoWriter.ThrowEnumException(dest, (object) value);
+			ProtoWriter.ThrowEnumException(dest, value);
 	}
 
 	private static Mist.Common.EnumTargetInfoContentsType Read(Mist.Common.EnumTargetInfoContentsType value, ProtoReader source)
@@ -1050,7 +1050,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		else if ((int) value == 4)
 			ProtoWriter.WriteInt32(4, dest);
 		else
-			ProtoWriter.ThrowEnumException(dest, (object) value);
+			ProtoWriter.ThrowEnumException(dest, value);
 	}
 
 	private static Mist.Common.EnumKickType Read(Mist.Common.EnumKickType value, ProtoReader source)
@@ -1628,7 +1628,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		else if ((int) value == 205)
 			ProtoWriter.WriteInt32(205, dest);
 		else
-			ProtoWriter.ThrowEnumException(dest, (object) value);
+			ProtoWriter.ThrowEnumException(dest, value);
 	}
 
 	private static Mist.Common.NetResult Read(Mist.Common.NetResult value, ProtoReader source)

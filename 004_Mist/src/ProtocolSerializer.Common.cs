@@ -1129,7 +1129,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. A subclass would carry members this writer does not
         // emit, so its extra data would be lost silently. Throwing instead makes that loss
         // visible.
-        if (((object)value).GetType() != typeof(Mist.Common.PktDSTowerTinyInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.PktDSTowerTinyInfo), ((object)value).GetType());
+        if (value.GetType() != typeof(Mist.Common.PktDSTowerTinyInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.PktDSTowerTinyInfo), value.GetType());
         // Both fields are always written, zero included. Zero is not skipped as a default, so a
         // reader always sees both fields.
         int num1 = value.towerID;
@@ -1199,7 +1199,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Exact-type check, for the same reason as in the tiny-info writer: subclass members would
         // otherwise be dropped without notice.
-        if (((object)value).GetType() != typeof(Mist.Common.PktDSTowerSerialSlotInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.PktDSTowerSerialSlotInfo), ((object)value).GetType());
+        if (value.GetType() != typeof(Mist.Common.PktDSTowerSerialSlotInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.PktDSTowerSerialSlotInfo), value.GetType());
         // The serial is a long, so it needs WriteInt64 here and ReadInt64 in the reader. Reading
         // it as a 32-bit value would fail or cut off serials beyond the int range.
         long num1 = value.towerSerial;

@@ -20,7 +20,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 					// When the caller passes null, the instance is created lazily on the first
 					// field. NoteObject registers it with the reader so reference tracking sees
 					// this same object.
-					if ((object)instance == null) { instance = new Mist.Common.S2C_VerifyDummyPayment(); ProtoReader.NoteObject(instance, source); }
+					if (instance == null) { instance = new Mist.Common.S2C_VerifyDummyPayment(); ProtoReader.NoteObject(instance, source); }
 					// fieldNumber is reused to hold the enum's wire value. This does no harm
 					// because the while condition reads a fresh header before the variable is
 					// tested again.
@@ -241,7 +241,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 					break;
 				}
 				case 2: {
-					if ((object)instance == null) { instance = new Mist.Common.S2C_VerifyDummyPayment(); ProtoReader.NoteObject(instance, source); }
+					if (instance == null) { instance = new Mist.Common.S2C_VerifyDummyPayment(); ProtoReader.NoteObject(instance, source); }
 					List<Mist.Common.PlayerAsset> value = instance.changed_currency;
 					if (value == null) value = new List<Mist.Common.PlayerAsset>();
 					// Takes the current field number so the loop below continues only while this
@@ -263,7 +263,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				}
 				// Battery changes use the same repeated PlayerAsset layout as field 2.
 				case 3: {
-					if ((object)instance == null) { instance = new Mist.Common.S2C_VerifyDummyPayment(); ProtoReader.NoteObject(instance, source); }
+					if (instance == null) { instance = new Mist.Common.S2C_VerifyDummyPayment(); ProtoReader.NoteObject(instance, source); }
 					List<Mist.Common.PlayerAsset> value = instance.changed_battery;
 					if (value == null) value = new List<Mist.Common.PlayerAsset>();
 					fieldNumber = source.FieldNumber;
@@ -279,7 +279,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				// Created items use the same repeated sub-message layout, with ItemInfoArgs
 				// entries.
 				case 4: {
-					if ((object)instance == null) { instance = new Mist.Common.S2C_VerifyDummyPayment(); ProtoReader.NoteObject(instance, source); }
+					if (instance == null) { instance = new Mist.Common.S2C_VerifyDummyPayment(); ProtoReader.NoteObject(instance, source); }
 					List<Mist.Common.ItemInfoArgs> value = instance.create_item;
 					if (value == null) value = new List<Mist.Common.ItemInfoArgs>();
 					fieldNumber = source.FieldNumber;
@@ -293,7 +293,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 					break;
 				}
 				default: {
-					if ((object)instance == null) { instance = new Mist.Common.S2C_VerifyDummyPayment(); ProtoReader.NoteObject(instance, source); }
+					if (instance == null) { instance = new Mist.Common.S2C_VerifyDummyPayment(); ProtoReader.NoteObject(instance, source); }
 					// Field numbers this reader does not know are kept on the instance as
 					// extension data rather than dropped, so they can be written back out later.
 					source.AppendExtensionData(instance);
@@ -303,7 +303,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 		}
 		// A message with no fields still yields a non-null instance, so the method never returns
 		// null.
-		if ((object)instance == null) { instance = new Mist.Common.S2C_VerifyDummyPayment(); ProtoReader.NoteObject(instance, source); }
+		if (instance == null) { instance = new Mist.Common.S2C_VerifyDummyPayment(); ProtoReader.NoteObject(instance, source); }
 		return instance;
 	}
 
@@ -314,7 +314,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 	private static void Write(Mist.Common.C2S_Achievement instance, ProtoWriter dest) {
 		// The type must match exactly. A subclass is rejected because only the fields of this type
 		// would be written.
-		if ((object)instance.GetType() != (object)typeof(Mist.Common.C2S_Achievement)) TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_Achievement), instance.GetType());
+		if (instance.GetType() != typeof(Mist.Common.C2S_Achievement)) TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_Achievement), instance.GetType());
 		string achievementCode = instance.achievement_code;
 		// A string field is skipped only when it is null. An empty string is still written, as
 		// header 0x0A followed by length 0.

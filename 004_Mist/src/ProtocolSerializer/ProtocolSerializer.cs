@@ -61,7 +61,7 @@ using Mist.Common;
                             obj = new global::Mist.Common.C2S_EnterLobbyForFenretoArgs();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             // An empty message still returns a new instance, never null.
@@ -76,9 +76,9 @@ using Mist.Common;
         {
             // Only the exact type is accepted; a subclass throws rather than being written as its
             // base.
-            if (((object)obj).GetType() != typeof(global::Mist.Common.C2S_EnterLobbyForFenretoArgs))
+            if (obj.GetType() != typeof(global::Mist.Common.C2S_EnterLobbyForFenretoArgs))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.Common.C2S_EnterLobbyForFenretoArgs), ((object)obj).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.Common.C2S_EnterLobbyForFenretoArgs), obj.GetType());
             }
 
             string tmp;
@@ -101,7 +101,7 @@ using Mist.Common;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.ProtoWriter.WriteString(tmp, writer);
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static global::Mist.Common.S2C_CreateCharacterResponse Read(global::Mist.Common.S2C_CreateCharacterResponse obj, global::ProtoBuf.ProtoReader reader)
@@ -133,7 +133,7 @@ using Mist.Common;
                             obj = new global::Mist.Common.S2C_CreateCharacterResponse();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             if (obj == null)

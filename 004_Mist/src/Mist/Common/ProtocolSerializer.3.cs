@@ -98,8 +98,8 @@ using Mist.Common;
 		{
 			// Only the exact type is accepted, because a subclass's extra members would not be
 			// written.
-			if(((object)instance).GetType() != typeof(Mist.Common.EquipInfo))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.EquipInfo), ((object)instance).GetType());
+			if(instance.GetType() != typeof(Mist.Common.EquipInfo))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.EquipInfo), instance.GetType());
 			// Both fields are always written, zero included. Field 1 is a 64-bit varint and field
 			// 2 is a 32-bit varint.
 			long val = instance.ItemSerail;
@@ -153,8 +153,8 @@ using Mist.Common;
 		}
 		private static void Write(Mist.Common.C2S_EquipItem instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if(((object)instance).GetType() != typeof(Mist.Common.C2S_EquipItem))
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_EquipItem), ((object)instance).GetType());
+			if(instance.GetType() != typeof(Mist.Common.C2S_EquipItem))
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_EquipItem), instance.GetType());
 			// A null list and an empty list both write nothing for field 1.
 			if(instance.equip != null)
 			{

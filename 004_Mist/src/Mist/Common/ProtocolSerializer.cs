@@ -28,7 +28,7 @@ using ProtoBuf;
             }
             // Writes back any extension data captured while reading, so unknown fields survive a
             // read-then-write round trip.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static S2C_LoginResponse2 Read(S2C_LoginResponse2 obj, ProtoBuf.ProtoReader reader) {
@@ -135,7 +135,7 @@ using ProtoBuf;
                 }
                 // Unknown field numbers are kept as extension data rather than dropped, so newer
                 // peers can add fields without breaking this reader.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
             // An empty message still yields a new instance, so this method never returns null.
             if (obj == null) {
@@ -180,7 +180,7 @@ using ProtoBuf;
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
 
             if (obj == null) {

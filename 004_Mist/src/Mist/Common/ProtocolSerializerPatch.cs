@@ -39,7 +39,7 @@ using ProtoBuf.Meta;
                             break;
                     default:
                             if(obj == null) { obj = new S2C_SellItem(); ProtoReader.NoteObject(obj, source); }
-                            source.AppendExtensionData((IExtensible)obj);
+                            source.AppendExtensionData(obj);
                             break;
                 }
             }
@@ -77,7 +77,7 @@ using ProtoBuf.Meta;
                             break;
                     default:
                             if(obj == null) { obj = new C2S_LevelUpItem(); ProtoReader.NoteObject(obj, source); }
-                            source.AppendExtensionData((IExtensible)obj);
+                            source.AppendExtensionData(obj);
                             break;
                 }
             }
@@ -106,7 +106,7 @@ using ProtoBuf.Meta;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp_resource_stack, dest);
 
-            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
     public sealed partial class ProtocolSerializer : TypeModel
@@ -132,6 +132,6 @@ using ProtoBuf.Meta;
             }}
             // Unknown fields kept by AppendExtensionData on read are written back after the known
             // ones.
-            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
     }

@@ -352,7 +352,7 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(__newItem, source);
                                 result = __newItem;
                             }
-                            source.AppendExtensionData((global::ProtoBuf.IExtensible)result);
+                            source.AppendExtensionData(result);
                             continue;
                         }
                 }
@@ -378,7 +378,7 @@
                 ProtoBuf.ProtoWriter.WriteString(language_code, dest);
             }
 
-            ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)data, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(data, dest);
         }
 
         private static global::Mist.Common.C2S_SaveCurrLanguageCode Read ( global::Mist.Common.C2S_SaveCurrLanguageCode result, global::ProtoBuf.ProtoReader source )
@@ -392,7 +392,7 @@
                         result = __newItem;
                     }
 
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)result);
+                    source.AppendExtensionData(result);
                 } else {
                     if (result == null) {
                         global::Mist.Common.C2S_SaveCurrLanguageCode __newItem = new Mist.Common.C2S_SaveCurrLanguageCode();

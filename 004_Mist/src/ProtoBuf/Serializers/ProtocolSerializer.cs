@@ -30,7 +30,7 @@ using ProtoBuf.Meta;
               // NoteObject registers the new instance with the reader before any field is set, so
               // protobuf-net's reference tracking can resolve it while nested items are still
               // being read.
-              ProtoReader.NoteObject((object) completedObject, source);
+              ProtoReader.NoteObject(completedObject, source);
               obj = completedObject;
             }
             int enumValue = source.ReadInt32();
@@ -669,7 +669,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               Mist.Common.S2C_SkillUp_Active completedObject = new Mist.Common.S2C_SkillUp_Active();
-              ProtoReader.NoteObject((object) completedObject, source);
+              ProtoReader.NoteObject(completedObject, source);
               obj = completedObject;
             }
             // New assets are appended to whatever list the caller's object already holds, so
@@ -697,7 +697,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               Mist.Common.S2C_SkillUp_Active completedObject = new Mist.Common.S2C_SkillUp_Active();
-              ProtoReader.NoteObject((object) completedObject, source);
+              ProtoReader.NoteObject(completedObject, source);
               obj = completedObject;
             }
             // A scalar field that appears more than once keeps the last value read.
@@ -707,12 +707,12 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               Mist.Common.S2C_SkillUp_Active completedObject = new Mist.Common.S2C_SkillUp_Active();
-              ProtoReader.NoteObject((object) completedObject, source);
+              ProtoReader.NoteObject(completedObject, source);
               obj = completedObject;
             }
             // An unrecognised field is stored as raw extension data on the object rather than
             // skipped, so it survives a later write of the same object.
-            source.AppendExtensionData((IExtensible) obj);
+            source.AppendExtensionData(obj);
             break;
         }
       }
@@ -721,7 +721,7 @@ using ProtoBuf.Meta;
       if (obj == null)
       {
         Mist.Common.S2C_SkillUp_Active completedObject = new Mist.Common.S2C_SkillUp_Active();
-        ProtoReader.NoteObject((object) completedObject, source);
+        ProtoReader.NoteObject(completedObject, source);
         obj = completedObject;
       }
       return obj;
@@ -751,7 +751,7 @@ using ProtoBuf.Meta;
       ProtoWriter.WriteInt32(add_count, dest);
       // Extension data is appended after the known fields, so unknown fields captured by Read are
       // emitted again on write.
-      ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+      ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -769,7 +769,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               Mist.Common.C2S_LevelUp_MetaForce completedObject = new Mist.Common.C2S_LevelUp_MetaForce();
-              ProtoReader.NoteObject((object) completedObject, source);
+              ProtoReader.NoteObject(completedObject, source);
               obj = completedObject;
             }
             obj.Target_MetaForceSerial = source.ReadInt64();
@@ -778,7 +778,7 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               Mist.Common.C2S_LevelUp_MetaForce completedObject = new Mist.Common.C2S_LevelUp_MetaForce();
-              ProtoReader.NoteObject((object) completedObject, source);
+              ProtoReader.NoteObject(completedObject, source);
               obj = completedObject;
             }
             obj.add_count = source.ReadInt32();
@@ -787,19 +787,19 @@ using ProtoBuf.Meta;
             if (obj == null)
             {
               Mist.Common.C2S_LevelUp_MetaForce completedObject = new Mist.Common.C2S_LevelUp_MetaForce();
-              ProtoReader.NoteObject((object) completedObject, source);
+              ProtoReader.NoteObject(completedObject, source);
               obj = completedObject;
             }
             // Unknown fields are kept as extension data so that a later Write sends them out
             // unchanged.
-            source.AppendExtensionData((IExtensible) obj);
+            source.AppendExtensionData(obj);
             break;
         }
       }
       if (obj == null)
       {
         Mist.Common.C2S_LevelUp_MetaForce completedObject = new Mist.Common.C2S_LevelUp_MetaForce();
-        ProtoReader.NoteObject((object) completedObject, source);
+        ProtoReader.NoteObject(completedObject, source);
         obj = completedObject;
       }
       return obj;
