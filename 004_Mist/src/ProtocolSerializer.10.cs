@@ -76,11 +76,10 @@ public sealed partial class ProtocolSerializer : TypeModel
 						// each entry to any items the existing list already holds.
 						do
 						{
-							List<Mist.Common.EquipInfo> items = list;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							Mist.Common.EquipInfo item = Read((Mist.Common.EquipInfo)null, reader);
 							ProtoReader.EndSubItem(token, reader);
-							items.Add(item);
+							list.Add(item);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
 					}

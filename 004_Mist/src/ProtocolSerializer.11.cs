@@ -497,8 +497,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 			// tell them apart.
 			System.Collections.Generic.List<long> repeated1 = obj.ItemSerail;
 			if (repeated1 != null) {
-				System.Collections.Generic.List<long> arr1 = repeated1;
-				using (System.Collections.Generic.List<long>.Enumerator enumerator1 = arr1.GetEnumerator()) {
+				using (System.Collections.Generic.List<long>.Enumerator enumerator1 = repeated1.GetEnumerator()) {
 					while (enumerator1.MoveNext()) {
 						long tmp1 = enumerator1.Current;
 						// Every element gets its own header. For serials 5 and 300 the bytes are

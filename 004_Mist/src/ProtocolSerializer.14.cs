@@ -766,8 +766,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		List<ItemInfoArgs> items = obj.items;
 		if (items != null)
 		{
-			List<ItemInfoArgs> list = items;
-			foreach (ItemInfoArgs subItem in list)
+			foreach (ItemInfoArgs subItem in items)
 			{
 				// WireType.String is the length-delimited wire type that protobuf uses for nested
 				// messages, not only for text.
@@ -816,13 +815,12 @@ public sealed partial class ProtocolSerializer : TypeModel
 				// comes back through the switch for each run.
 				do
 				{
-					List<ItemInfoArgs> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Passing null makes each element a new ItemInfoArgs instead of merging into
 					// an earlier one.
 					ItemInfoArgs item = Read((ItemInfoArgs)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -864,8 +862,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		List<ItemInfoArgs> items = obj.items;
 		if (items != null)
 		{
-			List<ItemInfoArgs> list = items;
-			foreach (ItemInfoArgs subItem in list)
+			foreach (ItemInfoArgs subItem in items)
 			{
 				// One header per element. A null or empty items list writes no field-1 records at
 				// all.
@@ -911,12 +908,11 @@ public sealed partial class ProtocolSerializer : TypeModel
 				// number.
 				do
 				{
-					List<ItemInfoArgs> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// A null target means every element is a new instance.
 					ItemInfoArgs item = Read((ItemInfoArgs)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;

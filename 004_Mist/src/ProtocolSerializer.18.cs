@@ -1125,7 +1125,6 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                         value = reader.FieldNumber;
                         do
                         {
-                            List<Mist.Common.PlayerAsset> list = player_asset;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each entry is read into a fresh instance rather than merged into an
                             // earlier one, and every entry is appended. A list split across the
@@ -1133,7 +1132,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                             // then another field, then one more entry gives three entries.
                             Mist.Common.PlayerAsset item = Read((Mist.Common.PlayerAsset)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            list.Add(item);
+                            player_asset.Add(item);
                         }
                         while (reader.TryReadFieldHeader(value));
                         continue;

@@ -59,11 +59,10 @@ public sealed partial class ProtocolSerializer: ProtoBuf.Meta.TypeModel
 									// later, non-adjacent run re-enters this branch.
 									do
 									{
-										List<Mist.Common.ItemInfoArgs> createItem2 = createItem;
 										subItemToken2 = ProtoBuf.ProtoReader.StartSubItem(source);
 										Mist.Common.ItemInfoArgs item = Read((Mist.Common.ItemInfoArgs)null, source);
 										ProtoBuf.ProtoReader.EndSubItem(subItemToken2, source);
-										createItem2.Add(item);
+										createItem.Add(item);
 									}
 									while (source.TryReadFieldHeader(fieldNumber));
 								}
@@ -83,11 +82,10 @@ public sealed partial class ProtocolSerializer: ProtoBuf.Meta.TypeModel
 								int fieldNumber = source.FieldNumber;
 								do
 								{
-									List<Mist.Common.TotalRewardInfo> rewardInfo2 = rewardInfo;
 									subItemToken2 = ProtoBuf.ProtoReader.StartSubItem(source);
 									Mist.Common.TotalRewardInfo item = Read((Mist.Common.TotalRewardInfo)null, source);
 									ProtoBuf.ProtoReader.EndSubItem(subItemToken2, source);
-									rewardInfo2.Add(item);
+									rewardInfo.Add(item);
 								}
 								while (source.TryReadFieldHeader(fieldNumber));
 							}
@@ -185,8 +183,7 @@ public sealed partial class ProtocolSerializer: ProtoBuf.Meta.TypeModel
         // A null list writes nothing, the same as an empty list.
         if (eventValues!=null)
 		{
-			List<EventArg.EventValue> valueItems2 = eventValues;
-			foreach (EventArg.EventValue valueItem2 in valueItems2)
+			foreach (EventArg.EventValue valueItem2 in eventValues)
 			{
 				// Each value is a separate length-delimited field 2 entry, which the reader
 				// gathers back into the list.
@@ -233,11 +230,10 @@ public sealed partial class ProtocolSerializer: ProtoBuf.Meta.TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<EventArg.EventValue> list = eventValues;
 					subItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
 					EventArg.EventValue item = Read((EventArg.EventValue)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-					list.Add(item);
+					eventValues.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;

@@ -704,11 +704,10 @@ public sealed partial class ProtocolSerializer : TypeModel
 					// and appended, so entries already in the list are kept.
 					do
 					{
-						System.Collections.Generic.List<Mist.Common.ItemInfoArgs> obj4 = list;
 						ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
 						Mist.Common.ItemInfoArgs item = Read((Mist.Common.ItemInfoArgs)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token2, source);
-						obj4.Add(item);
+						list.Add(item);
 					}
 					while (source.TryReadFieldHeader(num));
 					continue;

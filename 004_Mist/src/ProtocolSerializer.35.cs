@@ -716,7 +716,6 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                 int fieldNumber = source.FieldNumber;
                 do
                 {
-                    List<global::Mist.Common.PlayerAsset> obj = list;
                     // Every element is a nested, length-prefixed message. The token returned here
                     // is what lets EndSubItem return the reader to the outer message once the
                     // element is read.
@@ -729,7 +728,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     // read the following fields incorrectly.
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // Elements are added in wire order, and duplicates are kept.
-                    obj.Add(value2);
+                    list.Add(value2);
                 }
                 while (source.TryReadFieldHeader(fieldNumber));
                 // TryReadFieldHeader has already consumed the header of whatever follows a run of

@@ -312,14 +312,13 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
           // consumes a run of consecutive elements in one pass.
           int fieldNumber = reader.FieldNumber;
           do {
-            System.Collections.Generic.List<Mist.Common.ItemInfoArgs> target = items;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             // Each element starts from a fresh instance; elements are never merged into earlier
             // ones.
             Mist.Common.ItemInfoArgs item = Read(default(Mist.Common.ItemInfoArgs), reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
             // Elements are added in wire order; duplicates are kept.
-            target.Add(item);
+            items.Add(item);
           } while (reader.TryReadFieldHeader(fieldNumber));
           continue;
         }

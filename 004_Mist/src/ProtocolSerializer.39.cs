@@ -1152,7 +1152,6 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<global::Mist.Common.TotalRewardInfo> list2 = list;
                         // Each entry is a length-delimited sub-message. StartSubItem limits the
                         // reader to that entry's bytes and EndSubItem restores the outer limit.
                         // They must stay paired around the nested Read, or the outer message would
@@ -1160,7 +1159,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::Mist.Common.TotalRewardInfo item = global::ProtocolSerializer.Read((global::Mist.Common.TotalRewardInfo)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        list2.Add(item);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -1186,11 +1185,10 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     int fieldNumber2 = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<global::Mist.Common.ItemInfoArgs> list2 = list3;
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
                         global::Mist.Common.ItemInfoArgs item2 = global::ProtocolSerializer.Read((global::Mist.Common.ItemInfoArgs)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                        list2.Add(item2);
+                        list3.Add(item2);
                     }
                     while (source.TryReadFieldHeader(fieldNumber2));
                     continue;

@@ -684,7 +684,6 @@ public sealed partial class ProtocolSerializer : TypeModel
 				// header byte 26 (3*8+2) before every element.
 				do
 				{
-					List<Mist.Common.PlayerAsset> target = currencyList;
 					// StartSubItem limits reading to this element's length. EndSubItem then checks
 					// that exactly that many bytes were consumed, so the two calls must stay
 					// paired around the element read.
@@ -693,7 +692,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 					// shared one.
 					Mist.Common.PlayerAsset item = Read((Mist.Common.PlayerAsset)null, source);
 					ProtoReader.EndSubItem(token, source);
-					target.Add(item);
+					currencyList.Add(item);
 				}
 				while (source.TryReadFieldHeader(number));
 				continue;
@@ -713,11 +712,10 @@ public sealed partial class ProtocolSerializer : TypeModel
 				number = source.FieldNumber;
 				do
 				{
-					List<Mist.Common.PlayerAsset> target = batteryList;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					Mist.Common.PlayerAsset item = Read((Mist.Common.PlayerAsset)null, source);
 					ProtoReader.EndSubItem(token, source);
-					target.Add(item);
+					batteryList.Add(item);
 				}
 				while (source.TryReadFieldHeader(number));
 				continue;
@@ -737,11 +735,10 @@ public sealed partial class ProtocolSerializer : TypeModel
 				number = source.FieldNumber;
 				do
 				{
-					List<Mist.Common.ItemInfoArgs> target = itemList;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					Mist.Common.ItemInfoArgs item = ProtocolSerializer.Read((Mist.Common.ItemInfoArgs)null, source);
 					ProtoReader.EndSubItem(token, source);
-					target.Add(item);
+					itemList.Add(item);
 				}
 				while (source.TryReadFieldHeader(number));
 				continue;
@@ -761,11 +758,10 @@ public sealed partial class ProtocolSerializer : TypeModel
 				number = source.FieldNumber;
 				do
 				{
-					List<Mist.Common.TotalRewardInfo> target = rewardList;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					Mist.Common.TotalRewardInfo item = Read((Mist.Common.TotalRewardInfo)null, source);
 					ProtoReader.EndSubItem(token, source);
-					target.Add(item);
+					rewardList.Add(item);
 				}
 				while (source.TryReadFieldHeader(number));
 				continue;

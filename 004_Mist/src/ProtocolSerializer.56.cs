@@ -177,8 +177,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         List<global::Mist.Common.EmergencyNoticeInfo> list = instance.notice_info_list;
         if (list != null)
         {
-            List<global::Mist.Common.EmergencyNoticeInfo> items = list;
-            List<global::Mist.Common.EmergencyNoticeInfo>.Enumerator enumerator = items.GetEnumerator();
+            List<global::Mist.Common.EmergencyNoticeInfo>.Enumerator enumerator = list.GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())
@@ -237,13 +236,12 @@ public sealed partial class ProtocolSerializer : TypeModel
             int field = source.FieldNumber;
             do
             {
-                List<global::Mist.Common.EmergencyNoticeInfo> items = list;
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 // Passing null makes each element a fresh object instead of merging into an
                 // earlier one.
                 global::Mist.Common.EmergencyNoticeInfo item = Read((global::Mist.Common.EmergencyNoticeInfo)null, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                items.Add(item);
+                list.Add(item);
             } while (source.TryReadFieldHeader(field));
         }
 
@@ -270,8 +268,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         List<global::Mist.Common.S2C_UpdateChatServerInfo.ChatServerList> list = instance.chat_server_list;
         if (list != null)
         {
-            List<global::Mist.Common.S2C_UpdateChatServerInfo.ChatServerList> items = list;
-            List<global::Mist.Common.S2C_UpdateChatServerInfo.ChatServerList>.Enumerator enumerator = items.GetEnumerator();
+            List<global::Mist.Common.S2C_UpdateChatServerInfo.ChatServerList>.Enumerator enumerator = list.GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())

@@ -264,7 +264,6 @@ public sealed partial class ProtocolSerializer : TypeModel {
                 // this branch and appends again.
                 e = b.FieldNumber;
                 do {
-                    List<Mist.Common.S2C_LoadDSBattleLog.DSLogInfo> j = f;
                     // StartSubItem limits reading to this entry's length-prefixed bytes.
                     // EndSubItem must pair with it, or the reader's position and nesting would be
                     // out of step for the fields that follow.
@@ -272,7 +271,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
                     // Passing null means each entry is always a new DSLogInfo, never a reused one.
                     Mist.Common.S2C_LoadDSBattleLog.DSLogInfo k = Read((Mist.Common.S2C_LoadDSBattleLog.DSLogInfo)null, b);
                     ProtoReader.EndSubItem(g, b);
-                    j.Add(k);
+                    f.Add(k);
                 } while (b.TryReadFieldHeader(e));
                 continue;
             }
@@ -343,8 +342,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
         List<int> l = a.item_id_list;
         if (l == null) {
         } else {
-            List<int> c = l;
-            using (List<int>.Enumerator d = c.GetEnumerator()) {
+            using (List<int>.Enumerator d = l.GetEnumerator()) {
                 while (d.MoveNext()) {
                     int m = d.Current;
                     // The header is (8 << 3) | 0 = 0x40 and is repeated before every id. For

@@ -928,14 +928,13 @@ public sealed partial class ProtocolSerializer : TypeModel
                         int fieldNumber2 = source.FieldNumber;
                         do
                         {
-                            List<Mist.Common.ItemInfoArgs> list2 = list;
                             SubItemToken token2 = ProtoReader.StartSubItem(source);
                             // Null is passed so that each repeated entry becomes its own new
                             // object. Passing an existing item would merge consecutive entries
                             // into one.
                             Mist.Common.ItemInfoArgs itemInfoArgs = Read((Mist.Common.ItemInfoArgs)null, source);
                             ProtoReader.EndSubItem(token2, source);
-                            list2.Add(itemInfoArgs);
+                            list.Add(itemInfoArgs);
                         }
                         while (source.TryReadFieldHeader(fieldNumber2));
                         continue;

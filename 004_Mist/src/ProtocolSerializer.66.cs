@@ -82,11 +82,10 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
             // instance.
             do
             {
-              System.Collections.Generic.List<Mist.Common.ItemInfoArgs> target = items;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               Mist.Common.ItemInfoArgs item = Read((Mist.Common.ItemInfoArgs) null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              target.Add(item);
+              items.Add(item);
             }
             while ( reader.TryReadFieldHeader(itemField));
           }

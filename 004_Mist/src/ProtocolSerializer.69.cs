@@ -78,7 +78,6 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                         number = reader.FieldNumber;
                         do
                         {
-                            global::System.Collections.Generic.List<global::Mist.Common.PlayerAsset> target = assets;
                             // Each asset is a length-prefixed nested message. EndSubItem must
                             // follow the inner read so the reader resumes after that item's bytes.
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -86,7 +85,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                             // every entry.
                             global::Mist.Common.PlayerAsset item = Read((global::Mist.Common.PlayerAsset)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            target.Add(item);
+                            assets.Add(item);
                         }
                         while (reader.TryReadFieldHeader(number));
                         continue;

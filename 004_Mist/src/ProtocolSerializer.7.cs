@@ -307,14 +307,13 @@ public sealed partial class ProtocolSerializer : TypeModel
 					int fieldNumber1 = reader.FieldNumber;
 					do
 					{
-						List<Mist.Common.PktPackageShopInfo.Package> obj1 = package_list;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Null is passed so that each element is built as a new instance rather
 						// than filling an earlier one.
 						Mist.Common.PktPackageShopInfo.Package obj2 = Read((Mist.Common.PktPackageShopInfo.Package) null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						Mist.Common.PktPackageShopInfo.Package package = obj2;
-						obj1.Add(package);
+						package_list.Add(package);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber1));
 					continue;
@@ -331,12 +330,11 @@ public sealed partial class ProtocolSerializer : TypeModel
 					int fieldNumber2 = reader.FieldNumber;
 					do
 					{
-						List<Mist.Common.PktPackageShopInfo.PackageShop> obj1 = package_shop_list;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						Mist.Common.PktPackageShopInfo.PackageShop obj2 = Read((Mist.Common.PktPackageShopInfo.PackageShop) null, reader);
 						ProtoReader.EndSubItem(token, reader);
 						Mist.Common.PktPackageShopInfo.PackageShop packageShop = obj2;
-						obj1.Add(packageShop);
+						package_shop_list.Add(packageShop);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber2));
 					continue;

@@ -248,7 +248,6 @@ public sealed partial class ProtocolSerializer : TypeModel {
 					// same field repeats.
 					fieldNumber = source.FieldNumber;
 					do {
-						List<Mist.Common.PlayerAsset> tmp = value;
 						// Each entry is a length-prefixed sub-message. StartSubItem and EndSubItem
 						// must stay paired so the nested Read stops at the end of this entry and
 						// the stream position is right for the next header.
@@ -257,7 +256,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 						// entry, so no two entries share an object.
 						Mist.Common.PlayerAsset item = Read((Mist.Common.PlayerAsset)null, source);
 						ProtoReader.EndSubItem(token, source);
-						tmp.Add(item);
+						value.Add(item);
 					} while (source.TryReadFieldHeader(fieldNumber));
 					break;
 				}
@@ -268,11 +267,10 @@ public sealed partial class ProtocolSerializer : TypeModel {
 					if (value == null) value = new List<Mist.Common.PlayerAsset>();
 					fieldNumber = source.FieldNumber;
 					do {
-						List<Mist.Common.PlayerAsset> tmp = value;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						Mist.Common.PlayerAsset item = Read((Mist.Common.PlayerAsset)null, source);
 						ProtoReader.EndSubItem(token, source);
-						tmp.Add(item);
+						value.Add(item);
 					} while (source.TryReadFieldHeader(fieldNumber));
 					break;
 				}
@@ -284,11 +282,10 @@ public sealed partial class ProtocolSerializer : TypeModel {
 					if (value == null) value = new List<Mist.Common.ItemInfoArgs>();
 					fieldNumber = source.FieldNumber;
 					do {
-						List<Mist.Common.ItemInfoArgs> tmp = value;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						Mist.Common.ItemInfoArgs item = Read((Mist.Common.ItemInfoArgs)null, source);
 						ProtoReader.EndSubItem(token, source);
-						tmp.Add(item);
+						value.Add(item);
 					} while (source.TryReadFieldHeader(fieldNumber));
 					break;
 				}

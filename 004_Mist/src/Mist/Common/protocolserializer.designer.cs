@@ -259,11 +259,10 @@
                         int __fieldNumber = source.FieldNumber;
                         do
                         {
-                            List<global::Mist.Common.PlayerAsset> list = __inst_changed_currency;
                             global::ProtoBuf.SubItemToken __st_token_t = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             global::Mist.Common.PlayerAsset __newItem2 = global::ProtocolSerializer.Read((global::Mist.Common.PlayerAsset)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(__st_token_t, source);
-                            list.Add(__newItem2);
+                            __inst_changed_currency.Add(__newItem2);
                         }
                         while (source.TryReadFieldHeader(__fieldNumber));
                         continue;
@@ -283,11 +282,10 @@
                         int __fieldNumber_t = source.FieldNumber;
                         do
                         {
-                            List<global::Mist.Common.PlayerAsset> list = __inst_changed_battery;
                             global::ProtoBuf.SubItemToken __st_token_t = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             global::Mist.Common.PlayerAsset __newItem2 = global::ProtocolSerializer.Read((global::Mist.Common.PlayerAsset)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(__st_token_t, source);
-                            list.Add(__newItem2);
+                            __inst_changed_battery.Add(__newItem2);
                         }
                         while (source.TryReadFieldHeader(__fieldNumber_t));
                         continue;
@@ -307,11 +305,10 @@
                         int __fieldNumber_t2 = source.FieldNumber;
                         do
                         {
-                            List<global::Mist.Common.ItemInfoArgs> list = __inst_create_item;
                             global::ProtoBuf.SubItemToken __st_token_t = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             global::Mist.Common.ItemInfoArgs __newItem2 = global::ProtocolSerializer.Read((global::Mist.Common.ItemInfoArgs)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(__st_token_t, source);
-                            list.Add(__newItem2);
+                            __inst_create_item.Add(__newItem2);
                         }
                         while (source.TryReadFieldHeader(__fieldNumber_t2));
                         continue;
