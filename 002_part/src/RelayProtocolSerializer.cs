@@ -51,28 +51,28 @@ public sealed class RelayProtocolSerializer : TypeModel
                     // The instance is created before it is first used and registered with
                     // NoteObject, so reference tracking in the reader sees it. This same guard
                     // appears in every branch because any field may be the first one read.
-                    if (value == null) { NetVector2 created = new NetVector2(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new NetVector2(), reader);
                     // Unknown field numbers are kept as extension data rather than dropped. Write
                     // later puts them back on the wire.
                     reader.AppendExtensionData(value);
                 }
                 else
                 {
-                    if (value == null) { NetVector2 created = new NetVector2(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new NetVector2(), reader);
                     float y = reader.ReadSingle();
                     value.y = y;
                 }
             }
             else
             {
-                if (value == null) { NetVector2 created = new NetVector2(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new NetVector2(), reader);
                 float x = reader.ReadSingle();
                 value.x = x;
             }
         }
         // An empty message (no fields at all) still yields a new, default-valued instance, never
         // null.
-        if (value == null) { NetVector2 created = new NetVector2(); ProtoReader.NoteObject(created, reader); value = created; }
+        if (value == null) ProtoReader.NoteObject(value = new NetVector2(), reader);
         return value;
     }
     /// <summary>
@@ -201,54 +201,54 @@ public sealed class RelayProtocolSerializer : TypeModel
                                                                     {
                                                                         if (field != 16)
                                                                         {
-                                                                            if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                                            if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                                                                             reader.AppendExtensionData(value);
                                                                         }
                                                                         else
                                                                         {
-                                                                            if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                                            if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                                                                             int skillLevel = reader.ReadInt32();
                                                                             value.skillLevel = skillLevel;
                                                                         }
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                                        if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                                                                         bool byPossess = reader.ReadBoolean();
                                                                         value.byPossess = byPossess;
                                                                     }
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                                    if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                                                                     int newActorID = reader.ReadInt32();
                                                                     value.NewActorID = newActorID;
                                                                 }
                                                             }
                                                             else
                                                             {
-                                                                if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                                if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                                                                 int staticBattleDiceIndex = reader.ReadInt32();
                                                                 value.StaticBattleDiceIndex = staticBattleDiceIndex;
                                                             }
                                                         }
                                                         else
                                                         {
-                                                            if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                            if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                                                             int skillType = reader.ReadInt32();
                                                             value.SkillType = skillType;
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                        if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                                                         int collisionIndex = reader.ReadInt32();
                                                         value.CollisionIndex = collisionIndex;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                    if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                                                     string hitSoundName = reader.ReadString();
                                                     // The null check means a missing value never
                                                     // overwrites the existing string. Only a string
@@ -258,63 +258,63 @@ public sealed class RelayProtocolSerializer : TypeModel
                                             }
                                             else
                                             {
-                                                if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                                                 int hitEffectPoint = reader.ReadInt32();
                                                 value.HitEffectPoint = hitEffectPoint;
                                             }
                                         }
                                         else
                                         {
-                                            if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                                            if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                                             string hitEffectName = reader.ReadString();
                                             if (hitEffectName != null) value.HitEffectName = hitEffectName;
                                         }
                                     }
                                     else
                                     {
-                                        if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                                        if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                                         float pushDistance = reader.ReadSingle();
                                         value.PushDistance = pushDistance;
                                     }
                                 }
                                 else
                                 {
-                                    if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                                    if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                                     int push = reader.ReadInt32();
                                     value.Push = push;
                                 }
                             }
                             else
                             {
-                                if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                                if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                                 int interruptSkill = reader.ReadInt32();
                                 value.InterruptSkill = interruptSkill;
                             }
                         }
                         else
                         {
-                            if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                            if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                             int hitReaction = reader.ReadInt32();
                             value.HitReaction = hitReaction;
                         }
                     }
                     else
                     {
-                        if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                        if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                         bool haveToProcess = reader.ReadBoolean();
                         value.HaveToProcess = haveToProcess;
                     }
                 }
                 else
                 {
-                    if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                     long casterNetID = reader.ReadInt64();
                     value.CasterNetID = casterNetID;
                 }
             }
             else
             {
-                if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
                 // The existing Status is passed in so that the nested fields merge into it instead
                 // of replacing it wholesale. Fields absent from this sub-message keep their prior
                 // values.
@@ -330,7 +330,7 @@ public sealed class RelayProtocolSerializer : TypeModel
                 if (status != null) value.Status = status;
             }
         }
-        if (value == null) { RelayAppendFunction created = new RelayAppendFunction(); ProtoReader.NoteObject(created, reader); value = created; }
+        if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunction(), reader);
         return value;
     }
     /// <summary>
@@ -404,68 +404,68 @@ public sealed class RelayProtocolSerializer : TypeModel
                                         {
                                             if (field != 9)
                                             {
-                                                if (value == null) { RelayAppendFunctionPassive created = new RelayAppendFunctionPassive(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunctionPassive(), reader);
                                                 reader.AppendExtensionData(value);
                                             }
                                             else
                                             {
-                                                if (value == null) { RelayAppendFunctionPassive created = new RelayAppendFunctionPassive(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunctionPassive(), reader);
                                                 int skillLevel = reader.ReadInt32();
                                                 value.skillLevel = skillLevel;
                                             }
                                         }
                                         else
                                         {
-                                            if (value == null) { RelayAppendFunctionPassive created = new RelayAppendFunctionPassive(); ProtoReader.NoteObject(created, reader); value = created; }
+                                            if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunctionPassive(), reader);
                                             bool byPossess = reader.ReadBoolean();
                                             value.byPossess = byPossess;
                                         }
                                     }
                                     else
                                     {
-                                        if (value == null) { RelayAppendFunctionPassive created = new RelayAppendFunctionPassive(); ProtoReader.NoteObject(created, reader); value = created; }
+                                        if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunctionPassive(), reader);
                                         int staticBattleDiceIndex = reader.ReadInt32();
                                         value.StaticBattleDiceIndex = staticBattleDiceIndex;
                                     }
                                 }
                                 else
                                 {
-                                    if (value == null) { RelayAppendFunctionPassive created = new RelayAppendFunctionPassive(); ProtoReader.NoteObject(created, reader); value = created; }
+                                    if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunctionPassive(), reader);
                                     int skillType = reader.ReadInt32();
                                     value.SkillType = skillType;
                                 }
                             }
                             else
                             {
-                                if (value == null) { RelayAppendFunctionPassive created = new RelayAppendFunctionPassive(); ProtoReader.NoteObject(created, reader); value = created; }
+                                if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunctionPassive(), reader);
                                 int extraValue = reader.ReadInt32();
                                 value.ExtraValue = extraValue;
                             }
                         }
                         else
                         {
-                            if (value == null) { RelayAppendFunctionPassive created = new RelayAppendFunctionPassive(); ProtoReader.NoteObject(created, reader); value = created; }
+                            if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunctionPassive(), reader);
                             int uid = reader.ReadInt32();
                             value.UID = uid;
                         }
                     }
                     else
                     {
-                        if (value == null) { RelayAppendFunctionPassive created = new RelayAppendFunctionPassive(); ProtoReader.NoteObject(created, reader); value = created; }
+                        if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunctionPassive(), reader);
                         int passiveSkillIndex = reader.ReadInt32();
                         value.PassiveSkillIndex = passiveSkillIndex;
                     }
                 }
                 else
                 {
-                    if (value == null) { RelayAppendFunctionPassive created = new RelayAppendFunctionPassive(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunctionPassive(), reader);
                     long casterNetID = reader.ReadInt64();
                     value.CasterNetID = casterNetID;
                 }
             }
             else
             {
-                if (value == null) { RelayAppendFunctionPassive created = new RelayAppendFunctionPassive(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunctionPassive(), reader);
                 RelayStatus status = value.Status;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 RelayStatus read = Read(status, reader);
@@ -474,7 +474,7 @@ public sealed class RelayProtocolSerializer : TypeModel
                 if (status != null) value.Status = status;
             }
         }
-        if (value == null) { RelayAppendFunctionPassive created = new RelayAppendFunctionPassive(); ProtoReader.NoteObject(created, reader); value = created; }
+        if (value == null) ProtoReader.NoteObject(value = new RelayAppendFunctionPassive(), reader);
         return value;
     }
     /// <summary>
@@ -562,82 +562,82 @@ public sealed class RelayProtocolSerializer : TypeModel
                                                 {
                                                     if (field != 11)
                                                     {
-                                                        if (value == null) { RelayCreateProjectile created = new RelayCreateProjectile(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                        if (value == null) ProtoReader.NoteObject(value = new RelayCreateProjectile(), reader);
                                                         reader.AppendExtensionData(value);
                                                     }
                                                     else
                                                     {
-                                                        if (value == null) { RelayCreateProjectile created = new RelayCreateProjectile(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                        if (value == null) ProtoReader.NoteObject(value = new RelayCreateProjectile(), reader);
                                                         int collisionIndex = reader.ReadInt32();
                                                         value.CollisionIndex = collisionIndex;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    if (value == null) { RelayCreateProjectile created = new RelayCreateProjectile(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                    if (value == null) ProtoReader.NoteObject(value = new RelayCreateProjectile(), reader);
                                                     string hitSoundName = reader.ReadString();
                                                     if (hitSoundName != null) value.HitSoundName = hitSoundName;
                                                 }
                                             }
                                             else
                                             {
-                                                if (value == null) { RelayCreateProjectile created = new RelayCreateProjectile(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                if (value == null) ProtoReader.NoteObject(value = new RelayCreateProjectile(), reader);
                                                 int hitEffectPoint = reader.ReadInt32();
                                                 value.HitEffectPoint = hitEffectPoint;
                                             }
                                         }
                                         else
                                         {
-                                            if (value == null) { RelayCreateProjectile created = new RelayCreateProjectile(); ProtoReader.NoteObject(created, reader); value = created; }
+                                            if (value == null) ProtoReader.NoteObject(value = new RelayCreateProjectile(), reader);
                                             string hitEffectName = reader.ReadString();
                                             if (hitEffectName != null) value.HitEffectName = hitEffectName;
                                         }
                                     }
                                     else
                                     {
-                                        if (value == null) { RelayCreateProjectile created = new RelayCreateProjectile(); ProtoReader.NoteObject(created, reader); value = created; }
+                                        if (value == null) ProtoReader.NoteObject(value = new RelayCreateProjectile(), reader);
                                         float pushDistance = reader.ReadSingle();
                                         value.PushDistance = pushDistance;
                                     }
                                 }
                                 else
                                 {
-                                    if (value == null) { RelayCreateProjectile created = new RelayCreateProjectile(); ProtoReader.NoteObject(created, reader); value = created; }
+                                    if (value == null) ProtoReader.NoteObject(value = new RelayCreateProjectile(), reader);
                                     int push = reader.ReadInt32();
                                     value.Push = push;
                                 }
                             }
                             else
                             {
-                                if (value == null) { RelayCreateProjectile created = new RelayCreateProjectile(); ProtoReader.NoteObject(created, reader); value = created; }
+                                if (value == null) ProtoReader.NoteObject(value = new RelayCreateProjectile(), reader);
                                 int interruptSkill = reader.ReadInt32();
                                 value.InterruptSkill = interruptSkill;
                             }
                         }
                         else
                         {
-                            if (value == null) { RelayCreateProjectile created = new RelayCreateProjectile(); ProtoReader.NoteObject(created, reader); value = created; }
+                            if (value == null) ProtoReader.NoteObject(value = new RelayCreateProjectile(), reader);
                             int hitReaction = reader.ReadInt32();
                             value.HitReaction = hitReaction;
                         }
                     }
                     else
                     {
-                        if (value == null) { RelayCreateProjectile created = new RelayCreateProjectile(); ProtoReader.NoteObject(created, reader); value = created; }
+                        if (value == null) ProtoReader.NoteObject(value = new RelayCreateProjectile(), reader);
                         bool haveToProcess = reader.ReadBoolean();
                         value.HaveToProcess = haveToProcess;
                     }
                 }
                 else
                 {
-                    if (value == null) { RelayCreateProjectile created = new RelayCreateProjectile(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayCreateProjectile(), reader);
                     long targetNetID = reader.ReadInt64();
                     value.TargetNetID = targetNetID;
                 }
             }
             else
             {
-                if (value == null) { RelayCreateProjectile created = new RelayCreateProjectile(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new RelayCreateProjectile(), reader);
                 RelayStatus status = value.Status;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 RelayStatus read = Read(status, reader);
@@ -646,7 +646,7 @@ public sealed class RelayProtocolSerializer : TypeModel
                 if (status != null) value.Status = status;
             }
         }
-        if (value == null) { RelayCreateProjectile created = new RelayCreateProjectile(); ProtoReader.NoteObject(created, reader); value = created; }
+        if (value == null) ProtoReader.NoteObject(value = new RelayCreateProjectile(), reader);
         return value;
     }
     /// <summary>
@@ -698,19 +698,19 @@ public sealed class RelayProtocolSerializer : TypeModel
                     {
                         if (field != 4)
                         {
-                            if (value == null) { RelayHit created = new RelayHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                            if (value == null) ProtoReader.NoteObject(value = new RelayHit(), reader);
                             reader.AppendExtensionData(value);
                         }
                         else
                         {
-                            if (value == null) { RelayHit created = new RelayHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                            if (value == null) ProtoReader.NoteObject(value = new RelayHit(), reader);
                             float pushDistance = reader.ReadSingle();
                             value.PushDistance = pushDistance;
                         }
                     }
                     else
                     {
-                        if (value == null) { RelayHit created = new RelayHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                        if (value == null) ProtoReader.NoteObject(value = new RelayHit(), reader);
                         NetVector2 pushDirection = value.PushDirection;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         NetVector2 read = Read(pushDirection, reader);
@@ -721,14 +721,14 @@ public sealed class RelayProtocolSerializer : TypeModel
                 }
                 else
                 {
-                    if (value == null) { RelayHit created = new RelayHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayHit(), reader);
                     int hitReaction = reader.ReadInt32();
                     value.HitReaction = hitReaction;
                 }
             }
             else
             {
-                if (value == null) { RelayHit created = new RelayHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new RelayHit(), reader);
                 RelayStatus status = value.Status;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 RelayStatus read = Read(status, reader);
@@ -737,7 +737,7 @@ public sealed class RelayProtocolSerializer : TypeModel
                 if (status != null) value.Status = status;
             }
         }
-        if (value == null) { RelayHit created = new RelayHit(); ProtoReader.NoteObject(created, reader); value = created; }
+        if (value == null) ProtoReader.NoteObject(value = new RelayHit(), reader);
         return value;
     }
     /// <summary>
@@ -780,12 +780,12 @@ public sealed class RelayProtocolSerializer : TypeModel
                 {
                     if (field != 3)
                     {
-                        if (value == null) { RelayMove created = new RelayMove(); ProtoReader.NoteObject(created, reader); value = created; }
+                        if (value == null) ProtoReader.NoteObject(value = new RelayMove(), reader);
                         reader.AppendExtensionData(value);
                     }
                     else
                     {
-                        if (value == null) { RelayMove created = new RelayMove(); ProtoReader.NoteObject(created, reader); value = created; }
+                        if (value == null) ProtoReader.NoteObject(value = new RelayMove(), reader);
                         NetVector2 targetPos = value.TargetPos;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         NetVector2 read = Read(targetPos, reader);
@@ -796,14 +796,14 @@ public sealed class RelayProtocolSerializer : TypeModel
                 }
                 else
                 {
-                    if (value == null) { RelayMove created = new RelayMove(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayMove(), reader);
                     long targetNetID = reader.ReadInt64();
                     value.TargetNetID = targetNetID;
                 }
             }
             else
             {
-                if (value == null) { RelayMove created = new RelayMove(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new RelayMove(), reader);
                 RelayStatus status = value.Status;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 RelayStatus read = Read(status, reader);
@@ -812,7 +812,7 @@ public sealed class RelayProtocolSerializer : TypeModel
                 if (status != null) value.Status = status;
             }
         }
-        if (value == null) { RelayMove created = new RelayMove(); ProtoReader.NoteObject(created, reader); value = created; }
+        if (value == null) ProtoReader.NoteObject(value = new RelayMove(), reader);
         return value;
     }
     /// <summary>
@@ -839,24 +839,24 @@ public sealed class RelayProtocolSerializer : TypeModel
             {
                 if (field != 2)
                 {
-                    if (value == null) { RelayOnDotHit created = new RelayOnDotHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayOnDotHit(), reader);
                     reader.AppendExtensionData(value);
                 }
                 else
                 {
-                    if (value == null) { RelayOnDotHit created = new RelayOnDotHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayOnDotHit(), reader);
                     int damage = reader.ReadInt32();
                     value.Damage = damage;
                 }
             }
             else
             {
-                if (value == null) { RelayOnDotHit created = new RelayOnDotHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new RelayOnDotHit(), reader);
                 long attackerNetID = reader.ReadInt64();
                 value.AttackerNetID = attackerNetID;
             }
         }
-        if (value == null) { RelayOnDotHit created = new RelayOnDotHit(); ProtoReader.NoteObject(created, reader); value = created; }
+        if (value == null) ProtoReader.NoteObject(value = new RelayOnDotHit(), reader);
         return value;
     }
     /// <summary>
@@ -967,122 +967,122 @@ public sealed class RelayProtocolSerializer : TypeModel
                                                                     {
                                                                         if (field != 16)
                                                                         {
-                                                                            if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                                            if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                                                                             reader.AppendExtensionData(value);
                                                                         }
                                                                         else
                                                                         {
-                                                                            if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                                            if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                                                                             float pushDistance = reader.ReadSingle();
                                                                             value.pushDistance = pushDistance;
                                                                         }
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                                        if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                                                                         int push = reader.ReadInt32();
                                                                         value.push = push;
                                                                     }
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                                    if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                                                                     int interruptSkill = reader.ReadInt32();
                                                                     value.interruptSkill = interruptSkill;
                                                                 }
                                                             }
                                                             else
                                                             {
-                                                                if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                                if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                                                                 int hitReaction = reader.ReadInt32();
                                                                 value.hitReaction = hitReaction;
                                                             }
                                                         }
                                                         else
                                                         {
-                                                            if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                            if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                                                             float damageReduceRate = reader.ReadSingle();
                                                             value.DamageReduceRate = damageReduceRate;
                                                         }
                                                     }
                                                     else
                                                     {
-                                                        if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                        if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                                                         int hitResult = reader.ReadInt32();
                                                         value.HitResult = hitResult;
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                    if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                                                     int damageWithShield = reader.ReadInt32();
                                                     value.DamageWithShield = damageWithShield;
                                                 }
                                             }
                                             else
                                             {
-                                                if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                                                 int damage = reader.ReadInt32();
                                                 value.Damage = damage;
                                             }
                                         }
                                         else
                                         {
-                                            if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                                            if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                                             int damageDivide = reader.ReadInt32();
                                             value.DamageDivide = damageDivide;
                                         }
                                     }
                                     else
                                     {
-                                        if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                                        if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                                         float damageMultiplier = reader.ReadSingle();
                                         value.DamageMultiplier = damageMultiplier;
                                     }
                                 }
                                 else
                                 {
-                                    if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                                    if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                                     string hitSoundName = reader.ReadString();
                                     if (hitSoundName != null) value.HitSoundName = hitSoundName;
                                 }
                             }
                             else
                             {
-                                if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                                if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                                 int hitEffectPoint = reader.ReadInt32();
                                 value.HitEffectPoint = hitEffectPoint;
                             }
                         }
                         else
                         {
-                            if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                            if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                             string hitEffectName = reader.ReadString();
                             if (hitEffectName != null) value.HitEffectName = hitEffectName;
                         }
                     }
                     else
                     {
-                        if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                        if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                         int skillType = reader.ReadInt32();
                         value.SkillType = skillType;
                     }
                 }
                 else
                 {
-                    if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                     int skillAttackType = reader.ReadInt32();
                     value.SkillAttackType = skillAttackType;
                 }
             }
             else
             {
-                if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
                 long attackerNetID = reader.ReadInt64();
                 value.AttackerNetID = attackerNetID;
             }
         }
-        if (value == null) { RelayOnHit created = new RelayOnHit(); ProtoReader.NoteObject(created, reader); value = created; }
+        if (value == null) ProtoReader.NoteObject(value = new RelayOnHit(), reader);
         return value;
     }
     /// <summary>
@@ -1109,24 +1109,24 @@ public sealed class RelayProtocolSerializer : TypeModel
             {
                 if (field != 2)
                 {
-                    if (value == null) { RelayOnPureHit created = new RelayOnPureHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayOnPureHit(), reader);
                     reader.AppendExtensionData(value);
                 }
                 else
                 {
-                    if (value == null) { RelayOnPureHit created = new RelayOnPureHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayOnPureHit(), reader);
                     int damage = reader.ReadInt32();
                     value.Damage = damage;
                 }
             }
             else
             {
-                if (value == null) { RelayOnPureHit created = new RelayOnPureHit(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new RelayOnPureHit(), reader);
                 long attackerNetID = reader.ReadInt64();
                 value.AttackerNetID = attackerNetID;
             }
         }
-        if (value == null) { RelayOnPureHit created = new RelayOnPureHit(); ProtoReader.NoteObject(created, reader); value = created; }
+        if (value == null) ProtoReader.NoteObject(value = new RelayOnPureHit(), reader);
         return value;
     }
     /// <summary>
@@ -1206,75 +1206,75 @@ public sealed class RelayProtocolSerializer : TypeModel
                                             {
                                                 if (field != 10)
                                                 {
-                                                    if (value == null) { RelayPlayerSkill created = new RelayPlayerSkill(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                    if (value == null) ProtoReader.NoteObject(value = new RelayPlayerSkill(), reader);
                                                     reader.AppendExtensionData(value);
                                                 }
                                                 else
                                                 {
-                                                    if (value == null) { RelayPlayerSkill created = new RelayPlayerSkill(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                    if (value == null) ProtoReader.NoteObject(value = new RelayPlayerSkill(), reader);
                                                     bool targetable = reader.ReadBoolean();
                                                     value.Targetable = targetable;
                                                 }
                                             }
                                             else
                                             {
-                                                if (value == null) { RelayPlayerSkill created = new RelayPlayerSkill(); ProtoReader.NoteObject(created, reader); value = created; }
+                                                if (value == null) ProtoReader.NoteObject(value = new RelayPlayerSkill(), reader);
                                                 int battleDiceIndex = reader.ReadInt32();
                                                 value.BattleDiceIndex = battleDiceIndex;
                                             }
                                         }
                                         else
                                         {
-                                            if (value == null) { RelayPlayerSkill created = new RelayPlayerSkill(); ProtoReader.NoteObject(created, reader); value = created; }
+                                            if (value == null) ProtoReader.NoteObject(value = new RelayPlayerSkill(), reader);
                                             int phase = reader.ReadInt32();
                                             value.Phase = phase;
                                         }
                                     }
                                     else
                                     {
-                                        if (value == null) { RelayPlayerSkill created = new RelayPlayerSkill(); ProtoReader.NoteObject(created, reader); value = created; }
+                                        if (value == null) ProtoReader.NoteObject(value = new RelayPlayerSkill(), reader);
                                         long targetNetID = reader.ReadInt64();
                                         value.TargetNetID = targetNetID;
                                     }
                                 }
                                 else
                                 {
-                                    if (value == null) { RelayPlayerSkill created = new RelayPlayerSkill(); ProtoReader.NoteObject(created, reader); value = created; }
+                                    if (value == null) ProtoReader.NoteObject(value = new RelayPlayerSkill(), reader);
                                     int skillLevel = reader.ReadInt32();
                                     value.SkillLevel = skillLevel;
                                 }
                             }
                             else
                             {
-                                if (value == null) { RelayPlayerSkill created = new RelayPlayerSkill(); ProtoReader.NoteObject(created, reader); value = created; }
+                                if (value == null) ProtoReader.NoteObject(value = new RelayPlayerSkill(), reader);
                                 int action = reader.ReadInt32();
                                 value.Action = action;
                             }
                         }
                         else
                         {
-                            if (value == null) { RelayPlayerSkill created = new RelayPlayerSkill(); ProtoReader.NoteObject(created, reader); value = created; }
+                            if (value == null) ProtoReader.NoteObject(value = new RelayPlayerSkill(), reader);
                             int processType = reader.ReadInt32();
                             value.ProcessType = processType;
                         }
                     }
                     else
                     {
-                        if (value == null) { RelayPlayerSkill created = new RelayPlayerSkill(); ProtoReader.NoteObject(created, reader); value = created; }
+                        if (value == null) ProtoReader.NoteObject(value = new RelayPlayerSkill(), reader);
                         int type = reader.ReadInt32();
                         value.Type = type;
                     }
                 }
                 else
                 {
-                    if (value == null) { RelayPlayerSkill created = new RelayPlayerSkill(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayPlayerSkill(), reader);
                     string skillDataID = reader.ReadString();
                     if (skillDataID != null) value.SkillDataID = skillDataID;
                 }
             }
             else
             {
-                if (value == null) { RelayPlayerSkill created = new RelayPlayerSkill(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new RelayPlayerSkill(), reader);
                 RelayStatus status = value.Status;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 RelayStatus read = Read(status, reader);
@@ -1283,7 +1283,7 @@ public sealed class RelayProtocolSerializer : TypeModel
                 if (status != null) value.Status = status;
             }
         }
-        if (value == null) { RelayPlayerSkill created = new RelayPlayerSkill(); ProtoReader.NoteObject(created, reader); value = created; }
+        if (value == null) ProtoReader.NoteObject(value = new RelayPlayerSkill(), reader);
         return value;
     }
     /// <summary>
@@ -1320,12 +1320,12 @@ public sealed class RelayProtocolSerializer : TypeModel
             {
                 if (field != 2)
                 {
-                    if (value == null) { RelayPosition created = new RelayPosition(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayPosition(), reader);
                     reader.AppendExtensionData(value);
                 }
                 else
                 {
-                    if (value == null) { RelayPosition created = new RelayPosition(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayPosition(), reader);
                     RelayStatus status = value.Status;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     RelayStatus read = Read(status, reader);
@@ -1336,12 +1336,12 @@ public sealed class RelayProtocolSerializer : TypeModel
             }
             else
             {
-                if (value == null) { RelayPosition created = new RelayPosition(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new RelayPosition(), reader);
                 long targetNetID = reader.ReadInt64();
                 value.TargetNetID = targetNetID;
             }
         }
-        if (value == null) { RelayPosition created = new RelayPosition(); ProtoReader.NoteObject(created, reader); value = created; }
+        if (value == null) ProtoReader.NoteObject(value = new RelayPosition(), reader);
         return value;
     }
     /// <summary>
@@ -1381,12 +1381,12 @@ public sealed class RelayProtocolSerializer : TypeModel
         {
             if (field != 1)
             {
-                if (value == null) { RelayPositionList created = new RelayPositionList(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new RelayPositionList(), reader);
                 reader.AppendExtensionData(value);
             }
             else
             {
-                if (value == null) { RelayPositionList created = new RelayPositionList(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new RelayPositionList(), reader);
                 List<RelayPosition> positions = value.RelayPositions;
                 if (positions == null) positions = new List<RelayPosition>();
                 // The current field number is captured so that TryReadFieldHeader only continues
@@ -1404,7 +1404,7 @@ public sealed class RelayProtocolSerializer : TypeModel
                 } while (reader.TryReadFieldHeader(fieldNumber));
             }
         }
-        if (value == null) { RelayPositionList created = new RelayPositionList(); ProtoReader.NoteObject(created, reader); value = created; }
+        if (value == null) ProtoReader.NoteObject(value = new RelayPositionList(), reader);
         return value;
     }
     /// <summary>
@@ -1436,19 +1436,19 @@ public sealed class RelayProtocolSerializer : TypeModel
             {
                 if (field != 2)
                 {
-                    if (value == null) { RelayPossess created = new RelayPossess(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayPossess(), reader);
                     reader.AppendExtensionData(value);
                 }
                 else
                 {
-                    if (value == null) { RelayPossess created = new RelayPossess(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayPossess(), reader);
                     long targetNetID = reader.ReadInt64();
                     value.TargetNetID = targetNetID;
                 }
             }
             else
             {
-                if (value == null) { RelayPossess created = new RelayPossess(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new RelayPossess(), reader);
                 RelayStatus status = value.Status;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 RelayStatus read = Read(status, reader);
@@ -1457,7 +1457,7 @@ public sealed class RelayProtocolSerializer : TypeModel
                 if (status != null) value.Status = status;
             }
         }
-        if (value == null) { RelayPossess created = new RelayPossess(); ProtoReader.NoteObject(created, reader); value = created; }
+        if (value == null) ProtoReader.NoteObject(value = new RelayPossess(), reader);
         return value;
     }
     /// <summary>
@@ -1489,19 +1489,19 @@ public sealed class RelayProtocolSerializer : TypeModel
             {
                 if (field != 2)
                 {
-                    if (value == null) { RelayPossessSkill created = new RelayPossessSkill(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayPossessSkill(), reader);
                     reader.AppendExtensionData(value);
                 }
                 else
                 {
-                    if (value == null) { RelayPossessSkill created = new RelayPossessSkill(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayPossessSkill(), reader);
                     int battleDiceIndex = reader.ReadInt32();
                     value.battleDiceIndex = battleDiceIndex;
                 }
             }
             else
             {
-                if (value == null) { RelayPossessSkill created = new RelayPossessSkill(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new RelayPossessSkill(), reader);
                 RelayStatus status = value.Status;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 RelayStatus read = Read(status, reader);
@@ -1510,7 +1510,7 @@ public sealed class RelayProtocolSerializer : TypeModel
                 if (status != null) value.Status = status;
             }
         }
-        if (value == null) { RelayPossessSkill created = new RelayPossessSkill(); ProtoReader.NoteObject(created, reader); value = created; }
+        if (value == null) ProtoReader.NoteObject(value = new RelayPossessSkill(), reader);
         return value;
     }
     /// <summary>
@@ -1543,19 +1543,19 @@ public sealed class RelayProtocolSerializer : TypeModel
             {
                 if (field != 2)
                 {
-                    if (value == null) { RelayRevive created = new RelayRevive(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayRevive(), reader);
                     reader.AppendExtensionData(value);
                 }
                 else
                 {
-                    if (value == null) { RelayRevive created = new RelayRevive(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayRevive(), reader);
                     float duration = reader.ReadSingle();
                     value.Duration = duration;
                 }
             }
             else
             {
-                if (value == null) { RelayRevive created = new RelayRevive(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new RelayRevive(), reader);
                 RelayStatus status = value.Status;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 RelayStatus read = Read(status, reader);
@@ -1564,7 +1564,7 @@ public sealed class RelayProtocolSerializer : TypeModel
                 if (status != null) value.Status = status;
             }
         }
-        if (value == null) { RelayRevive created = new RelayRevive(); ProtoReader.NoteObject(created, reader); value = created; }
+        if (value == null) ProtoReader.NoteObject(value = new RelayRevive(), reader);
         return value;
     }
     /// <summary>
@@ -1606,12 +1606,12 @@ public sealed class RelayProtocolSerializer : TypeModel
             {
                 if (field != 3)
                 {
-                    if (value == null) { RelayStatus created = new RelayStatus(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayStatus(), reader);
                     reader.AppendExtensionData(value);
                 }
                 else
                 {
-                    if (value == null) { RelayStatus created = new RelayStatus(); ProtoReader.NoteObject(created, reader); value = created; }
+                    if (value == null) ProtoReader.NoteObject(value = new RelayStatus(), reader);
                     // Merges into the existing LookDir, so a partial vector on the wire updates
                     // only the components it carries.
                     NetVector2 lookDir = value.LookDir;
@@ -1624,7 +1624,7 @@ public sealed class RelayProtocolSerializer : TypeModel
             }
             else
             {
-                if (value == null) { RelayStatus created = new RelayStatus(); ProtoReader.NoteObject(created, reader); value = created; }
+                if (value == null) ProtoReader.NoteObject(value = new RelayStatus(), reader);
                 NetVector2 currentPos = value.CurrentPos;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 NetVector2 read = Read(currentPos, reader);
@@ -1633,7 +1633,7 @@ public sealed class RelayProtocolSerializer : TypeModel
                 if (currentPos != null) value.CurrentPos = currentPos;
             }
         }
-        if (value == null) { RelayStatus created = new RelayStatus(); ProtoReader.NoteObject(created, reader); value = created; }
+        if (value == null) ProtoReader.NoteObject(value = new RelayStatus(), reader);
         return value;
     }
     /// <summary>

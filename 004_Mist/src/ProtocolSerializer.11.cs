@@ -16,11 +16,9 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				// The instance is created on the first field, so a caller-supplied obj is filled
 				// in place rather than replaced.
 				if (null == obj) {
-					Mist.Common.S2C_UnEquipItem value = new Mist.Common.S2C_UnEquipItem();
 					// Registers the new instance with the reader before any field value is stored
 					// in it.
-					ProtoReader.NoteObject(value, source);
-					obj = value;
+					ProtoReader.NoteObject(obj = new Mist.Common.S2C_UnEquipItem(), source);
 				}
 				
 				int tmp = source.ReadInt32();
@@ -446,9 +444,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 			}
 			case 2: {
 				if (null == obj) {
-					Mist.Common.S2C_UnEquipItem value = new Mist.Common.S2C_UnEquipItem();
-					ProtoReader.NoteObject(value, source);
-					obj = value;
+					ProtoReader.NoteObject(obj = new Mist.Common.S2C_UnEquipItem(), source);
 				}
 				
 				// Field 2 is read as a varint int64. A repeated field 2 overwrites the earlier
@@ -459,9 +455,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 			}
 			default: {
 				if (null == obj) {
-					Mist.Common.S2C_UnEquipItem value = new Mist.Common.S2C_UnEquipItem();
-					ProtoReader.NoteObject(value, source);
-					obj = value;
+					ProtoReader.NoteObject(obj = new Mist.Common.S2C_UnEquipItem(), source);
 				}
 				
 				// Unknown field numbers are stored as extension data on obj instead of being
@@ -473,9 +467,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 		}
 		// A message with no fields still yields a new instance, so this method never returns null.
 		if (null == obj) {
-			Mist.Common.S2C_UnEquipItem value = new Mist.Common.S2C_UnEquipItem();
-			ProtoReader.NoteObject(value, source);
-			obj = value;
+			ProtoReader.NoteObject(obj = new Mist.Common.S2C_UnEquipItem(), source);
 		}
 		
 		return obj;
@@ -523,9 +515,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 			switch (fieldNumber) {
 			case 1: {
 				if (null == obj) {
-					Mist.Common.C2S_SellItem value = new Mist.Common.C2S_SellItem();
-					ProtoReader.NoteObject(value, source);
-					obj = value;
+					ProtoReader.NoteObject(obj = new Mist.Common.C2S_SellItem(), source);
 				}
 				
 				// Serials are appended to the existing list, so a caller-supplied obj keeps its
@@ -562,9 +552,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 			// created first.
 			default: {
 				if (null == obj) {
-					Mist.Common.C2S_SellItem value = new Mist.Common.C2S_SellItem();
-					ProtoReader.NoteObject(value, source);
-					obj = value;
+					ProtoReader.NoteObject(obj = new Mist.Common.C2S_SellItem(), source);
 				}
 				
 				source.AppendExtensionData(obj);
@@ -574,9 +562,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 		}
 		// An empty message still returns a new instance, never null.
 		if (null == obj) {
-			Mist.Common.C2S_SellItem value = new Mist.Common.C2S_SellItem();
-			ProtoReader.NoteObject(value, source);
-			obj = value;
+			ProtoReader.NoteObject(obj = new Mist.Common.C2S_SellItem(), source);
 		}
 		
 		return obj;

@@ -13,27 +13,21 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     // The object cast bypasses any overloaded equality. NoteObject registers the
                     // new entry with the reader before any field is assigned.
                     if (instance == null) {
-                        global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo local0 = new global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(local0, source);
-                        instance = local0;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo(), source);
                     }
                     instance.resource_id = source.ReadInt64();
                     continue;
                 }
                 case 2: {
                     if (instance == null) {
-                        global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo local1 = new global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(local1, source);
-                        instance = local1;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo(), source);
                     }
                     instance.resource_stack = source.ReadInt32();
                     continue;
                 }
                 default: {
                     if (instance == null) {
-                        global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo local2 = new global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(local2, source);
-                        instance = local2;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo(), source);
                     }
                     // Unknown field numbers are kept rather than skipped, so the type must
                     // implement IExtensible or this cast throws.
@@ -44,9 +38,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         }
         // An entry with no fields still yields a new empty instance, never null.
         if (instance == null) {
-            global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo local3 = new global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo();
-            global::ProtoBuf.ProtoReader.NoteObject(local3, source);
-            instance = local3;
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_LevelUpItem.ItemLevelUpResourceInfo(), source);
         }
         return instance;
     }

@@ -29,9 +29,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				// the new object with the reader before any nested read runs.
 				if (instance == null)
 				{
-					global::Mist.Common.S2C_LevelUpItem obj = new global::Mist.Common.S2C_LevelUpItem();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LevelUpItem(), reader);
 				}
 				int raw = reader.ReadInt32();
 				// Each wire number maps to a NetResult member through its own case rather than a
@@ -666,9 +664,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			case 2:
 				if (instance == null)
 				{
-					global::Mist.Common.S2C_LevelUpItem obj2 = new global::Mist.Common.S2C_LevelUpItem();
-					ProtoReader.NoteObject(obj2, reader);
-					instance = obj2;
+					ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LevelUpItem(), reader);
 				}
 				// Field 2 is length-delimited. StartSubItem limits the nested Read to that length
 				// and EndSubItem moves past it, so the two calls must stay paired around the
@@ -686,9 +682,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			case 3:
 				if (instance == null)
 				{
-					global::Mist.Common.S2C_LevelUpItem obj3 = new global::Mist.Common.S2C_LevelUpItem();
-					ProtoReader.NoteObject(obj3, reader);
-					instance = obj3;
+					ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LevelUpItem(), reader);
 				}
 				SubItemToken dataToken = ProtoReader.StartSubItem(reader);
 				// This follows the same merge pattern as field 2. The ResultData Read below always
@@ -703,9 +697,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			default:
 				if (instance == null)
 				{
-					global::Mist.Common.S2C_LevelUpItem obj4 = new global::Mist.Common.S2C_LevelUpItem();
-					ProtoReader.NoteObject(obj4, reader);
-					instance = obj4;
+					ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LevelUpItem(), reader);
 				}
 				// Fields with unknown numbers are stored on the instance instead of being dropped,
 				// so a later AppendExtensionData on the write side can send them out again.
@@ -717,9 +709,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// gets null back.
 		if (instance == null)
 		{
-			global::Mist.Common.S2C_LevelUpItem obj5 = new global::Mist.Common.S2C_LevelUpItem();
-			ProtoReader.NoteObject(obj5, reader);
-			instance = obj5;
+			ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LevelUpItem(), reader);
 		}
 		return instance;
 	}
@@ -775,9 +765,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			case 1:
 				if (instance == null)
 				{
-					global::Mist.Common.S2C_LevelUpItem.ResultData obj = new global::Mist.Common.S2C_LevelUpItem.ResultData();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LevelUpItem.ResultData(), reader);
 				}
 				// A repeated field 1 overwrites the earlier value, so the last occurrence wins.
 				instance.Target_ItemSerail = reader.ReadInt64();
@@ -785,9 +773,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			case 2:
 				if (instance == null)
 				{
-					global::Mist.Common.S2C_LevelUpItem.ResultData obj2 = new global::Mist.Common.S2C_LevelUpItem.ResultData();
-					ProtoReader.NoteObject(obj2, reader);
-					instance = obj2;
+					ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LevelUpItem.ResultData(), reader);
 				}
 				// As with field 1, the last occurrence of field 2 wins.
 				instance.Target_Item_Exp = reader.ReadInt32();
@@ -795,9 +781,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			case 3:
 				if (instance == null)
 				{
-					global::Mist.Common.S2C_LevelUpItem.ResultData obj3 = new global::Mist.Common.S2C_LevelUpItem.ResultData();
-					ProtoReader.NoteObject(obj3, reader);
-					instance = obj3;
+					ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LevelUpItem.ResultData(), reader);
 				}
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				// This merges into the existing consumedItemInfo when one is already set, so a
@@ -812,9 +796,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			default:
 				if (instance == null)
 				{
-					global::Mist.Common.S2C_LevelUpItem.ResultData obj4 = new global::Mist.Common.S2C_LevelUpItem.ResultData();
-					ProtoReader.NoteObject(obj4, reader);
-					instance = obj4;
+					ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LevelUpItem.ResultData(), reader);
 				}
 				reader.AppendExtensionData(instance);
 				break;
@@ -822,9 +804,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			global::Mist.Common.S2C_LevelUpItem.ResultData obj5 = new global::Mist.Common.S2C_LevelUpItem.ResultData();
-			ProtoReader.NoteObject(obj5, reader);
-			instance = obj5;
+			ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LevelUpItem.ResultData(), reader);
 		}
 		return instance;
 	}
@@ -861,9 +841,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			case 1:
 				if (instance == null)
 				{
-					global::Mist.Common.C2S_GradeUpItem obj = new global::Mist.Common.C2S_GradeUpItem();
-					ProtoReader.NoteObject(obj, reader);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_GradeUpItem(), reader);
 				}
 				// A repeated field 1 overwrites the earlier value, so the last serial read is the
 				// one kept.
@@ -872,9 +850,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			default:
 				if (instance == null)
 				{
-					global::Mist.Common.C2S_GradeUpItem obj2 = new global::Mist.Common.C2S_GradeUpItem();
-					ProtoReader.NoteObject(obj2, reader);
-					instance = obj2;
+					ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_GradeUpItem(), reader);
 				}
 				// Unknown fields are kept for a later write, the same as in the reply types.
 				reader.AppendExtensionData(instance);
@@ -884,9 +860,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// An empty request still produces an object, so the caller never has to handle null.
 		if (instance == null)
 		{
-			global::Mist.Common.C2S_GradeUpItem obj3 = new global::Mist.Common.C2S_GradeUpItem();
-			ProtoReader.NoteObject(obj3, reader);
-			instance = obj3;
+			ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_GradeUpItem(), reader);
 		}
 		return instance;
 	}

@@ -35,9 +35,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				// its own nested fields are read.
 				if (obj == null)
 				{
-					S2C_LevelUp_MetaForce s2C_LevelUp_MetaForce = new S2C_LevelUp_MetaForce();
-					ProtoReader.NoteObject(s2C_LevelUp_MetaForce, reader);
-					obj = s2C_LevelUp_MetaForce;
+					ProtoReader.NoteObject(obj = new S2C_LevelUp_MetaForce(), reader);
 				}
 				// The wire carries the enum as a plain int32, and this switch maps it to
 				// NetResult. Values with no case here, such as 0 and 8, go to the default branch.
@@ -669,9 +667,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					S2C_LevelUp_MetaForce s2C_LevelUp_MetaForce2 = new S2C_LevelUp_MetaForce();
-					ProtoReader.NoteObject(s2C_LevelUp_MetaForce2, reader);
-					obj = s2C_LevelUp_MetaForce2;
+					ProtoReader.NoteObject(obj = new S2C_LevelUp_MetaForce(), reader);
 				}
 				// The serial is a 64-bit field. Reading it as int32 would truncate large serials.
 				long target_MetaForceSerial = reader.ReadInt64();
@@ -682,9 +678,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					S2C_LevelUp_MetaForce s2C_LevelUp_MetaForce3 = new S2C_LevelUp_MetaForce();
-					ProtoReader.NoteObject(s2C_LevelUp_MetaForce3, reader);
-					obj = s2C_LevelUp_MetaForce3;
+					ProtoReader.NoteObject(obj = new S2C_LevelUp_MetaForce(), reader);
 				}
 				int metaforcelevel = reader.ReadInt32();
 				obj.metaforcelevel = metaforcelevel;
@@ -694,9 +688,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					S2C_LevelUp_MetaForce s2C_LevelUp_MetaForce4 = new S2C_LevelUp_MetaForce();
-					ProtoReader.NoteObject(s2C_LevelUp_MetaForce4, reader);
-					obj = s2C_LevelUp_MetaForce4;
+					ProtoReader.NoteObject(obj = new S2C_LevelUp_MetaForce(), reader);
 				}
 				int metaforceexp = reader.ReadInt32();
 				obj.metaforceexp = metaforceexp;
@@ -706,9 +698,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					S2C_LevelUp_MetaForce s2C_LevelUp_MetaForce5 = new S2C_LevelUp_MetaForce();
-					ProtoReader.NoteObject(s2C_LevelUp_MetaForce5, reader);
-					obj = s2C_LevelUp_MetaForce5;
+					ProtoReader.NoteObject(obj = new S2C_LevelUp_MetaForce(), reader);
 				}
 				// The existing consume_infos is passed in, so a repeated field 5 merges into the
 				// same object instead of replacing it.
@@ -730,9 +720,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					S2C_LevelUp_MetaForce s2C_LevelUp_MetaForce6 = new S2C_LevelUp_MetaForce();
-					ProtoReader.NoteObject(s2C_LevelUp_MetaForce6, reader);
-					obj = s2C_LevelUp_MetaForce6;
+					ProtoReader.NoteObject(obj = new S2C_LevelUp_MetaForce(), reader);
 				}
 				// Unknown field numbers are stored as extension data rather than dropped, so Write
 				// can send them back out unchanged.
@@ -744,9 +732,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// Reached when the input held no fields at all, so callers always get an object back.
 		if (obj == null)
 		{
-			S2C_LevelUp_MetaForce s2C_LevelUp_MetaForce7 = new S2C_LevelUp_MetaForce();
-			ProtoReader.NoteObject(s2C_LevelUp_MetaForce7, reader);
-			obj = s2C_LevelUp_MetaForce7;
+			ProtoReader.NoteObject(obj = new S2C_LevelUp_MetaForce(), reader);
 		}
 		return obj;
 	}
@@ -798,9 +784,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					S2C_AppendItem s2C_AppendItem = new S2C_AppendItem();
-					ProtoReader.NoteObject(s2C_AppendItem, reader);
-					obj = s2C_AppendItem;
+					ProtoReader.NoteObject(obj = new S2C_AppendItem(), reader);
 				}
 				List<ItemInfoArgs> list = obj.items;
 				if (list == null)
@@ -829,9 +813,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					S2C_AppendItem s2C_AppendItem2 = new S2C_AppendItem();
-					ProtoReader.NoteObject(s2C_AppendItem2, reader);
-					obj = s2C_AppendItem2;
+					ProtoReader.NoteObject(obj = new S2C_AppendItem(), reader);
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -841,9 +823,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// With no fields in the input, an empty instance is still returned.
 		if (obj == null)
 		{
-			S2C_AppendItem s2C_AppendItem3 = new S2C_AppendItem();
-			ProtoReader.NoteObject(s2C_AppendItem3, reader);
-			obj = s2C_AppendItem3;
+			ProtoReader.NoteObject(obj = new S2C_AppendItem(), reader);
 		}
 		return obj;
 	}
@@ -891,9 +871,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					S2C_UpdateItem s2C_UpdateItem = new S2C_UpdateItem();
-					ProtoReader.NoteObject(s2C_UpdateItem, reader);
-					obj = s2C_UpdateItem;
+					ProtoReader.NoteObject(obj = new S2C_UpdateItem(), reader);
 				}
 				List<ItemInfoArgs> list = obj.items;
 				if (list == null)
@@ -921,9 +899,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					S2C_UpdateItem s2C_UpdateItem2 = new S2C_UpdateItem();
-					ProtoReader.NoteObject(s2C_UpdateItem2, reader);
-					obj = s2C_UpdateItem2;
+					ProtoReader.NoteObject(obj = new S2C_UpdateItem(), reader);
 				}
 				// Unrecognised fields are preserved so a later Write can reproduce them.
 				reader.AppendExtensionData(obj);
@@ -935,9 +911,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// null.
 		if (obj == null)
 		{
-			S2C_UpdateItem s2C_UpdateItem3 = new S2C_UpdateItem();
-			ProtoReader.NoteObject(s2C_UpdateItem3, reader);
-			obj = s2C_UpdateItem3;
+			ProtoReader.NoteObject(obj = new S2C_UpdateItem(), reader);
 		}
 		return obj;
 	}

@@ -16,9 +16,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 				// the reader before it is filled.
 				if (message == null)
 				{
-					Mist.Common.S2C_ContinueGame created = new Mist.Common.S2C_ContinueGame();
-					ProtoBuf.ProtoReader.NoteObject(created, reader);
-					message = created;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_ContinueGame(), reader);
 				}
 				value = reader.ReadInt32();
 				// A number that is not a NetResult value throws here instead of being cast to an
@@ -34,9 +32,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					Mist.Common.S2C_ContinueGame created = new Mist.Common.S2C_ContinueGame();
-					ProtoBuf.ProtoReader.NoteObject(created, reader);
-					message = created;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_ContinueGame(), reader);
 				}
 				value = reader.ReadInt32();
 				message.StageID = value;
@@ -46,9 +42,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					Mist.Common.S2C_ContinueGame created = new Mist.Common.S2C_ContinueGame();
-					ProtoBuf.ProtoReader.NoteObject(created, reader);
-					message = created;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_ContinueGame(), reader);
 				}
 				List<Mist.Common.PlayerAsset> assets = message.player_asset;
 				if (assets == null)
@@ -72,18 +66,14 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 			// Unknown field numbers are kept as extension data rather than dropped.
 			if (message == null)
 			{
-				Mist.Common.S2C_ContinueGame created = new Mist.Common.S2C_ContinueGame();
-				ProtoBuf.ProtoReader.NoteObject(created, reader);
-				message = created;
+				ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_ContinueGame(), reader);
 			}
 			reader.AppendExtensionData(message);
 		}
 		// Empty input still produces a new message, so callers never get null back.
 		if (message == null)
 		{
-			Mist.Common.S2C_ContinueGame created = new Mist.Common.S2C_ContinueGame();
-			ProtoBuf.ProtoReader.NoteObject(created, reader);
-			message = created;
+			ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_ContinueGame(), reader);
 		}
 		return message;
 	}
@@ -121,9 +111,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					Mist.Common.C2S_EndGame created = new Mist.Common.C2S_EndGame();
-					ProtoBuf.ProtoReader.NoteObject(created, reader);
-					message = created;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_EndGame(), reader);
 				}
 				value = reader.ReadInt32();
 				message.CertKeyCrc = value;
@@ -133,9 +121,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					Mist.Common.C2S_EndGame created = new Mist.Common.C2S_EndGame();
-					ProtoBuf.ProtoReader.NoteObject(created, reader);
-					message = created;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_EndGame(), reader);
 				}
 				value = reader.ReadInt32();
 				message.StageID = value;
@@ -145,9 +131,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					Mist.Common.C2S_EndGame created = new Mist.Common.C2S_EndGame();
-					ProtoBuf.ProtoReader.NoteObject(created, reader);
-					message = created;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_EndGame(), reader);
 				}
 				bool isSuccess = reader.ReadBoolean();
 				message.is_success = isSuccess;
@@ -155,17 +139,13 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 			}
 			if (message == null)
 			{
-				Mist.Common.C2S_EndGame created = new Mist.Common.C2S_EndGame();
-				ProtoBuf.ProtoReader.NoteObject(created, reader);
-				message = created;
+				ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_EndGame(), reader);
 			}
 			reader.AppendExtensionData(message);
 		}
 		if (message == null)
 		{
-			Mist.Common.C2S_EndGame created = new Mist.Common.C2S_EndGame();
-			ProtoBuf.ProtoReader.NoteObject(created, reader);
-			message = created;
+			ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_EndGame(), reader);
 		}
 		return message;
 	}

@@ -32,9 +32,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                         // fields are filled in.
                         if (instance == null)
                         {
-                            Mist.Common.S2C_StageReward instance2 = new Mist.Common.S2C_StageReward();
-                            ProtoReader.NoteObject(instance2, source);
-                            instance = instance2;
+                            ProtoReader.NoteObject(instance = new Mist.Common.S2C_StageReward(), source);
                         }
                         // Unknown field numbers are not skipped. The raw field is stored on the
                         // instance as extension data, which is why the instance has to exist
@@ -45,9 +43,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     }
                     if (instance == null)
                     {
-                        Mist.Common.S2C_StageReward instance3 = new Mist.Common.S2C_StageReward();
-                        ProtoReader.NoteObject(instance3, source);
-                        instance = instance3;
+                        ProtoReader.NoteObject(instance = new Mist.Common.S2C_StageReward(), source);
                     }
                     // Field 3. A repeated occurrence overwrites the earlier value.
                     bool is_success = source.ReadBoolean();
@@ -58,9 +54,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        Mist.Common.S2C_StageReward instance4 = new Mist.Common.S2C_StageReward();
-                        ProtoReader.NoteObject(instance4, source);
-                        instance = instance4;
+                        ProtoReader.NoteObject(instance = new Mist.Common.S2C_StageReward(), source);
                     }
                     // When the instance already holds a list, new items are appended to it, so
                     // entries it had before this read stay ahead of the ones decoded here.
@@ -94,9 +88,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             }
             if (instance == null)
             {
-                Mist.Common.S2C_StageReward instance5 = new Mist.Common.S2C_StageReward();
-                ProtoReader.NoteObject(instance5, source);
-                instance = instance5;
+                ProtoReader.NoteObject(instance = new Mist.Common.S2C_StageReward(), source);
             }
             // Field 1 is a varint int32 carrying the result's wire number. The switch below
             // translates it to a NetResult member instead of casting it, so only the listed
@@ -732,9 +724,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // never returns null.
         if (instance == null)
         {
-            Mist.Common.S2C_StageReward obj = new Mist.Common.S2C_StageReward();
-            ProtoReader.NoteObject(obj, source);
-            instance = obj;
+            ProtoReader.NoteObject(instance = new Mist.Common.S2C_StageReward(), source);
         }
         return instance;
     }
@@ -784,9 +774,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        Mist.Common.C2S_SelectReward instance2 = new Mist.Common.C2S_SelectReward();
-                        ProtoReader.NoteObject(instance2, source);
-                        instance = instance2;
+                        ProtoReader.NoteObject(instance = new Mist.Common.C2S_SelectReward(), source);
                     }
                     // Unknown fields are stored on the instance rather than dropped, so Write can
                     // append them again.
@@ -795,9 +783,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 }
                 if (instance == null)
                 {
-                    Mist.Common.C2S_SelectReward instance3 = new Mist.Common.C2S_SelectReward();
-                    ProtoReader.NoteObject(instance3, source);
-                    instance = instance3;
+                    ProtoReader.NoteObject(instance = new Mist.Common.C2S_SelectReward(), source);
                 }
 
                 // Read as a plain varint int32, matching how Write emits it. No range check is
@@ -809,9 +795,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    Mist.Common.C2S_SelectReward instance4 = new Mist.Common.C2S_SelectReward();
-                    ProtoReader.NoteObject(instance4, source);
-                    instance = instance4;
+                    ProtoReader.NoteObject(instance = new Mist.Common.C2S_SelectReward(), source);
                 }
 
                 // Same encoding as RewardIndex. The value is stored exactly as received.
@@ -823,9 +807,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // null.
         if (instance == null)
         {
-            Mist.Common.C2S_SelectReward obj = new Mist.Common.C2S_SelectReward();
-            ProtoReader.NoteObject(obj, source);
-            instance = obj;
+            ProtoReader.NoteObject(instance = new Mist.Common.C2S_SelectReward(), source);
         }
         return instance;
     }

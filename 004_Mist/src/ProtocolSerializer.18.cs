@@ -33,9 +33,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                         // nested read.
                         if (obj == null)
                         {
-                            Mist.Common.S2C_SelectReward result = new Mist.Common.S2C_SelectReward();
-                            ProtoBuf.ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.S2C_SelectReward(), reader);
                         }
                         value = reader.ReadInt32();
                         // Each wire number is matched to a NetResult member case by case, so the
@@ -1083,9 +1081,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                         {
-                            Mist.Common.S2C_SelectReward result = new Mist.Common.S2C_SelectReward();
-                            ProtoBuf.ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.S2C_SelectReward(), reader);
                         }
                         // The current reward item is passed in, so a second field 2 in the same
                         // stream merges into the instance built by the first instead of replacing
@@ -1109,9 +1105,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                         {
-                            Mist.Common.S2C_SelectReward result = new Mist.Common.S2C_SelectReward();
-                            ProtoBuf.ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.S2C_SelectReward(), reader);
                         }
                         List<Mist.Common.PlayerAsset> player_asset = obj.player_asset;
                         if (player_asset == null)
@@ -1142,9 +1136,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
             // obj so a later write can emit them again, which is why obj has to exist first.
             if (obj == null)
             {
-                Mist.Common.S2C_SelectReward result = new Mist.Common.S2C_SelectReward();
-                ProtoBuf.ProtoReader.NoteObject(result, reader);
-                obj = result;
+                ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.S2C_SelectReward(), reader);
             }
             reader.AppendExtensionData(obj);
         }
@@ -1152,9 +1144,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // returns null.
         if (obj == null)
         {
-            Mist.Common.S2C_SelectReward result = new Mist.Common.S2C_SelectReward();
-            ProtoBuf.ProtoReader.NoteObject(result, reader);
-            obj = result;
+            ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.S2C_SelectReward(), reader);
         }
         return obj;
     }
@@ -1203,9 +1193,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                         {
-                            Mist.Common.C2S_AutoSweepGame result = new Mist.Common.C2S_AutoSweepGame();
-                            ProtoBuf.ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.C2S_AutoSweepGame(), reader);
                         }
                         value = reader.ReadInt32();
                         obj.StageID = value;
@@ -1215,9 +1203,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                         {
-                            Mist.Common.C2S_AutoSweepGame result = new Mist.Common.C2S_AutoSweepGame();
-                            ProtoBuf.ProtoReader.NoteObject(result, reader);
-                            obj = result;
+                            ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.C2S_AutoSweepGame(), reader);
                         }
                         value = reader.ReadInt32();
                         obj.Difficulty = value;
@@ -1228,18 +1214,14 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
             // first if this is the first field.
             if (obj == null)
             {
-                Mist.Common.C2S_AutoSweepGame result = new Mist.Common.C2S_AutoSweepGame();
-                ProtoBuf.ProtoReader.NoteObject(result, reader);
-                obj = result;
+                ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.C2S_AutoSweepGame(), reader);
             }
             reader.AppendExtensionData(obj);
         }
         // Empty input still returns a new instance, never null.
         if (obj == null)
         {
-            Mist.Common.C2S_AutoSweepGame result = new Mist.Common.C2S_AutoSweepGame();
-            ProtoBuf.ProtoReader.NoteObject(result, reader);
-            obj = result;
+            ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.C2S_AutoSweepGame(), reader);
         }
         return obj;
     }

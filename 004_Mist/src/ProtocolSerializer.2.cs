@@ -17,9 +17,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 				{
 					// The instance is created lazily on the first field. NoteObject registers it
 					// with the reader before any field is stored.
-					Mist.Common.S2C_CreateAccountResponse created = new Mist.Common.S2C_CreateAccountResponse();
-					global::ProtoBuf.ProtoReader.NoteObject(created, source);
-					instance = created;
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_CreateAccountResponse(), source);
 				}
 				value = source.ReadInt32();
 				// Only 1–7 and 9–205 are accepted as NetResult. Zero, 8 and anything outside those
@@ -39,9 +37,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					Mist.Common.S2C_CreateAccountResponse created = new Mist.Common.S2C_CreateAccountResponse();
-					global::ProtoBuf.ProtoReader.NoteObject(created, source);
-					instance = created;
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_CreateAccountResponse(), source);
 				}
 				long playerId = source.ReadInt64();
 				instance.playerid = playerId;
@@ -51,9 +47,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					Mist.Common.S2C_CreateAccountResponse created = new Mist.Common.S2C_CreateAccountResponse();
-					global::ProtoBuf.ProtoReader.NoteObject(created, source);
-					instance = created;
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_CreateAccountResponse(), source);
 				}
 				string text = source.ReadString();
 				// A null read leaves the existing value in place instead of clearing it.
@@ -67,9 +61,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					Mist.Common.S2C_CreateAccountResponse created = new Mist.Common.S2C_CreateAccountResponse();
-					global::ProtoBuf.ProtoReader.NoteObject(created, source);
-					instance = created;
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_CreateAccountResponse(), source);
 				}
 				value = source.ReadInt32();
 				instance.gameserver_port = value;
@@ -79,9 +71,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					Mist.Common.S2C_CreateAccountResponse created = new Mist.Common.S2C_CreateAccountResponse();
-					global::ProtoBuf.ProtoReader.NoteObject(created, source);
-					instance = created;
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_CreateAccountResponse(), source);
 				}
 				string text = source.ReadString();
 				if (text != null)
@@ -94,9 +84,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					Mist.Common.S2C_CreateAccountResponse created = new Mist.Common.S2C_CreateAccountResponse();
-					global::ProtoBuf.ProtoReader.NoteObject(created, source);
-					instance = created;
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_CreateAccountResponse(), source);
 				}
 				value = source.ReadInt32();
 				instance.user_grade = value;
@@ -104,9 +92,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			}
 			if (instance == null)
 			{
-				Mist.Common.S2C_CreateAccountResponse created = new Mist.Common.S2C_CreateAccountResponse();
-				global::ProtoBuf.ProtoReader.NoteObject(created, source);
-				instance = created;
+				global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_CreateAccountResponse(), source);
 			}
 			// Unknown field numbers are kept as extension data rather than dropped, so they
 			// survive a read followed by a write.
@@ -115,9 +101,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 		// An empty message still yields a fresh instance, so this method never returns null.
 		if (instance == null)
 		{
-			Mist.Common.S2C_CreateAccountResponse created = new Mist.Common.S2C_CreateAccountResponse();
-			global::ProtoBuf.ProtoReader.NoteObject(created, source);
-			instance = created;
+			global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_CreateAccountResponse(), source);
 		}
 		return instance;
 	}
@@ -152,9 +136,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					Mist.Common.S2C_DetailBlockInfo created = new Mist.Common.S2C_DetailBlockInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(created, source);
-					instance = created;
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_DetailBlockInfo(), source);
 				}
 				value = source.ReadInt32();
 				instance.block_type = value;
@@ -164,9 +146,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					Mist.Common.S2C_DetailBlockInfo created = new Mist.Common.S2C_DetailBlockInfo();
-					global::ProtoBuf.ProtoReader.NoteObject(created, source);
-					instance = created;
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_DetailBlockInfo(), source);
 				}
 				value = source.ReadInt32();
 				instance.end_time = value;
@@ -174,17 +154,13 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			}
 			if (instance == null)
 			{
-				Mist.Common.S2C_DetailBlockInfo created = new Mist.Common.S2C_DetailBlockInfo();
-				global::ProtoBuf.ProtoReader.NoteObject(created, source);
-				instance = created;
+				global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_DetailBlockInfo(), source);
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			Mist.Common.S2C_DetailBlockInfo created = new Mist.Common.S2C_DetailBlockInfo();
-			global::ProtoBuf.ProtoReader.NoteObject(created, source);
-			instance = created;
+			global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_DetailBlockInfo(), source);
 		}
 		return instance;
 	}
@@ -233,9 +209,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					Mist.Common.C2S_Login2 created = new Mist.Common.C2S_Login2();
-					global::ProtoBuf.ProtoReader.NoteObject(created, source);
-					instance = created;
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.C2S_Login2(), source);
 				}
 				text = source.ReadString();
 				if (text != null)
@@ -248,9 +222,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					Mist.Common.C2S_Login2 created = new Mist.Common.C2S_Login2();
-					global::ProtoBuf.ProtoReader.NoteObject(created, source);
-					instance = created;
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.C2S_Login2(), source);
 				}
 				text = source.ReadString();
 				if (text != null)
@@ -263,9 +235,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					Mist.Common.C2S_Login2 created = new Mist.Common.C2S_Login2();
-					global::ProtoBuf.ProtoReader.NoteObject(created, source);
-					instance = created;
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.C2S_Login2(), source);
 				}
 				text = source.ReadString();
 				if (text != null)
@@ -278,9 +248,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					Mist.Common.C2S_Login2 created = new Mist.Common.C2S_Login2();
-					global::ProtoBuf.ProtoReader.NoteObject(created, source);
-					instance = created;
+					global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.C2S_Login2(), source);
 				}
 				bool authfenreto = source.ReadBoolean();
 				instance.authfenreto = authfenreto;
@@ -288,17 +256,13 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			}
 			if (instance == null)
 			{
-				Mist.Common.C2S_Login2 created = new Mist.Common.C2S_Login2();
-				global::ProtoBuf.ProtoReader.NoteObject(created, source);
-				instance = created;
+				global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.C2S_Login2(), source);
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			Mist.Common.C2S_Login2 created = new Mist.Common.C2S_Login2();
-			global::ProtoBuf.ProtoReader.NoteObject(created, source);
-			instance = created;
+			global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.C2S_Login2(), source);
 		}
 		return instance;
 	}

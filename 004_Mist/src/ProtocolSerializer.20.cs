@@ -26,11 +26,9 @@ public sealed partial class ProtocolSerializer : TypeModel
 					// caller-supplied object is filled in place rather than replaced.
 					if (value == null)
 					{
-						Mist.Common.S2C_EnterChannelArg _new = new Mist.Common.S2C_EnterChannelArg();
 						// Registers the new instance with the reader before its fields are read,
 						// so reference tracking sees the same object that is returned.
-						ProtoBuf.ProtoReader.NoteObject(_new, source);
-						value = _new;
+						ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.S2C_EnterChannelArg(), source);
 					}
 					// The result code travels as a plain varint int32, not as the enum's own
 					// storage type.
@@ -259,9 +257,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				{
 					if (value == null)
 					{
-						Mist.Common.S2C_EnterChannelArg _new2 = new Mist.Common.S2C_EnterChannelArg();
-						ProtoBuf.ProtoReader.NoteObject(_new2, source);
-						value = _new2;
+						ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.S2C_EnterChannelArg(), source);
 					}
 					// Channel number as a varint int32. No range check is done here.
 					int propEnteredchannel = source.ReadInt32();
@@ -272,9 +268,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				{
 					if (value == null)
 					{
-						Mist.Common.S2C_EnterChannelArg _new3 = new Mist.Common.S2C_EnterChannelArg();
-						ProtoBuf.ProtoReader.NoteObject(_new3, source);
-						value = _new3;
+						ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.S2C_EnterChannelArg(), source);
 					}
 					// Unknown fields are kept on the object rather than dropped, so writing it
 					// again can carry them forward. This needs a non-null value, which is why the
@@ -287,9 +281,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// Covers a message with no fields at all, so callers always get an instance.
 		if (value == null)
 		{
-			Mist.Common.S2C_EnterChannelArg _new4 = new Mist.Common.S2C_EnterChannelArg();
-			ProtoBuf.ProtoReader.NoteObject(_new4, source);
-			value = _new4;
+			ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.S2C_EnterChannelArg(), source);
 		}
 		return value;
 	}
@@ -336,9 +328,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				{
 					if (value == null)
 					{
-						Mist.Common.C2S_ChangeChannelArg _new = new Mist.Common.C2S_ChangeChannelArg();
-						ProtoBuf.ProtoReader.NoteObject(_new, source);
-						value = _new;
+						ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.C2S_ChangeChannelArg(), source);
 					}
 					// Read as int64 to match the WriteInt64 on the write side. Changing either
 					// side alone would misread the value.
@@ -350,9 +340,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				{
 					if (value == null)
 					{
-						Mist.Common.C2S_ChangeChannelArg _new2 = new Mist.Common.C2S_ChangeChannelArg();
-						ProtoBuf.ProtoReader.NoteObject(_new2, source);
-						value = _new2;
+						ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.C2S_ChangeChannelArg(), source);
 					}
 					// Read as int32 to match WriteInt32. A varint too large for int32 is left to
 					// the reader to handle.
@@ -364,9 +352,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				{
 					if (value == null)
 					{
-						Mist.Common.C2S_ChangeChannelArg _new3 = new Mist.Common.C2S_ChangeChannelArg();
-						ProtoBuf.ProtoReader.NoteObject(_new3, source);
-						value = _new3;
+						ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.C2S_ChangeChannelArg(), source);
 					}
 					// Keeps fields this version does not know, so they survive a read-then-write
 					// round trip through Write above.
@@ -378,9 +364,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// Guarantees an instance even when the stream held no fields.
 		if (value == null)
 		{
-			Mist.Common.C2S_ChangeChannelArg _new4 = new Mist.Common.C2S_ChangeChannelArg();
-			ProtoBuf.ProtoReader.NoteObject(_new4, source);
-			value = _new4;
+			ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.C2S_ChangeChannelArg(), source);
 		}
 		return value;
 	}

@@ -12,9 +12,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
                     // The instance is created only when the first field arrives, and NoteObject
                     // registers it with the reader before any field is assigned.
                     if (value == null) {
-                        Mist.Common.S2C_ChangeGuildArg arg = new Mist.Common.S2C_ChangeGuildArg();
-                        ProtoBuf.ProtoReader.NoteObject(arg, reader);
-                        value = arg;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.S2C_ChangeGuildArg(), reader);
                     }
                     num = reader.ReadInt32();
                     // Accepted result codes are 1 to 205 with 8 excluded; anything else, such as 0
@@ -28,18 +26,14 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 case 2:
                     if (value == null) {
-                        Mist.Common.S2C_ChangeGuildArg arg = new Mist.Common.S2C_ChangeGuildArg();
-                        ProtoBuf.ProtoReader.NoteObject(arg, reader);
-                        value = arg;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.S2C_ChangeGuildArg(), reader);
                     }
                     num = reader.ReadInt32();
                     value.changedGuild = num;
                     break;
                 default:
                     if (value == null) {
-                        Mist.Common.S2C_ChangeGuildArg arg = new Mist.Common.S2C_ChangeGuildArg();
-                        ProtoBuf.ProtoReader.NoteObject(arg, reader);
-                        value = arg;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.S2C_ChangeGuildArg(), reader);
                     }
                     // Unknown field numbers are kept as extension data rather than dropped.
                     reader.AppendExtensionData(value);
@@ -49,9 +43,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
         // An empty message still yields a new default instance, so the caller never gets null
         // back.
         if (value == null) {
-            Mist.Common.S2C_ChangeGuildArg arg = new Mist.Common.S2C_ChangeGuildArg();
-            ProtoBuf.ProtoReader.NoteObject(arg, reader);
-            value = arg;
+            ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.S2C_ChangeGuildArg(), reader);
         }
         return value;
     }
@@ -80,36 +72,28 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1:
                     if (value == null) {
-                        Mist.Common.C2S_ChangeChatCategoryArg arg = new Mist.Common.C2S_ChangeChatCategoryArg();
-                        ProtoBuf.ProtoReader.NoteObject(arg, reader);
-                        value = arg;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.C2S_ChangeChatCategoryArg(), reader);
                     }
                     long networkid = reader.ReadInt64();
                     value.networkid = networkid;
                     break;
                 case 2:
                     if (value == null) {
-                        Mist.Common.C2S_ChangeChatCategoryArg arg = new Mist.Common.C2S_ChangeChatCategoryArg();
-                        ProtoBuf.ProtoReader.NoteObject(arg, reader);
-                        value = arg;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.C2S_ChangeChatCategoryArg(), reader);
                     }
                     bool flag = reader.ReadBoolean();
                     value.isGuild = flag;
                     break;
                 default:
                     if (value == null) {
-                        Mist.Common.C2S_ChangeChatCategoryArg arg = new Mist.Common.C2S_ChangeChatCategoryArg();
-                        ProtoBuf.ProtoReader.NoteObject(arg, reader);
-                        value = arg;
+                        ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.C2S_ChangeChatCategoryArg(), reader);
                     }
                     reader.AppendExtensionData(value);
                     break;
             }
         }
         if (value == null) {
-            Mist.Common.C2S_ChangeChatCategoryArg arg = new Mist.Common.C2S_ChangeChatCategoryArg();
-            ProtoBuf.ProtoReader.NoteObject(arg, reader);
-            value = arg;
+            ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.C2S_ChangeChatCategoryArg(), reader);
         }
         return value;
     }

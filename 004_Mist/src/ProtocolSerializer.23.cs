@@ -31,11 +31,9 @@ public sealed partial class ProtocolSerializer : TypeModel
                         // replaced.
                         if (value == null)
                         {
-                            Mist.Common.S2C_ChangeChatCategoryArg obj = new Mist.Common.S2C_ChangeChatCategoryArg();
                             // The new instance is registered with the reader before any member is
                             // set. Keep this ahead of the assignments.
-                            ProtoReader.NoteObject(obj, reader);
-                            value = obj;
+                            ProtoReader.NoteObject(value = new Mist.Common.S2C_ChangeChatCategoryArg(), reader);
                         }
                         int label = reader.ReadInt32();
                         // Wire numbers are mapped to NetResult members by name, not by the enum's
@@ -871,9 +869,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 default:
                     if (value == null)
                     {
-                        Mist.Common.S2C_ChangeChatCategoryArg obj = new Mist.Common.S2C_ChangeChatCategoryArg();
-                        ProtoReader.NoteObject(obj, reader);
-                        value = obj;
+                        ProtoReader.NoteObject(value = new Mist.Common.S2C_ChangeChatCategoryArg(), reader);
                     }
                     // Unknown field numbers are kept on the instance as extension data rather than
                     // dropped. This means they survive a later encode that appends extension data.
@@ -884,9 +880,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // A message with no fields at all still yields a fresh instance rather than null.
         if (value == null)
         {
-            Mist.Common.S2C_ChangeChatCategoryArg obj = new Mist.Common.S2C_ChangeChatCategoryArg();
-            ProtoReader.NoteObject(obj, reader);
-            value = obj;
+            ProtoReader.NoteObject(value = new Mist.Common.S2C_ChangeChatCategoryArg(), reader);
         }
         return value;
     }
@@ -946,9 +940,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Mist.Common.C2S_ChangeChatServer obj = new Mist.Common.C2S_ChangeChatServer();
-                            ProtoReader.NoteObject(obj, reader);
-                            value = obj;
+                            ProtoReader.NoteObject(value = new Mist.Common.C2S_ChangeChatServer(), reader);
                         }
                         // Field numbers 1 to 5 here must match the numbers used in Write. Changing
                         // only one side sends values into the wrong members or into extension
@@ -960,9 +952,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Mist.Common.C2S_ChangeChatServer obj = new Mist.Common.C2S_ChangeChatServer();
-                            ProtoReader.NoteObject(obj, reader);
-                            value = obj;
+                            ProtoReader.NoteObject(value = new Mist.Common.C2S_ChangeChatServer(), reader);
                         }
                         string str = reader.ReadString();
                         // Only a non-null string replaces name; otherwise the existing name is
@@ -974,9 +964,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Mist.Common.C2S_ChangeChatServer obj = new Mist.Common.C2S_ChangeChatServer();
-                            ProtoReader.NoteObject(obj, reader);
-                            value = obj;
+                            ProtoReader.NoteObject(value = new Mist.Common.C2S_ChangeChatServer(), reader);
                         }
                         value.networkid = reader.ReadInt64();
                         break;
@@ -985,9 +973,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Mist.Common.C2S_ChangeChatServer obj = new Mist.Common.C2S_ChangeChatServer();
-                            ProtoReader.NoteObject(obj, reader);
-                            value = obj;
+                            ProtoReader.NoteObject(value = new Mist.Common.C2S_ChangeChatServer(), reader);
                         }
                         value.shardid = reader.ReadInt32();
                         break;
@@ -996,9 +982,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Mist.Common.C2S_ChangeChatServer obj = new Mist.Common.C2S_ChangeChatServer();
-                            ProtoReader.NoteObject(obj, reader);
-                            value = obj;
+                            ProtoReader.NoteObject(value = new Mist.Common.C2S_ChangeChatServer(), reader);
                         }
                         value.newchannel = reader.ReadInt32();
                         break;
@@ -1007,9 +991,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Mist.Common.C2S_ChangeChatServer obj = new Mist.Common.C2S_ChangeChatServer();
-                            ProtoReader.NoteObject(obj, reader);
-                            value = obj;
+                            ProtoReader.NoteObject(value = new Mist.Common.C2S_ChangeChatServer(), reader);
                         }
                         reader.AppendExtensionData(value);
                         break;
@@ -1019,9 +1001,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // A message with no fields at all still yields a fresh instance rather than null.
         if (value == null)
         {
-            Mist.Common.C2S_ChangeChatServer obj = new Mist.Common.C2S_ChangeChatServer();
-            ProtoReader.NoteObject(obj, reader);
-            value = obj;
+            ProtoReader.NoteObject(value = new Mist.Common.C2S_ChangeChatServer(), reader);
         }
         return value;
     }

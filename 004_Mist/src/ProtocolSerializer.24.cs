@@ -28,11 +28,9 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                 // passed null. A non-null instance is filled in place.
                 if (instance == null)
                 {
-                    global::Mist.Common.S2C_ChangeChatServer created = new global::Mist.Common.S2C_ChangeChatServer();
                     // Registers the new object with the reader before any field is stored in it.
                     // protobuf-net uses this to keep track of objects it has already read.
-                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_ChangeChatServer(), source);
                 }
                 // ReadInt32 takes the varint from the wire. The switch below turns it into a
                 // NetResult case by case instead of casting it, so a value outside the list cannot
@@ -675,9 +673,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                 // first creates the reply.
                 if (instance == null)
                 {
-                    global::Mist.Common.S2C_ChangeChatServer created = new global::Mist.Common.S2C_ChangeChatServer();
-                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_ChangeChatServer(), source);
                 }
                 {
                     // This is read as a plain int32 with no range check. Any channel number the
@@ -695,9 +691,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
             // data is kept on it.
             if (instance == null)
             {
-                global::Mist.Common.S2C_ChangeChatServer created = new global::Mist.Common.S2C_ChangeChatServer();
-                global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                instance = created;
+                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_ChangeChatServer(), source);
             }
             source.AppendExtensionData(instance);
         }
@@ -706,9 +700,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         // constructor.
         if (instance == null)
         {
-            global::Mist.Common.S2C_ChangeChatServer created = new global::Mist.Common.S2C_ChangeChatServer();
-            global::ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_ChangeChatServer(), source);
         }
         return instance;
     }
@@ -753,9 +745,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
             case 1:
                 if (instance == null)
                 {
-                    global::Mist.Common.C2S_DailyLoginReward created = new global::Mist.Common.C2S_DailyLoginReward();
-                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_DailyLoginReward(), source);
                 }
                 {
                     // There is no range check, so zero or negative counts are accepted as read. If
@@ -769,18 +759,14 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
             // instance, so the instance has to be created first.
             if (instance == null)
             {
-                global::Mist.Common.C2S_DailyLoginReward created = new global::Mist.Common.C2S_DailyLoginReward();
-                global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                instance = created;
+                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_DailyLoginReward(), source);
             }
             source.AppendExtensionData(instance);
         }
         // As in the reply reader, an empty message still returns a new object rather than null.
         if (instance == null)
         {
-            global::Mist.Common.C2S_DailyLoginReward created = new global::Mist.Common.C2S_DailyLoginReward();
-            global::ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_DailyLoginReward(), source);
         }
         return instance;
     }

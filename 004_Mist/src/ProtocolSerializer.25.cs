@@ -23,9 +23,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 					// step repeats in every case, so whichever field comes first creates it.
 					if (__instance == null)
 					{
-						Mist.Common.S2C_DailyLoginReward obj = new Mist.Common.S2C_DailyLoginReward();
-						ProtoBuf.ProtoReader.NoteObject(obj, source);
-						__instance = obj;
+						ProtoBuf.ProtoReader.NoteObject(__instance = new Mist.Common.S2C_DailyLoginReward(), source);
 					}
 					int num2;
 					// Wire numbers are mapped to members case by case rather than cast, so the
@@ -661,9 +659,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				{
 					if (__instance == null)
 					{
-						Mist.Common.S2C_DailyLoginReward obj2 = new Mist.Common.S2C_DailyLoginReward();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						__instance = obj2;
+						ProtoBuf.ProtoReader.NoteObject(__instance = new Mist.Common.S2C_DailyLoginReward(), source);
 					}
 					// StartSubItem and EndSubItem must bracket the nested Read. That way it sees
 					// only this sub-message's bytes, and afterwards the reader returns to the
@@ -686,9 +682,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				{
 					if (__instance == null)
 					{
-						Mist.Common.S2C_DailyLoginReward obj3 = new Mist.Common.S2C_DailyLoginReward();
-						ProtoBuf.ProtoReader.NoteObject(obj3, source);
-						__instance = obj3;
+						ProtoBuf.ProtoReader.NoteObject(__instance = new Mist.Common.S2C_DailyLoginReward(), source);
 					}
 					System.Collections.Generic.List<Mist.Common.ItemInfoArgs> list = __instance.rewardItem;
 					if (list == null)
@@ -716,9 +710,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				{
 					if (__instance == null)
 					{
-						Mist.Common.S2C_DailyLoginReward obj5 = new Mist.Common.S2C_DailyLoginReward();
-						ProtoBuf.ProtoReader.NoteObject(obj5, source);
-						__instance = obj5;
+						ProtoBuf.ProtoReader.NoteObject(__instance = new Mist.Common.S2C_DailyLoginReward(), source);
 					}
 					// Unrecognised fields are copied into the instance's extension data so they
 					// survive a round trip instead of being dropped.
@@ -730,9 +722,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// A message with no fields still returns a new default instance, never null.
 		if (__instance == null)
 		{
-			Mist.Common.S2C_DailyLoginReward obj6 = new Mist.Common.S2C_DailyLoginReward();
-			ProtoBuf.ProtoReader.NoteObject(obj6, source);
-			__instance = obj6;
+			ProtoBuf.ProtoReader.NoteObject(__instance = new Mist.Common.S2C_DailyLoginReward(), source);
 		}
 		return __instance;
 	}
@@ -776,9 +766,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				{
 					if (__instance == null)
 					{
-						Mist.Common.C2S_LoadMail obj = new Mist.Common.C2S_LoadMail();
-						ProtoBuf.ProtoReader.NoteObject(obj, source);
-						__instance = obj;
+						ProtoBuf.ProtoReader.NoteObject(__instance = new Mist.Common.C2S_LoadMail(), source);
 					}
 					long val = source.ReadInt64();
 					__instance.mail_serial_id = val;
@@ -788,9 +776,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				{
 					if (__instance == null)
 					{
-						Mist.Common.C2S_LoadMail obj2 = new Mist.Common.C2S_LoadMail();
-						ProtoBuf.ProtoReader.NoteObject(obj2, source);
-						__instance = obj2;
+						ProtoBuf.ProtoReader.NoteObject(__instance = new Mist.Common.C2S_LoadMail(), source);
 					}
 					int val2 = source.ReadInt32();
 					__instance.event_sequence = val2;
@@ -800,9 +786,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				{
 					if (__instance == null)
 					{
-						Mist.Common.C2S_LoadMail obj3 = new Mist.Common.C2S_LoadMail();
-						ProtoBuf.ProtoReader.NoteObject(obj3, source);
-						__instance = obj3;
+						ProtoBuf.ProtoReader.NoteObject(__instance = new Mist.Common.C2S_LoadMail(), source);
 					}
 					source.AppendExtensionData(__instance);
 					continue;
@@ -812,9 +796,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// Returns a new default instance for an empty message, so callers never receive null.
 		if (__instance == null)
 		{
-			Mist.Common.C2S_LoadMail obj4 = new Mist.Common.C2S_LoadMail();
-			ProtoBuf.ProtoReader.NoteObject(obj4, source);
-			__instance = obj4;
+			ProtoBuf.ProtoReader.NoteObject(__instance = new Mist.Common.C2S_LoadMail(), source);
 		}
 		return __instance;
 	}

@@ -25,12 +25,10 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     // creates the object.
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LoadShopItem obj = new global::Mist.Common.S2C_LoadShopItem();
                         // The new object is registered with the reader as soon as it exists,
                         // before any field is assigned. This keeps the reader's object tracking in
                         // step with what is being built.
-                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadShopItem(), source);
                     }
                     // The raw varint is only carried in the enum type here. The switch below
                     // treats it as a wire number, not as the enum's underlying value.
@@ -258,9 +256,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LoadShopItem obj = new global::Mist.Common.S2C_LoadShopItem();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadShopItem(), source);
                     }
                     // The value is read as a plain int32 varint. A negative value takes ten bytes
                     // on the wire.
@@ -272,9 +268,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LoadShopItem obj = new global::Mist.Common.S2C_LoadShopItem();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadShopItem(), source);
                     }
                     // The existing shop_item_info is passed in, so a second field 3 in the same
                     // message merges into the same object instead of replacing it. Scalars in the
@@ -302,9 +296,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LoadShopItem obj = new global::Mist.Common.S2C_LoadShopItem();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadShopItem(), source);
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -315,9 +307,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // fresh object instead of null.
         if (instance == null)
         {
-            global::Mist.Common.S2C_LoadShopItem obj = new global::Mist.Common.S2C_LoadShopItem();
-            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-            instance = obj;
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadShopItem(), source);
         }
         return instance;
     }
@@ -415,9 +405,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     // on the first field seen, whichever field that is.
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo obj = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo(), source);
                     }
                     // All numeric fields 1 to 8 are plain int32 varints, mirroring the writes in
                     // Write. Switching any of them to another encoding has to be done on both
@@ -430,9 +418,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo obj = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo(), source);
                     }
                     var val = source.ReadInt32();
                     instance.type_id = val;
@@ -442,9 +428,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo obj = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo(), source);
                     }
                     var val = source.ReadInt32();
                     instance.price = val;
@@ -454,9 +438,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo obj = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo(), source);
                     }
                     var val = source.ReadInt32();
                     instance.pre_price = val;
@@ -466,9 +448,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo obj = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo(), source);
                     }
                     var val = source.ReadInt32();
                     instance.start_time = val;
@@ -478,9 +458,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo obj = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo(), source);
                     }
                     var val = source.ReadInt32();
                     instance.end_time = val;
@@ -490,9 +468,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo obj = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo(), source);
                     }
                     var val = source.ReadInt32();
                     instance.tag_type = val;
@@ -502,9 +478,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo obj = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo(), source);
                     }
                     var val = source.ReadInt32();
                     instance.count = val;
@@ -514,9 +488,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo obj = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo(), source);
                     }
                     // Field 9 is the only non-integer field. It must stay a boolean read to match
                     // WriteBoolean in Write.
@@ -528,9 +500,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo obj = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo(), source);
                     }
                     // Unknown field numbers are stored on the item so Write can emit them again
                     // through AppendExtensionData.
@@ -543,9 +513,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // always gets a non-null result to assign.
         if (instance == null)
         {
-            global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo obj = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo();
-            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-            instance = obj;
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadShopItem.DBShopItemInfo(), source);
         }
         return instance;
     }

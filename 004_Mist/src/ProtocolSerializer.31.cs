@@ -23,9 +23,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 					// same instance that is returned. Every branch repeats this because any field
 					// can arrive first.
 					if (message == null) {
-						Mist.Common.S2C_Challenge_Load_Target_Info s2C_Challenge_Load_Target_Info = new Mist.Common.S2C_Challenge_Load_Target_Info();
-						ProtoBuf.ProtoReader.NoteObject(s2C_Challenge_Load_Target_Info, reader);
-						message = s2C_Challenge_Load_Target_Info;
+						ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_Challenge_Load_Target_Info(), reader);
 					}
 					// Codes are mapped case by case, by name, not cast, so the wire number is tied
 					// to this table rather than to the C# enum's own numbering. A code the server
@@ -658,9 +656,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 				{
 					if (message == null)
 					{
-						Mist.Common.S2C_Challenge_Load_Target_Info s2C_Challenge_Load_Target_Info2 = new Mist.Common.S2C_Challenge_Load_Target_Info();
-						ProtoBuf.ProtoReader.NoteObject(s2C_Challenge_Load_Target_Info2, reader);
-						message = s2C_Challenge_Load_Target_Info2;
+						ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_Challenge_Load_Target_Info(), reader);
 					}
 					// Passing the current data lets a repeated field 2 merge into the object
 					// already read, as protobuf merging requires, instead of replacing it. With no
@@ -684,9 +680,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 				case 3:
 					if (message == null)
 					{
-						Mist.Common.S2C_Challenge_Load_Target_Info s2C_Challenge_Load_Target_Info3 = new Mist.Common.S2C_Challenge_Load_Target_Info();
-						ProtoBuf.ProtoReader.NoteObject(s2C_Challenge_Load_Target_Info3, reader);
-						message = s2C_Challenge_Load_Target_Info3;
+						ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_Challenge_Load_Target_Info(), reader);
 					}
 					switch (value = reader.ReadInt32())
 					{
@@ -709,9 +703,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 				default:
 					if (message == null)
 					{
-						Mist.Common.S2C_Challenge_Load_Target_Info s2C_Challenge_Load_Target_Info4 = new Mist.Common.S2C_Challenge_Load_Target_Info();
-						ProtoBuf.ProtoReader.NoteObject(s2C_Challenge_Load_Target_Info4, reader);
-						message = s2C_Challenge_Load_Target_Info4;
+						ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_Challenge_Load_Target_Info(), reader);
 					}
 					// Unknown field numbers are stored on the message instead of skipped, so
 					// fields from a newer peer survive being written out again.
@@ -723,9 +715,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 			// than null. res and contents_type then keep their defaults.
 			if (message == null)
 			{
-				Mist.Common.S2C_Challenge_Load_Target_Info s2C_Challenge_Load_Target_Info5 = new Mist.Common.S2C_Challenge_Load_Target_Info();
-				ProtoBuf.ProtoReader.NoteObject(s2C_Challenge_Load_Target_Info5, reader);
-				message = s2C_Challenge_Load_Target_Info5;
+				ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_Challenge_Load_Target_Info(), reader);
 			}
 			return message;
 		}
@@ -761,9 +751,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 				{
 					if (message == null)
 					{
-						Mist.Common.C2S_Challenge_Set_Start_Stage_Time c2S_Challenge_Set_Start_Stage_Time = new Mist.Common.C2S_Challenge_Set_Start_Stage_Time();
-						ProtoBuf.ProtoReader.NoteObject(c2S_Challenge_Set_Start_Stage_Time, reader);
-						message = c2S_Challenge_Set_Start_Stage_Time;
+						ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_Challenge_Set_Start_Stage_Time(), reader);
 					}
 					// Read as a varint int32 to match the writer's WriteInt32, so any value,
 					// negatives included, comes back as it was sent. A repeated field 1 keeps the
@@ -775,9 +763,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 				default:
 					if (message == null)
 					{
-						Mist.Common.C2S_Challenge_Set_Start_Stage_Time c2S_Challenge_Set_Start_Stage_Time2 = new Mist.Common.C2S_Challenge_Set_Start_Stage_Time();
-						ProtoBuf.ProtoReader.NoteObject(c2S_Challenge_Set_Start_Stage_Time2, reader);
-						message = c2S_Challenge_Set_Start_Stage_Time2;
+						ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_Challenge_Set_Start_Stage_Time(), reader);
 					}
 					reader.AppendExtensionData(message);
 					break;
@@ -785,9 +771,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			if (message == null)
 			{
-				Mist.Common.C2S_Challenge_Set_Start_Stage_Time c2S_Challenge_Set_Start_Stage_Time3 = new Mist.Common.C2S_Challenge_Set_Start_Stage_Time();
-				ProtoBuf.ProtoReader.NoteObject(c2S_Challenge_Set_Start_Stage_Time3, reader);
-				message = c2S_Challenge_Set_Start_Stage_Time3;
+				ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_Challenge_Set_Start_Stage_Time(), reader);
 			}
 			return message;
 		}

@@ -27,11 +27,9 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 // rather than resetting it.
                 if (value == null)
                 {
-                    Mist.Common.S2C_Challenge_Set_Start_Stage_Time obj = new Mist.Common.S2C_Challenge_Set_Start_Stage_Time();
                     // The new instance is registered with the reader before any field is stored
                     // into it, so the reader knows of it while its fields are being read.
-                    ProtoBuf.ProtoReader.NoteObject(obj, source);
-                    value = obj;
+                    ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.S2C_Challenge_Set_Start_Stage_Time(), source);
                 }
                 // The wire value is read as a plain 32-bit integer and mapped case by case rather
                 // than cast. The numbers on the wire therefore need not match NetResult's own
@@ -675,9 +673,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
             {
                 // Same creation steps as the block above and the one after the loop. A change to
                 // how a reply is constructed or registered must be made in all three places.
-                Mist.Common.S2C_Challenge_Set_Start_Stage_Time obj2 = new Mist.Common.S2C_Challenge_Set_Start_Stage_Time();
-                ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                value = obj2;
+                ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.S2C_Challenge_Set_Start_Stage_Time(), source);
             }
             // Any field number other than 1 is not decoded. Its raw data goes to protobuf-net's
             // extension storage on the object, so fields this reader does not know are kept
@@ -689,9 +685,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // set by this method in that case.
         if (value == null)
         {
-            Mist.Common.S2C_Challenge_Set_Start_Stage_Time obj3 = new Mist.Common.S2C_Challenge_Set_Start_Stage_Time();
-            ProtoBuf.ProtoReader.NoteObject(obj3, source);
-            value = obj3;
+            ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.S2C_Challenge_Set_Start_Stage_Time(), source);
         }
         return value;
     }

@@ -28,9 +28,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     // tracking can find the same object.
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_Challenge_Duel_Start_Fight _kvp_first_v = new global::Mist.Common.S2C_Challenge_Duel_Start_Fight();
-                        global::ProtoBuf.ProtoReader.NoteObject(_kvp_first_v, source);
-                        instance = _kvp_first_v;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_Challenge_Duel_Start_Fight(), source);
                     }
                     // num is reused to hold the enum's wire value. This is harmless because the
                     // outer loop reassigns num from the next field header before testing it again.
@@ -461,9 +459,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_Challenge_Duel_Start_Fight _ctorLocal = new global::Mist.Common.S2C_Challenge_Duel_Start_Fight();
-                        global::ProtoBuf.ProtoReader.NoteObject(_ctorLocal, source);
-                        instance = _ctorLocal;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_Challenge_Duel_Start_Fight(), source);
                     }
                     // Field 2 is read here as a length-delimited string. In
                     // C2S_Challenge_Duel_End_Fight, cert_key travels as a varint int32 instead, so
@@ -479,9 +475,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 case 3:
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_Challenge_Duel_Start_Fight _kvp_first_v = new global::Mist.Common.S2C_Challenge_Duel_Start_Fight();
-                        global::ProtoBuf.ProtoReader.NoteObject(_kvp_first_v, source);
-                        instance = _kvp_first_v;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_Challenge_Duel_Start_Fight(), source);
                     }
                     // Same rule as field 2: only a non-null string replaces the name.
                     string nameValue = source.ReadString();
@@ -493,9 +487,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 case 4:
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_Challenge_Duel_Start_Fight _kvp_first_v = new global::Mist.Common.S2C_Challenge_Duel_Start_Fight();
-                        global::ProtoBuf.ProtoReader.NoteObject(_kvp_first_v, source);
-                        instance = _kvp_first_v;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_Challenge_Duel_Start_Fight(), source);
                     }
                     // The existing data object is handed to the sub-reader. A second field 4 then
                     // merges into the same PlayerBattleInfo instead of starting a new one, so
@@ -517,9 +509,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_Challenge_Duel_Start_Fight _kvp_first_v = new global::Mist.Common.S2C_Challenge_Duel_Start_Fight();
-                        global::ProtoBuf.ProtoReader.NoteObject(_kvp_first_v, source);
-                        instance = _kvp_first_v;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_Challenge_Duel_Start_Fight(), source);
                     }
                     // Unknown field numbers are not dropped. Their raw bytes are kept on the
                     // instance, so a newer server's extra fields survive if the object is written
@@ -532,9 +522,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // default-filled object.
         if (instance == null)
         {
-            global::Mist.Common.S2C_Challenge_Duel_Start_Fight _ctorLocal = new global::Mist.Common.S2C_Challenge_Duel_Start_Fight();
-            global::ProtoBuf.ProtoReader.NoteObject(_ctorLocal, source);
-            instance = _ctorLocal;
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_Challenge_Duel_Start_Fight(), source);
         }
         return instance;
     }
@@ -580,9 +568,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (instance == null)
                     {
-                        global::Mist.Common.C2S_Challenge_Duel_End_Fight _ctorLocal = new global::Mist.Common.C2S_Challenge_Duel_End_Fight();
-                        global::ProtoBuf.ProtoReader.NoteObject(_ctorLocal, source);
-                        instance = _ctorLocal;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_Challenge_Duel_End_Fight(), source);
                     }
                     // A repeated field 1 simply overwrites the earlier value. There is no null
                     // check, because an int cannot be null.
@@ -590,18 +576,14 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (instance == null)
                     {
-                        global::Mist.Common.C2S_Challenge_Duel_End_Fight _ctorLocal = new global::Mist.Common.C2S_Challenge_Duel_End_Fight();
-                        global::ProtoBuf.ProtoReader.NoteObject(_ctorLocal, source);
-                        instance = _ctorLocal;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_Challenge_Duel_End_Fight(), source);
                     }
                     // Any nonzero varint reads as true.
                     instance.is_win = source.ReadBoolean(); break;
                 default:
                     if (instance == null)
                     {
-                        global::Mist.Common.C2S_Challenge_Duel_End_Fight _ctorLocal = new global::Mist.Common.C2S_Challenge_Duel_End_Fight();
-                        global::ProtoBuf.ProtoReader.NoteObject(_ctorLocal, source);
-                        instance = _ctorLocal;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_Challenge_Duel_End_Fight(), source);
                     }
                     // Unknown fields are stored as extension data, as in the reply reader, so they
                     // are written back by Write.
@@ -613,9 +595,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // cert_key 0 and is_win false unless the constructor sets otherwise.
         if (instance == null)
         {
-            global::Mist.Common.C2S_Challenge_Duel_End_Fight _ctorLocal = new global::Mist.Common.C2S_Challenge_Duel_End_Fight();
-            global::ProtoBuf.ProtoReader.NoteObject(_ctorLocal, source);
-            instance = _ctorLocal;
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_Challenge_Duel_End_Fight(), source);
         }
         return instance;
     }

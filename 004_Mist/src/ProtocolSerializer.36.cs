@@ -26,12 +26,10 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 				// each must have an object to store into.
 				if (obj == null)
 				{
-					global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info s2C_Challenge_SoloRaid_Load_Player_Info = new global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info();
 					// Registering the new instance with the reader lets reference tracking resolve
 					// it. This has to happen before any member is set, which is why it comes right
 					// after construction in every branch.
-					global::ProtoBuf.ProtoReader.NoteObject(s2C_Challenge_SoloRaid_Load_Player_Info, reader);
-					obj = s2C_Challenge_SoloRaid_Load_Player_Info;
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info(), reader);
 				}
 				// The result code is read as a plain int32 varint and then mapped value by value
 				// onto NetResult. For example, a wire value of 1 becomes NR_OK and 205 becomes
@@ -665,9 +663,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			case 2:
 				if (obj == null)
 				{
-					global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info s2C_Challenge_SoloRaid_Load_Player_Info2 = new global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info();
-					global::ProtoBuf.ProtoReader.NoteObject(s2C_Challenge_SoloRaid_Load_Player_Info2, reader);
-					obj = s2C_Challenge_SoloRaid_Load_Player_Info2;
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info(), reader);
 				}
 				obj.rank = reader.ReadInt32();
 				// Continue goes straight to the next field header and skips the obj.res
@@ -676,18 +672,14 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			case 3:
 				if (obj == null)
 				{
-					global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info s2C_Challenge_SoloRaid_Load_Player_Info3 = new global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info();
-					global::ProtoBuf.ProtoReader.NoteObject(s2C_Challenge_SoloRaid_Load_Player_Info3, reader);
-					obj = s2C_Challenge_SoloRaid_Load_Player_Info3;
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info(), reader);
 				}
 				obj.score = reader.ReadInt32();
 				continue;
 			case 4:
 				if (obj == null)
 				{
-					global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info s2C_Challenge_SoloRaid_Load_Player_Info4 = new global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info();
-					global::ProtoBuf.ProtoReader.NoteObject(s2C_Challenge_SoloRaid_Load_Player_Info4, reader);
-					obj = s2C_Challenge_SoloRaid_Load_Player_Info4;
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info(), reader);
 				}
 				obj.reward_value = reader.ReadInt32();
 				continue;
@@ -695,9 +687,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info s2C_Challenge_SoloRaid_Load_Player_Info5 = new global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info();
-					global::ProtoBuf.ProtoReader.NoteObject(s2C_Challenge_SoloRaid_Load_Player_Info5, reader);
-					obj = s2C_Challenge_SoloRaid_Load_Player_Info5;
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info(), reader);
 				}
 				// Unknown field numbers are kept in the object's extension store and not
 				// discarded. A message from a newer peer can then be written out again without
@@ -714,9 +704,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 		// An empty stream still returns a new, registered instance rather than null.
 		if (obj == null)
 		{
-			global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info s2C_Challenge_SoloRaid_Load_Player_Info6 = new global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info();
-			global::ProtoBuf.ProtoReader.NoteObject(s2C_Challenge_SoloRaid_Load_Player_Info6, reader);
-			obj = s2C_Challenge_SoloRaid_Load_Player_Info6;
+			global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Mist.Common.S2C_Challenge_SoloRaid_Load_Player_Info(), reader);
 		}
 		return obj;
 	}
@@ -770,11 +758,9 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					global::Mist.Common.C2S_Challenge_SoloRaid_Start_Stage s2C_Challenge_SoloRaid_Start_Stage = new global::Mist.Common.C2S_Challenge_SoloRaid_Start_Stage();
 					// The instance is registered with the reader before any member is set, so
 					// reference tracking sees the same object that is returned.
-					global::ProtoBuf.ProtoReader.NoteObject(s2C_Challenge_SoloRaid_Start_Stage, reader);
-					obj = s2C_Challenge_SoloRaid_Start_Stage;
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Mist.Common.C2S_Challenge_SoloRaid_Start_Stage(), reader);
 				}
 				// Read as a plain int32 with no range check. Any value the sender wrote, including
 				// 0 or a negative one, is stored as is, and a repeated field 1 overwrites the
@@ -785,9 +771,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			case 2:
 				if (obj == null)
 				{
-					global::Mist.Common.C2S_Challenge_SoloRaid_Start_Stage s2C_Challenge_SoloRaid_Start_Stage2 = new global::Mist.Common.C2S_Challenge_SoloRaid_Start_Stage();
-					global::ProtoBuf.ProtoReader.NoteObject(s2C_Challenge_SoloRaid_Start_Stage2, reader);
-					obj = s2C_Challenge_SoloRaid_Start_Stage2;
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Mist.Common.C2S_Challenge_SoloRaid_Start_Stage(), reader);
 				}
 				// Also taken as a raw int32 and not mapped to an enum here. An unrecognised buff
 				// type therefore never causes an exception during reading.
@@ -797,9 +781,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					global::Mist.Common.C2S_Challenge_SoloRaid_Start_Stage s2C_Challenge_SoloRaid_Start_Stage3 = new global::Mist.Common.C2S_Challenge_SoloRaid_Start_Stage();
-					global::ProtoBuf.ProtoReader.NoteObject(s2C_Challenge_SoloRaid_Start_Stage3, reader);
-					obj = s2C_Challenge_SoloRaid_Start_Stage3;
+					global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Mist.Common.C2S_Challenge_SoloRaid_Start_Stage(), reader);
 				}
 				// Fields other than 1 and 2 go into the extension store. The write method appends
 				// them again after the two known fields.
@@ -813,9 +795,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 		// keep the values the constructor gives them.
 		if (obj == null)
 		{
-			global::Mist.Common.C2S_Challenge_SoloRaid_Start_Stage s2C_Challenge_SoloRaid_Start_Stage4 = new global::Mist.Common.C2S_Challenge_SoloRaid_Start_Stage();
-			global::ProtoBuf.ProtoReader.NoteObject(s2C_Challenge_SoloRaid_Start_Stage4, reader);
-			obj = s2C_Challenge_SoloRaid_Start_Stage4;
+			global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Mist.Common.C2S_Challenge_SoloRaid_Start_Stage(), reader);
 		}
 		return obj;
 	}

@@ -19,12 +19,10 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
       switch (field) {
         case 1: {
           if (message == null) {
-            Mist.Common.S2C_Challenge_SoloRaid_End_Stage created = new Mist.Common.S2C_Challenge_SoloRaid_End_Stage();
             // Registers the new instance with the reader right after construction, before any
             // field is read, so protobuf-net's reference tracking sees it. Every case repeats this
             // so whichever field arrives first creates the object.
-            ProtoBuf.ProtoReader.NoteObject(created, reader);
-            message = created;
+            ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_Challenge_SoloRaid_End_Stage(), reader);
           }
           value = reader.ReadInt32();
           // Wire numbers are matched one by one rather than cast, so the NetResult members need
@@ -245,9 +243,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
         }
         case 2: {
           if (message == null) {
-            Mist.Common.S2C_Challenge_SoloRaid_End_Stage created = new Mist.Common.S2C_Challenge_SoloRaid_End_Stage();
-            ProtoBuf.ProtoReader.NoteObject(created, reader);
-            message = created;
+            ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_Challenge_SoloRaid_End_Stage(), reader);
           }
           // Plain varint with no range check. If field 2 appears twice, the later value wins. The
           // same holds for fields 3 and 4.
@@ -257,9 +253,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
         }
         case 3: {
           if (message == null) {
-            Mist.Common.S2C_Challenge_SoloRaid_End_Stage created = new Mist.Common.S2C_Challenge_SoloRaid_End_Stage();
-            ProtoBuf.ProtoReader.NoteObject(created, reader);
-            message = created;
+            ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_Challenge_SoloRaid_End_Stage(), reader);
           }
           value = reader.ReadInt32();
           message.add_score = value;
@@ -267,9 +261,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
         }
         case 4: {
           if (message == null) {
-            Mist.Common.S2C_Challenge_SoloRaid_End_Stage created = new Mist.Common.S2C_Challenge_SoloRaid_End_Stage();
-            ProtoBuf.ProtoReader.NoteObject(created, reader);
-            message = created;
+            ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_Challenge_SoloRaid_End_Stage(), reader);
           }
           value = reader.ReadInt32();
           message.curr_score = value;
@@ -277,9 +269,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
         }
         case 5: {
           if (message == null) {
-            Mist.Common.S2C_Challenge_SoloRaid_End_Stage created = new Mist.Common.S2C_Challenge_SoloRaid_End_Stage();
-            ProtoBuf.ProtoReader.NoteObject(created, reader);
-            message = created;
+            ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_Challenge_SoloRaid_End_Stage(), reader);
           }
           // The existing asset is passed in so a repeated field 5 merges into it instead of
           // replacing it, following protobuf merge rules.
@@ -300,9 +290,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
         }
         case 6: {
           if (message == null) {
-            Mist.Common.S2C_Challenge_SoloRaid_End_Stage created = new Mist.Common.S2C_Challenge_SoloRaid_End_Stage();
-            ProtoBuf.ProtoReader.NoteObject(created, reader);
-            message = created;
+            ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_Challenge_SoloRaid_End_Stage(), reader);
           }
           System.Collections.Generic.List<Mist.Common.ItemInfoArgs> items = message.create_item_list;
           if (items == null) {
@@ -324,9 +312,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
         }
         default: {
           if (message == null) {
-            Mist.Common.S2C_Challenge_SoloRaid_End_Stage created = new Mist.Common.S2C_Challenge_SoloRaid_End_Stage();
-            ProtoBuf.ProtoReader.NoteObject(created, reader);
-            message = created;
+            ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_Challenge_SoloRaid_End_Stage(), reader);
           }
           // Unknown fields are kept as extension data rather than dropped, so fields added by a
           // newer peer survive being read and written again.
@@ -338,9 +324,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
     // An empty payload still yields a registered, non-null message with every field at its
     // default. Callers never get null back.
     if (message == null) {
-      Mist.Common.S2C_Challenge_SoloRaid_End_Stage emptyMessage = new Mist.Common.S2C_Challenge_SoloRaid_End_Stage();
-      ProtoBuf.ProtoReader.NoteObject(emptyMessage, reader);
-      message = emptyMessage;
+      ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_Challenge_SoloRaid_End_Stage(), reader);
     }
     return message;
   }
@@ -371,9 +355,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
       switch (field) {
         case 1: {
           if (message == null) {
-            Mist.Common.C2S_ChallengeResetEntranceCount created = new Mist.Common.C2S_ChallengeResetEntranceCount();
-            ProtoBuf.ProtoReader.NoteObject(created, reader);
-            message = created;
+            ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_ChallengeResetEntranceCount(), reader);
           }
           // No range check on the dungeon type; any int32 is accepted as read.
           int dungeonType = reader.ReadInt32();
@@ -382,9 +364,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
         }
         default: {
           if (message == null) {
-            Mist.Common.C2S_ChallengeResetEntranceCount created = new Mist.Common.C2S_ChallengeResetEntranceCount();
-            ProtoBuf.ProtoReader.NoteObject(created, reader);
-            message = created;
+            ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_ChallengeResetEntranceCount(), reader);
           }
           reader.AppendExtensionData(message);
           continue;
@@ -394,9 +374,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
     // A request with no fields still returns a non-null message with gde_dungeon_type at its
     // default.
     if (message == null) {
-      Mist.Common.C2S_ChallengeResetEntranceCount emptyMessage = new Mist.Common.C2S_ChallengeResetEntranceCount();
-      ProtoBuf.ProtoReader.NoteObject(emptyMessage, reader);
-      message = emptyMessage;
+      ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_ChallengeResetEntranceCount(), reader);
     }
     return message;
   }

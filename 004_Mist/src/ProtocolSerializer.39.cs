@@ -29,12 +29,10 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     // the first one on the wire.
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LobbyMissionReward s2C_LobbyMissionReward = new global::Mist.Common.S2C_LobbyMissionReward();
                         // NoteObject registers the new object with the reader, which protobuf-net
                         // uses for reference tracking. It runs before any field is stored into the
                         // object.
-                        ProtoBuf.ProtoReader.NoteObject(s2C_LobbyMissionReward, source);
-                        instance = s2C_LobbyMissionReward;
+                        ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LobbyMissionReward(), source);
                     }
                     // Field numbers this method does not know are kept as extension data rather
                     // than dropped or rejected. A newer sender can add fields without breaking
@@ -49,9 +47,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LobbyMissionReward s2C_LobbyMissionReward2 = new global::Mist.Common.S2C_LobbyMissionReward();
-                        ProtoBuf.ProtoReader.NoteObject(s2C_LobbyMissionReward2, source);
-                        instance = s2C_LobbyMissionReward2;
+                        ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LobbyMissionReward(), source);
                     }
                     int num2 = source.ReadInt32();
                     // Each wire number is tied to a NetResult member by name, not by that member's
@@ -1104,9 +1100,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LobbyMissionReward s2C_LobbyMissionReward3 = new global::Mist.Common.S2C_LobbyMissionReward();
-                        ProtoBuf.ProtoReader.NoteObject(s2C_LobbyMissionReward3, source);
-                        instance = s2C_LobbyMissionReward3;
+                        ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LobbyMissionReward(), source);
                     }
                     // mission_id is a plain int32 varint. A negative value arrives as ten varint
                     // bytes and decodes back to the same number. A second occurrence overwrites
@@ -1119,9 +1113,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LobbyMissionReward s2C_LobbyMissionReward4 = new global::Mist.Common.S2C_LobbyMissionReward();
-                        ProtoBuf.ProtoReader.NoteObject(s2C_LobbyMissionReward4, source);
-                        instance = s2C_LobbyMissionReward4;
+                        ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LobbyMissionReward(), source);
                     }
                     // Same handling as mission_id; the last occurrence of field 3 wins.
                     int num4 = source.ReadInt32();
@@ -1132,9 +1124,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LobbyMissionReward s2C_LobbyMissionReward5 = new global::Mist.Common.S2C_LobbyMissionReward();
-                        ProtoBuf.ProtoReader.NoteObject(s2C_LobbyMissionReward5, source);
-                        instance = s2C_LobbyMissionReward5;
+                        ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LobbyMissionReward(), source);
                     }
                     // Repeated field 4, one TotalRewardInfo per entry. When the instance already
                     // carries a list, entries are added to it rather than replacing it, so reading
@@ -1168,9 +1158,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_LobbyMissionReward s2C_LobbyMissionReward6 = new global::Mist.Common.S2C_LobbyMissionReward();
-                        ProtoBuf.ProtoReader.NoteObject(s2C_LobbyMissionReward6, source);
-                        instance = s2C_LobbyMissionReward6;
+                        ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LobbyMissionReward(), source);
                     }
                     // Repeated field 5, read the same way as field 4 but with ItemInfoArgs
                     // entries. The same rules apply: existing lists are appended to, and
@@ -1199,9 +1187,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // method never returns null.
         if (instance == null)
         {
-            global::Mist.Common.S2C_LobbyMissionReward s2C_LobbyMissionReward7 = new global::Mist.Common.S2C_LobbyMissionReward();
-            ProtoBuf.ProtoReader.NoteObject(s2C_LobbyMissionReward7, source);
-            instance = s2C_LobbyMissionReward7;
+            ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LobbyMissionReward(), source);
         }
         return instance;
     }
@@ -1259,9 +1245,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     // with NoteObject before anything is stored into it.
                     if (instance == null)
                     {
-                        global::Mist.Common.PktContentsShopItemInfo pktContentsShopItemInfo = new global::Mist.Common.PktContentsShopItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject(pktContentsShopItemInfo, source);
-                        instance = pktContentsShopItemInfo;
+                        ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.PktContentsShopItemInfo(), source);
                     }
                     source.AppendExtensionData(instance);
                     continue;
@@ -1270,9 +1254,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.PktContentsShopItemInfo pktContentsShopItemInfo2 = new global::Mist.Common.PktContentsShopItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject(pktContentsShopItemInfo2, source);
-                        instance = pktContentsShopItemInfo2;
+                        ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.PktContentsShopItemInfo(), source);
                     }
                     int num2 = source.ReadInt32();
                     // Overwritten on each occurrence of field 1; the last value wins.
@@ -1283,9 +1265,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.PktContentsShopItemInfo pktContentsShopItemInfo3 = new global::Mist.Common.PktContentsShopItemInfo();
-                        ProtoBuf.ProtoReader.NoteObject(pktContentsShopItemInfo3, source);
-                        instance = pktContentsShopItemInfo3;
+                        ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.PktContentsShopItemInfo(), source);
                     }
                     bool flag = source.ReadBoolean();
                     // Overwritten on each occurrence of field 2; the last value wins.
@@ -1297,9 +1277,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // An empty payload still yields a new object, so this method never returns null.
         if (instance == null)
         {
-            global::Mist.Common.PktContentsShopItemInfo pktContentsShopItemInfo4 = new global::Mist.Common.PktContentsShopItemInfo();
-            ProtoBuf.ProtoReader.NoteObject(pktContentsShopItemInfo4, source);
-            instance = pktContentsShopItemInfo4;
+            ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.PktContentsShopItemInfo(), source);
         }
         return instance;
     }
@@ -1342,9 +1320,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.C2S_LobbyLoadContentsShop c2S_LobbyLoadContentsShop = new global::Mist.Common.C2S_LobbyLoadContentsShop();
-                        ProtoBuf.ProtoReader.NoteObject(c2S_LobbyLoadContentsShop, source);
-                        instance = c2S_LobbyLoadContentsShop;
+                        ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_LobbyLoadContentsShop(), source);
                     }
                     // Unknown field numbers are kept rather than rejected, so a sender that adds
                     // fields to this request does not break this reader.
@@ -1355,9 +1331,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.C2S_LobbyLoadContentsShop c2S_LobbyLoadContentsShop2 = new global::Mist.Common.C2S_LobbyLoadContentsShop();
-                        ProtoBuf.ProtoReader.NoteObject(c2S_LobbyLoadContentsShop2, source);
-                        instance = c2S_LobbyLoadContentsShop2;
+                        ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_LobbyLoadContentsShop(), source);
                     }
                     int num2 = source.ReadInt32();
                     // Overwritten on each occurrence of field 1; the last value wins.
@@ -1370,9 +1344,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // the method never returns null.
         if (instance == null)
         {
-            global::Mist.Common.C2S_LobbyLoadContentsShop c2S_LobbyLoadContentsShop3 = new global::Mist.Common.C2S_LobbyLoadContentsShop();
-            ProtoBuf.ProtoReader.NoteObject(c2S_LobbyLoadContentsShop3, source);
-            instance = c2S_LobbyLoadContentsShop3;
+            ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_LobbyLoadContentsShop(), source);
         }
         return instance;
     }

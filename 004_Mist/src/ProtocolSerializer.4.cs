@@ -27,12 +27,10 @@ public sealed partial class ProtocolSerializer : TypeModel
                         // absent from the input keep their current values.
                         if (valueFrom == null)
                         {
-                            S2C_EnterLobbyWithRandomID LobbyWithRandomID = new S2C_EnterLobbyWithRandomID();
                             // NoteObject registers the new instance with the reader right after
                             // construction and before any field is read into it. Every creation
                             // branch keeps this order.
-                            ProtoReader.NoteObject(LobbyWithRandomID, source);
-                            valueFrom = LobbyWithRandomID;
+                            ProtoReader.NoteObject(valueFrom = new S2C_EnterLobbyWithRandomID(), source);
                         }
                         // Unknown field numbers are kept in the object's extension data rather
                         // than dropped, so newer fields survive a read followed by a write. This
@@ -43,9 +41,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (valueFrom == null)
                         {
-                            S2C_EnterLobbyWithRandomID LobbyWithRandomID = new S2C_EnterLobbyWithRandomID();
-                            ProtoReader.NoteObject(LobbyWithRandomID, source);
-                            valueFrom = LobbyWithRandomID;
+                            ProtoReader.NoteObject(valueFrom = new S2C_EnterLobbyWithRandomID(), source);
                         }
                         // Field 3 is read as a 64-bit varint, and every long value is accepted
                         // without a range check.
@@ -57,9 +53,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 {
                     if (valueFrom == null)
                     {
-                        S2C_EnterLobbyWithRandomID LobbyWithRandomID = new S2C_EnterLobbyWithRandomID();
-                        ProtoReader.NoteObject(LobbyWithRandomID, source);
-                        valueFrom = LobbyWithRandomID;
+                        ProtoReader.NoteObject(valueFrom = new S2C_EnterLobbyWithRandomID(), source);
                     }
                     string str = source.ReadString();
                     // A null read leaves servername at its previous value. An empty string is
@@ -72,9 +66,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 if (valueFrom == null)
                 {
-                    S2C_EnterLobbyWithRandomID LobbyWithRandomID = new S2C_EnterLobbyWithRandomID();
-                    ProtoReader.NoteObject(LobbyWithRandomID, source);
-                    valueFrom = LobbyWithRandomID;
+                    ProtoReader.NoteObject(valueFrom = new S2C_EnterLobbyWithRandomID(), source);
                 }
                 int int32 = source.ReadInt32();
                 // Only codes 1 to 205 are accepted, except 8. A wire value of 0, 8, a negative
@@ -709,9 +701,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // returns null.
         if (valueFrom == null)
         {
-            S2C_EnterLobbyWithRandomID LobbyWithRandomID = new S2C_EnterLobbyWithRandomID();
-            ProtoReader.NoteObject(LobbyWithRandomID, source);
-            valueFrom = LobbyWithRandomID;
+            ProtoReader.NoteObject(valueFrom = new S2C_EnterLobbyWithRandomID(), source);
         }
         return valueFrom;
     }
@@ -751,9 +741,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 // somewhere to live.
                 if (valueFrom == null)
                 {
-                    C2S_SelectHero SelectHero = new C2S_SelectHero();
-                    ProtoReader.NoteObject(SelectHero, source);
-                    valueFrom = SelectHero;
+                    ProtoReader.NoteObject(valueFrom = new C2S_SelectHero(), source);
                 }
                 source.AppendExtensionData(valueFrom);
             }
@@ -761,9 +749,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 if (valueFrom == null)
                 {
-                    C2S_SelectHero SelectHero = new C2S_SelectHero();
-                    ProtoReader.NoteObject(SelectHero, source);
-                    valueFrom = SelectHero;
+                    ProtoReader.NoteObject(valueFrom = new C2S_SelectHero(), source);
                 }
                 // Field 1 is read as an int32 varint. A varint too large for int32 is rejected by
                 // the reader instead of being truncated.
@@ -773,9 +759,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // No fields at all still yields a fresh object, never null.
         if (valueFrom == null)
         {
-            C2S_SelectHero SelectHero = new C2S_SelectHero();
-            ProtoReader.NoteObject(SelectHero, source);
-            valueFrom = SelectHero;
+            ProtoReader.NoteObject(valueFrom = new C2S_SelectHero(), source);
         }
         return valueFrom;
     }
@@ -838,9 +822,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                         // object is created first if the caller passed none.
                         if (valueFrom == null)
                         {
-                            C2S_ReconnectServer ReconnectServer = new C2S_ReconnectServer();
-                            ProtoReader.NoteObject(ReconnectServer, source);
-                            valueFrom = ReconnectServer;
+                            ProtoReader.NoteObject(valueFrom = new C2S_ReconnectServer(), source);
                         }
                         source.AppendExtensionData(valueFrom);
                     }
@@ -848,9 +830,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (valueFrom == null)
                         {
-                            C2S_ReconnectServer ReconnectServer = new C2S_ReconnectServer();
-                            ProtoReader.NoteObject(ReconnectServer, source);
-                            valueFrom = ReconnectServer;
+                            ProtoReader.NoteObject(valueFrom = new C2S_ReconnectServer(), source);
                         }
                         string str = source.ReadString();
                         // A null read leaves servername unchanged. An empty string replaces the
@@ -863,9 +843,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 {
                     if (valueFrom == null)
                     {
-                        C2S_ReconnectServer ReconnectServer = new C2S_ReconnectServer();
-                        ProtoReader.NoteObject(ReconnectServer, source);
-                        valueFrom = ReconnectServer;
+                        ProtoReader.NoteObject(valueFrom = new C2S_ReconnectServer(), source);
                     }
                     string str = source.ReadString();
                     // A null read leaves securitykey unchanged. An empty string replaces the
@@ -880,9 +858,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 // pass null to ask for a new object.
                 if (valueFrom == null)
                 {
-                    C2S_ReconnectServer ReconnectServer = new C2S_ReconnectServer();
-                    ProtoReader.NoteObject(ReconnectServer, source);
-                    valueFrom = ReconnectServer;
+                    ProtoReader.NoteObject(valueFrom = new C2S_ReconnectServer(), source);
                 }
                 // playernetid takes any long value. A repeated field 1 overwrites the earlier one.
                 long num1 = source.ReadInt64();
@@ -892,9 +868,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // constructor set.
         if (valueFrom == null)
         {
-            C2S_ReconnectServer ReconnectServer = new C2S_ReconnectServer();
-            ProtoReader.NoteObject(ReconnectServer, source);
-            valueFrom = ReconnectServer;
+            ProtoReader.NoteObject(valueFrom = new C2S_ReconnectServer(), source);
         }
         return valueFrom;
     }

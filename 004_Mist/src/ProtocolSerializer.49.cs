@@ -23,9 +23,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				// with the reader before any of its fields are read, so reference-tracked data can
 				// point back to it.
 				if(message == null) {
-					Mist.Common.S2C_PurchasePackageGoodsForGameAsset created1 = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset();
-					ProtoBuf.ProtoReader.NoteObject(created1, reader);
-					message = created1;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset(), reader);
 				}
 				// The result code is a varint on the wire. Each case maps a wire number to a
 				// NetResult member by name, so renumbering the enum's members does not change what
@@ -657,9 +655,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				break;
 			case 2:
 				if(message == null) {
-					Mist.Common.S2C_PurchasePackageGoodsForGameAsset created2 = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset();
-					ProtoBuf.ProtoReader.NoteObject(created2, reader);
-					message = created2;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset(), reader);
 				}
 				// The existing list is appended to, not replaced. Reading into a message that
 				// already holds currencies adds the decoded entries after them.
@@ -685,9 +681,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				break;
 			case 3:
 				if(message == null) {
-					Mist.Common.S2C_PurchasePackageGoodsForGameAsset created3 = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset();
-					ProtoBuf.ProtoReader.NoteObject(created3, reader);
-					message = created3;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset(), reader);
 				}
 				// Same append-and-repeat pattern as the currency field, here for changed
 				// batteries.
@@ -704,9 +698,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				break;
 			case 4:
 				if(message == null) {
-					Mist.Common.S2C_PurchasePackageGoodsForGameAsset created4 = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset();
-					ProtoBuf.ProtoReader.NoteObject(created4, reader);
-					message = created4;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset(), reader);
 				}
 				// Same pattern for the created items. Each element is a length-prefixed
 				// ItemInfoArgs.
@@ -723,9 +715,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				break;
 			case 5:
 				if(message == null) {
-					Mist.Common.S2C_PurchasePackageGoodsForGameAsset created5 = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset();
-					ProtoBuf.ProtoReader.NoteObject(created5, reader);
-					message = created5;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset(), reader);
 				}
 				// Same pattern for the paid package goods. Each element is a length-prefixed
 				// PaidPackageGoods.
@@ -742,9 +732,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				break;
 			default:
 				if(message == null) {
-					Mist.Common.S2C_PurchasePackageGoodsForGameAsset createdDefault = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset();
-					ProtoBuf.ProtoReader.NoteObject(createdDefault, reader);
-					message = createdDefault;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset(), reader);
 				}
 				// Field numbers not known to this reader are kept as extension data on the
 				// message. This requires the type to support extension data, and lets the unknown
@@ -756,9 +744,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 		// Empty input, with no fields at all, still yields a new, registered instance, so callers
 		// never get null back.
 		if(message == null) {
-			Mist.Common.S2C_PurchasePackageGoodsForGameAsset createdLast = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset();
-			ProtoBuf.ProtoReader.NoteObject(createdLast, reader);
-			message = createdLast;
+			ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_PurchasePackageGoodsForGameAsset(), reader);
 		}
 		return message;
 	}
@@ -796,9 +782,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 			switch(fieldNumber) {
 			case 1:
 				if(message == null) {
-					Mist.Common.C2S_VerifyRewardAndCoupon created1 = new Mist.Common.C2S_VerifyRewardAndCoupon();
-					ProtoBuf.ProtoReader.NoteObject(created1, reader);
-					message = created1;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_VerifyRewardAndCoupon(), reader);
 				}
 				string storeType = reader.ReadString();
 				// Assigns only a non-null result, so the property keeps its earlier value
@@ -807,18 +791,14 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				break;
 			case 2:
 				if(message == null) {
-					Mist.Common.C2S_VerifyRewardAndCoupon created2 = new Mist.Common.C2S_VerifyRewardAndCoupon();
-					ProtoBuf.ProtoReader.NoteObject(created2, reader);
-					message = created2;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_VerifyRewardAndCoupon(), reader);
 				}
 				string userPid = reader.ReadString();
 				if(userPid != null) message.user_pid = userPid;
 				break;
 			default:
 				if(message == null) {
-					Mist.Common.C2S_VerifyRewardAndCoupon createdDefault = new Mist.Common.C2S_VerifyRewardAndCoupon();
-					ProtoBuf.ProtoReader.NoteObject(createdDefault, reader);
-					message = createdDefault;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_VerifyRewardAndCoupon(), reader);
 				}
 				reader.AppendExtensionData(message);
 				break;
@@ -826,9 +806,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 		}
 		// As above, input with no fields still returns a new instance rather than null.
 		if(message == null) {
-			Mist.Common.C2S_VerifyRewardAndCoupon createdLast = new Mist.Common.C2S_VerifyRewardAndCoupon();
-			ProtoBuf.ProtoReader.NoteObject(createdLast, reader);
-			message = createdLast;
+			ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_VerifyRewardAndCoupon(), reader);
 		}
 		return message;
 	}

@@ -28,9 +28,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				// same object that later fields fill.
 				if (obj == null)
 				{
-					S2C_ReconnectServerResponse obj2 = new S2C_ReconnectServerResponse();
-					ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					ProtoReader.NoteObject(obj = new S2C_ReconnectServerResponse(), source);
 				}
 				int value = source.ReadInt32();
 				// The wire integer is mapped case by case rather than cast, so this table alone
@@ -666,9 +664,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					S2C_ReconnectServerResponse obj3 = new S2C_ReconnectServerResponse();
-					ProtoReader.NoteObject(obj3, source);
-					obj = obj3;
+					ProtoReader.NoteObject(obj = new S2C_ReconnectServerResponse(), source);
 				}
 				string text = source.ReadString();
 				// A null read leaves any earlier connected_server_name in place. A repeated field
@@ -685,9 +681,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					S2C_ReconnectServerResponse obj4 = new S2C_ReconnectServerResponse();
-					ProtoReader.NoteObject(obj4, source);
-					obj = obj4;
+					ProtoReader.NoteObject(obj = new S2C_ReconnectServerResponse(), source);
 				}
 				// AppendExtensionData consumes the field's payload. The loop then resumes at the
 				// next field header.
@@ -741,9 +735,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					C2S_CreateCharacter obj2 = new C2S_CreateCharacter();
-					ProtoReader.NoteObject(obj2, source);
-					obj = obj2;
+					ProtoReader.NoteObject(obj = new C2S_CreateCharacter(), source);
 				}
 				int charactertype = source.ReadInt32();
 				// A repeated field 1 overwrites the earlier value, so the last one wins.
@@ -755,9 +747,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				// out by the writer above.
 				if (obj == null)
 				{
-					C2S_CreateCharacter obj3 = new C2S_CreateCharacter();
-					ProtoReader.NoteObject(obj3, source);
-					obj = obj3;
+					ProtoReader.NoteObject(obj = new C2S_CreateCharacter(), source);
 				}
 				source.AppendExtensionData(obj);
 			}

@@ -29,9 +29,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				// whichever field comes first creates it.
 				if (obj == null)
 				{
-					Mist.Common.S2C_EndPlatformQuest created = new Mist.Common.S2C_EndPlatformQuest();
-					ProtoReader.NoteObject(created, source);
-					obj = created;
+					ProtoReader.NoteObject(obj = new Mist.Common.S2C_EndPlatformQuest(), source);
 				}
 				// The code arrives as a plain varint. Succeed, for example, is sent as the bytes
 				// 08 03: header 1*8+0 = 8, then the value 3.
@@ -667,9 +665,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			case 3:
 				if (obj == null)
 				{
-					Mist.Common.S2C_EndPlatformQuest created = new Mist.Common.S2C_EndPlatformQuest();
-					ProtoReader.NoteObject(created, source);
-					obj = created;
+					ProtoReader.NoteObject(obj = new Mist.Common.S2C_EndPlatformQuest(), source);
 				}
 				// Elements are appended to any list already present on obj, so split runs of field
 				// 3 accumulate.
@@ -699,9 +695,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			case 4:
 				if (obj == null)
 				{
-					Mist.Common.S2C_EndPlatformQuest created = new Mist.Common.S2C_EndPlatformQuest();
-					ProtoReader.NoteObject(created, source);
-					obj = created;
+					ProtoReader.NoteObject(obj = new Mist.Common.S2C_EndPlatformQuest(), source);
 				}
 				// Same pattern as field 3, for field 4.
 				List<Mist.Common.PlayerAsset> batteryList = obj.changed_battery;
@@ -722,9 +716,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			case 5:
 				if (obj == null)
 				{
-					Mist.Common.S2C_EndPlatformQuest created = new Mist.Common.S2C_EndPlatformQuest();
-					ProtoReader.NoteObject(created, source);
-					obj = created;
+					ProtoReader.NoteObject(obj = new Mist.Common.S2C_EndPlatformQuest(), source);
 				}
 				// Same pattern as field 3, for field 5, with ItemInfoArgs elements.
 				List<Mist.Common.ItemInfoArgs> itemList = obj.create_item;
@@ -745,9 +737,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			case 6:
 				if (obj == null)
 				{
-					Mist.Common.S2C_EndPlatformQuest created = new Mist.Common.S2C_EndPlatformQuest();
-					ProtoReader.NoteObject(created, source);
-					obj = created;
+					ProtoReader.NoteObject(obj = new Mist.Common.S2C_EndPlatformQuest(), source);
 				}
 				// Same pattern as field 3, for field 6, with TotalRewardInfo elements.
 				List<Mist.Common.TotalRewardInfo> rewardList = obj.gacha_item;
@@ -770,9 +760,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			default:
 				if (obj == null)
 				{
-					Mist.Common.S2C_EndPlatformQuest created = new Mist.Common.S2C_EndPlatformQuest();
-					ProtoReader.NoteObject(created, source);
-					obj = created;
+					ProtoReader.NoteObject(obj = new Mist.Common.S2C_EndPlatformQuest(), source);
 				}
 				source.AppendExtensionData(obj);
 				continue;
@@ -782,9 +770,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// called with null.
 		if (obj == null)
 		{
-			Mist.Common.S2C_EndPlatformQuest created = new Mist.Common.S2C_EndPlatformQuest();
-			ProtoReader.NoteObject(created, source);
-			obj = created;
+			ProtoReader.NoteObject(obj = new Mist.Common.S2C_EndPlatformQuest(), source);
 		}
 		return obj;
 	}
@@ -829,9 +815,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					Mist.Common.C2S_GetPushStatus created = new Mist.Common.C2S_GetPushStatus();
-					ProtoReader.NoteObject(created, source);
-					obj = created;
+					ProtoReader.NoteObject(obj = new Mist.Common.C2S_GetPushStatus(), source);
 				}
 				string text = source.ReadString();
 				// A null result is not stored, which leaves any id already on obj in place. Of
@@ -846,18 +830,14 @@ public sealed partial class ProtocolSerializer : TypeModel
 			// skipped.
 			if (obj == null)
 			{
-				Mist.Common.C2S_GetPushStatus created = new Mist.Common.C2S_GetPushStatus();
-				ProtoReader.NoteObject(created, source);
-				obj = created;
+				ProtoReader.NoteObject(obj = new Mist.Common.C2S_GetPushStatus(), source);
 			}
 			source.AppendExtensionData(obj);
 		}
 		// As with the reply above, an empty body still produces an instance, never null.
 		if (obj == null)
 		{
-			Mist.Common.C2S_GetPushStatus created = new Mist.Common.C2S_GetPushStatus();
-			ProtoReader.NoteObject(created, source);
-			obj = created;
+			ProtoReader.NoteObject(obj = new Mist.Common.C2S_GetPushStatus(), source);
 		}
 		return obj;
 	}

@@ -21,7 +21,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     // The instance is created only once a field arrives. It is registered with
                     // NoteObject so the reader's object tracking sees it. Every case repeats this
                     // guard because any field may come first.
-                    if (value == null) { var __tmp1 = new global::Mist.Common.S2C_GetPushStatus(); ProtoBuf.ProtoReader.NoteObject(__tmp1, source); value = __tmp1; }
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_GetPushStatus(), source);
                     // The wire holds the protobuf varint number, not the C# enum value. The switch
                     // below maps each number to a NetResult member by name, so renumbering the
                     // enum in C# does not change what is read. A new result code on the wire needs
@@ -246,7 +246,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     continue;
                 }
                 case 2: {
-                    if (value == null) { var __tmp1 = new global::Mist.Common.S2C_GetPushStatus(); ProtoBuf.ProtoReader.NoteObject(__tmp1, source); value = __tmp1; }
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_GetPushStatus(), source);
                     // resCode is stored as the raw 32-bit integer and is not checked against res.
                     // Both are read independently, so either can be present without the other.
                     int typedVal = source.ReadInt32();
@@ -254,7 +254,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 3: {
-                    if (value == null) { var __tmp2 = new global::Mist.Common.S2C_GetPushStatus(); ProtoBuf.ProtoReader.NoteObject(__tmp2, source); value = __tmp2; }
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_GetPushStatus(), source);
                     // Booleans travel as varints, where true is 1 and false is 0. An absent field
                     // leaves the flag at its current value, which is false on a freshly created
                     // instance.
@@ -263,19 +263,19 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 4: {
-                    if (value == null) { var __tmp3 = new global::Mist.Common.S2C_GetPushStatus(); ProtoBuf.ProtoReader.NoteObject(__tmp3, source); value = __tmp3; }
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_GetPushStatus(), source);
                     bool typedVal2 = source.ReadBoolean();
                     value.allowGamePush = typedVal2;
                     }
                     continue;
                 case 5: {
-                    if (value == null) { var __tmp4 = new global::Mist.Common.S2C_GetPushStatus(); ProtoBuf.ProtoReader.NoteObject(__tmp4, source); value = __tmp4; }
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_GetPushStatus(), source);
                     bool typedVal3 = source.ReadBoolean();
                     value.allowNightNoticePush = typedVal3;
                     }
                     continue;
                 default: {
-                    if (value == null) { var __tmp5 = new global::Mist.Common.S2C_GetPushStatus(); ProtoBuf.ProtoReader.NoteObject(__tmp5, source); value = __tmp5; }
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_GetPushStatus(), source);
                     // Unknown field numbers are kept as extension data instead of being dropped or
                     // rejected. This requires S2C_GetPushStatus to implement ProtoBuf.IExtensible,
                     // otherwise the cast throws InvalidCastException. Newer server fields
@@ -287,7 +287,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // An empty message, with zero bytes or no fields, still produces a non-null instance with
         // all defaults, so callers never receive null from this method.
-        if (value == null) { var __tmp6 = new global::Mist.Common.S2C_GetPushStatus(); ProtoBuf.ProtoReader.NoteObject(__tmp6, source); value = __tmp6; }
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_GetPushStatus(), source);
         return value;
     }
     /// <summary>
@@ -346,7 +346,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     // Same lazy creation and NoteObject registration as in the S2C reader. The
                     // guard is repeated per case because any field can be the first one in the
                     // stream.
-                    if (value == null) { var __tmp1 = new global::Mist.Common.C2S_SetPushStatus(); ProtoBuf.ProtoReader.NoteObject(__tmp1, source); value = __tmp1; }
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.C2S_SetPushStatus(), source);
                     string typed = source.ReadString();
                     // A null result never overwrites registrationid, so an existing value on a
                     // passed-in instance is kept in that case. An empty string from the wire does
@@ -355,7 +355,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 2: {
-                    if (value == null) { var __tmp2 = new global::Mist.Common.C2S_SetPushStatus(); ProtoBuf.ProtoReader.NoteObject(__tmp2, source); value = __tmp2; }
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.C2S_SetPushStatus(), source);
                     // Field 2 here is allowNoticePush. In S2C_GetPushStatus the same flag is field
                     // 3, because field 2 there carries resCode.
                     bool typedVal = source.ReadBoolean();
@@ -363,19 +363,19 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     continue;
                 case 3: {
-                    if (value == null) { var __tmp3 = new global::Mist.Common.C2S_SetPushStatus(); ProtoBuf.ProtoReader.NoteObject(__tmp3, source); value = __tmp3; }
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.C2S_SetPushStatus(), source);
                     bool typedVal1 = source.ReadBoolean();
                     value.allowGamePush = typedVal1;
                     }
                     continue;
                 case 4: {
-                    if (value == null) { var __tmp4 = new global::Mist.Common.C2S_SetPushStatus(); ProtoBuf.ProtoReader.NoteObject(__tmp4, source); value = __tmp4; }
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.C2S_SetPushStatus(), source);
                     bool typedVal2 = source.ReadBoolean();
                     value.allowNightNoticePush = typedVal2;
                     }
                     continue;
                 default: {
-                    if (value == null) { var __tmp5 = new global::Mist.Common.C2S_SetPushStatus(); ProtoBuf.ProtoReader.NoteObject(__tmp5, source); value = __tmp5; }
+                    if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.C2S_SetPushStatus(), source);
                     // Unknown field numbers are stored as extension data. This is what lets Write
                     // emit them again later. The cast requires C2S_SetPushStatus to implement
                     // ProtoBuf.IExtensible.
@@ -386,7 +386,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Guarantees a non-null result for an empty message. All three flags are then false and
         // registrationid is null.
-        if (value == null) { var __tmp6 = new global::Mist.Common.C2S_SetPushStatus(); ProtoBuf.ProtoReader.NoteObject(__tmp6, source); value = __tmp6; }
+        if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.C2S_SetPushStatus(), source);
         return value;
     }
     

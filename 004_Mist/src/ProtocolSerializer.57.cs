@@ -28,9 +28,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 // the reader can track it from the moment it exists.
                 if (instance == null)
                 {
-                    global::Mist.Common.S2C_SellDSTower created = new global::Mist.Common.S2C_SellDSTower();
-                    ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_SellDSTower(), source);
                 }
                 // Fields this reader does not know are kept in the instance's extension data
                 // rather than dropped. Writing the object back out can then re-emit them
@@ -40,9 +38,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             case 1:
                 if (instance == null)
                 {
-                    global::Mist.Common.S2C_SellDSTower created = new global::Mist.Common.S2C_SellDSTower();
-                    ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_SellDSTower(), source);
                 }
                 // Read as a 32-bit varint, then checked against the table below.
                 int result = source.ReadInt32();
@@ -1084,9 +1080,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             case 2:
                 if (instance == null)
                 {
-                    global::Mist.Common.S2C_SellDSTower created = new global::Mist.Common.S2C_SellDSTower();
-                    ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_SellDSTower(), source);
                 }
                 // Read as a 32-bit varint. A negative gold value still decodes, because on the
                 // wire it is a ten-byte sign-extended varint. A repeated field 2 overwrites, and
@@ -1098,9 +1092,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Mist.Common.S2C_SellDSTower created = new global::Mist.Common.S2C_SellDSTower();
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_SellDSTower(), source);
                     }
                     // Serials are collected into the list the instance currently holds, so reading
                     // field 3 never clears earlier entries.
@@ -1152,9 +1144,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // null. Its members keep whatever the constructor gives them.
         if (instance == null)
         {
-            global::Mist.Common.S2C_SellDSTower created = new global::Mist.Common.S2C_SellDSTower();
-            ProtoReader.NoteObject(created, source);
-            instance = created;
+            ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_SellDSTower(), source);
         }
         return instance;
     }
@@ -1199,9 +1189,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             default:
                 if (instance == null)
                 {
-                    global::Mist.Common.C2S_MakeDSTower created = new global::Mist.Common.C2S_MakeDSTower();
-                    ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_MakeDSTower(), source);
                 }
                 // Unknown field numbers are stored rather than skipped, so the request can be
                 // written back out with them intact.
@@ -1210,9 +1198,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             case 1:
                 if (instance == null)
                 {
-                    global::Mist.Common.C2S_MakeDSTower created = new global::Mist.Common.C2S_MakeDSTower();
-                    ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_MakeDSTower(), source);
                 }
                 // Field 1 is read as a 32-bit varint. If it appears more than once, the last value
                 // wins.
@@ -1225,9 +1211,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // its initial value because nothing on the wire set it.
         if (instance == null)
         {
-            global::Mist.Common.C2S_MakeDSTower created = new global::Mist.Common.C2S_MakeDSTower();
-            ProtoReader.NoteObject(created, source);
-            instance = created;
+            ProtoReader.NoteObject(instance = new global::Mist.Common.C2S_MakeDSTower(), source);
         }
         return instance;
     }

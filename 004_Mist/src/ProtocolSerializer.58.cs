@@ -22,11 +22,9 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (a == null)
                         {
-                            Mist.Common.S2C_MakeDSTower s2C_MakeDSTower = new Mist.Common.S2C_MakeDSTower();
                             // Registers the new instance with the reader before any of its fields
                             // are read.
-                            ProtoReader.NoteObject(s2C_MakeDSTower, b);
-                            a = s2C_MakeDSTower;
+                            ProtoReader.NoteObject(a = new Mist.Common.S2C_MakeDSTower(), b);
                         }
                         int value = b.ReadInt32();
                         // Accepted codes are 1 to 205 except 8; any other value, including 0,
@@ -46,9 +44,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (a == null)
                         {
-                            Mist.Common.S2C_MakeDSTower s2C_MakeDSTower = new Mist.Common.S2C_MakeDSTower();
-                            ProtoReader.NoteObject(s2C_MakeDSTower, b);
-                            a = s2C_MakeDSTower;
+                            ProtoReader.NoteObject(a = new Mist.Common.S2C_MakeDSTower(), b);
                         }
                         // Passing the current value lets a repeated field 2 merge into the
                         // existing tower info instead of replacing it.
@@ -68,9 +64,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (a == null)
                         {
-                            Mist.Common.S2C_MakeDSTower s2C_MakeDSTower = new Mist.Common.S2C_MakeDSTower();
-                            ProtoReader.NoteObject(s2C_MakeDSTower, b);
-                            a = s2C_MakeDSTower;
+                            ProtoReader.NoteObject(a = new Mist.Common.S2C_MakeDSTower(), b);
                         }
                         Mist.Common.ConsumedItemInfoArgs consumedItemInfo = a.consumedItemInfo;
                         SubItemToken token = ProtoReader.StartSubItem(b);
@@ -87,9 +81,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (a == null)
                         {
-                            Mist.Common.S2C_MakeDSTower s2C_MakeDSTower = new Mist.Common.S2C_MakeDSTower();
-                            ProtoReader.NoteObject(s2C_MakeDSTower, b);
-                            a = s2C_MakeDSTower;
+                            ProtoReader.NoteObject(a = new Mist.Common.S2C_MakeDSTower(), b);
                         }
                         // Unrecognised field numbers are kept as extension data so they survive a
                         // later write.
@@ -101,9 +93,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // Reached with a null only when the stream held no fields at all.
         if (a == null)
         {
-            Mist.Common.S2C_MakeDSTower s2C_MakeDSTower = new Mist.Common.S2C_MakeDSTower();
-            ProtoReader.NoteObject(s2C_MakeDSTower, b);
-            a = s2C_MakeDSTower;
+            ProtoReader.NoteObject(a = new Mist.Common.S2C_MakeDSTower(), b);
         }
         return a;
     }
@@ -132,9 +122,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 if (a == null)
                 {
-                    Mist.Common.C2S_DecompositionDSTower c2S_DecompositionDSTower = new Mist.Common.C2S_DecompositionDSTower();
-                    ProtoReader.NoteObject(c2S_DecompositionDSTower, b);
-                    a = c2S_DecompositionDSTower;
+                    ProtoReader.NoteObject(a = new Mist.Common.C2S_DecompositionDSTower(), b);
                 }
                 // A repeated field 1 overwrites the earlier value.
                 long num2 = b.ReadInt64();
@@ -143,17 +131,13 @@ public sealed partial class ProtocolSerializer : TypeModel
             }
             if (a == null)
             {
-                Mist.Common.C2S_DecompositionDSTower c2S_DecompositionDSTower = new Mist.Common.C2S_DecompositionDSTower();
-                ProtoReader.NoteObject(c2S_DecompositionDSTower, b);
-                a = c2S_DecompositionDSTower;
+                ProtoReader.NoteObject(a = new Mist.Common.C2S_DecompositionDSTower(), b);
             }
             b.AppendExtensionData(a);
         }
         if (a == null)
         {
-            Mist.Common.C2S_DecompositionDSTower c2S_DecompositionDSTower = new Mist.Common.C2S_DecompositionDSTower();
-            ProtoReader.NoteObject(c2S_DecompositionDSTower, b);
-            a = c2S_DecompositionDSTower;
+            ProtoReader.NoteObject(a = new Mist.Common.C2S_DecompositionDSTower(), b);
         }
         return a;
     }

@@ -16,9 +16,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 				// its fields are filled.
 				if(obj == null)
 				{
-					Mist.Common.S2C_DecompositionDSTower tmp138 = new Mist.Common.S2C_DecompositionDSTower();
-					ProtoBuf.ProtoReader.NoteObject(tmp138, reader);
-					obj = tmp138;
+					ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.S2C_DecompositionDSTower(), reader);
 				}
 				_num87 = reader.ReadInt32();
 				// Only 1–7 and 9–205 are accepted; 0, 8, negative values and anything above 205
@@ -37,18 +35,14 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 		case 2:
 				if(obj == null)
 				{
-					Mist.Common.S2C_DecompositionDSTower tmp213 = new Mist.Common.S2C_DecompositionDSTower();
-					ProtoBuf.ProtoReader.NoteObject(tmp213, reader);
-					obj = tmp213;
+					ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.S2C_DecompositionDSTower(), reader);
 				}
 				obj.target_tower_serial = reader.ReadInt64();
 				break;
 		case 3:
 				if(obj == null)
 				{
-					Mist.Common.S2C_DecompositionDSTower tmp224 = new Mist.Common.S2C_DecompositionDSTower();
-					ProtoBuf.ProtoReader.NoteObject(tmp224, reader);
-					obj = tmp224;
+					ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.S2C_DecompositionDSTower(), reader);
 				}
 				var _t3 = obj.create_item ?? new System.Collections.Generic.List<Mist.Common.ItemInfoArgs>();
 				int _num243 = reader.FieldNumber;
@@ -67,9 +61,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 default:
 				if(obj == null)
 				{
-					Mist.Common.S2C_DecompositionDSTower tmp251 = new Mist.Common.S2C_DecompositionDSTower();
-					ProtoBuf.ProtoReader.NoteObject(tmp251, reader);
-					obj = tmp251;
+					ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.S2C_DecompositionDSTower(), reader);
 				}
 				// Unknown field numbers are kept as extension data rather than dropped.
 				reader.AppendExtensionData(obj);
@@ -79,9 +71,7 @@ default:
 	// An empty message still yields a new instance, so this never returns null.
 	if(obj == null)
 	{
-		Mist.Common.S2C_DecompositionDSTower tmp255 = new Mist.Common.S2C_DecompositionDSTower();
-		ProtoBuf.ProtoReader.NoteObject(tmp255, reader);
-		obj = tmp255;
+		ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.S2C_DecompositionDSTower(), reader);
 	}
 	return obj;
 	}
@@ -109,18 +99,14 @@ default:
 			case 1:
 				if(obj == null)
 				{
-					Mist.Common.C2S_LoadPackageInfo tmp32 = new Mist.Common.C2S_LoadPackageInfo();
-					ProtoBuf.ProtoReader.NoteObject(tmp32, reader);
-					obj = tmp32;
+					ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.C2S_LoadPackageInfo(), reader);
 				}
 				obj.package_sequence = reader.ReadInt32();
 				break;
 			default:
 				if(obj == null)
 				{
-					Mist.Common.C2S_LoadPackageInfo tmp47 = new Mist.Common.C2S_LoadPackageInfo();
-					ProtoBuf.ProtoReader.NoteObject(tmp47, reader);
-					obj = tmp47;
+					ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.C2S_LoadPackageInfo(), reader);
 				}
 				reader.AppendExtensionData(obj);
 				break;
@@ -128,9 +114,7 @@ default:
 	}
 	if(obj == null)
 	{
-		Mist.Common.C2S_LoadPackageInfo tmp51 = new Mist.Common.C2S_LoadPackageInfo();
-		ProtoBuf.ProtoReader.NoteObject(tmp51, reader);
-		obj = tmp51;
+		ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.C2S_LoadPackageInfo(), reader);
 	}
 	return obj;
 	}

@@ -22,12 +22,10 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Mist.Common.S2C_EnterLobbyForFenretoResponse created = new Mist.Common.S2C_EnterLobbyForFenretoResponse();
                             // Registers the new instance with the reader before any field is
                             // stored, so reference tracking can resolve it while it is still being
                             // filled.
-                            ProtoReader.NoteObject(created, reader);
-                            value = created;
+                            ProtoReader.NoteObject(value = new Mist.Common.S2C_EnterLobbyForFenretoResponse(), reader);
                         }
                         int raw = reader.ReadInt32();
                         // Only raw values 1 to 205 are accepted, with 8 excluded; 0, negatives, 8
@@ -47,9 +45,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Mist.Common.S2C_EnterLobbyForFenretoResponse created = new Mist.Common.S2C_EnterLobbyForFenretoResponse();
-                            ProtoReader.NoteObject(created, reader);
-                            value = created;
+                            ProtoReader.NoteObject(value = new Mist.Common.S2C_EnterLobbyForFenretoResponse(), reader);
                         }
                         string servername = reader.ReadString();
                         // A null read leaves any servername already on value unchanged.
@@ -62,9 +58,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             }
             if (value == null)
             {
-                Mist.Common.S2C_EnterLobbyForFenretoResponse created = new Mist.Common.S2C_EnterLobbyForFenretoResponse();
-                ProtoReader.NoteObject(created, reader);
-                value = created;
+                ProtoReader.NoteObject(value = new Mist.Common.S2C_EnterLobbyForFenretoResponse(), reader);
             }
             // Unknown field numbers are kept as extension data rather than dropped, so they
             // survive a later write of the same object.
@@ -73,9 +67,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // An empty message still produces a default instance instead of null.
         if (value == null)
         {
-            Mist.Common.S2C_EnterLobbyForFenretoResponse created = new Mist.Common.S2C_EnterLobbyForFenretoResponse();
-            ProtoReader.NoteObject(created, reader);
-            value = created;
+            ProtoReader.NoteObject(value = new Mist.Common.S2C_EnterLobbyForFenretoResponse(), reader);
         }
         return value;
     }
@@ -117,9 +109,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Mist.Common.HeroInfoArgs created = new Mist.Common.HeroInfoArgs();
-                            ProtoReader.NoteObject(created, reader);
-                            value = created;
+                            ProtoReader.NoteObject(value = new Mist.Common.HeroInfoArgs(), reader);
                         }
                         long heroId = reader.ReadInt64();
                         value.h_heroid = heroId;
@@ -129,9 +119,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Mist.Common.HeroInfoArgs created = new Mist.Common.HeroInfoArgs();
-                            ProtoReader.NoteObject(created, reader);
-                            value = created;
+                            ProtoReader.NoteObject(value = new Mist.Common.HeroInfoArgs(), reader);
                         }
                         int heroType = reader.ReadInt32();
                         value.h_herotype = heroType;
@@ -141,9 +129,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Mist.Common.HeroInfoArgs created = new Mist.Common.HeroInfoArgs();
-                            ProtoReader.NoteObject(created, reader);
-                            value = created;
+                            ProtoReader.NoteObject(value = new Mist.Common.HeroInfoArgs(), reader);
                         }
                         int experience = reader.ReadInt32();
                         value.h_experience = experience;
@@ -152,17 +138,13 @@ public sealed partial class ProtocolSerializer : TypeModel
             }
             if (value == null)
             {
-                Mist.Common.HeroInfoArgs created = new Mist.Common.HeroInfoArgs();
-                ProtoReader.NoteObject(created, reader);
-                value = created;
+                ProtoReader.NoteObject(value = new Mist.Common.HeroInfoArgs(), reader);
             }
             reader.AppendExtensionData(value);
         }
         if (value == null)
         {
-            Mist.Common.HeroInfoArgs created = new Mist.Common.HeroInfoArgs();
-            ProtoReader.NoteObject(created, reader);
-            value = created;
+            ProtoReader.NoteObject(value = new Mist.Common.HeroInfoArgs(), reader);
         }
         return value;
     }
@@ -201,9 +183,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Mist.Common.C2S_GetPlayerInfo created = new Mist.Common.C2S_GetPlayerInfo();
-                            ProtoReader.NoteObject(created, reader);
-                            value = created;
+                            ProtoReader.NoteObject(value = new Mist.Common.C2S_GetPlayerInfo(), reader);
                         }
                         // Read as unsigned to match WriteUInt32, so ids above int.MaxValue
                         // round-trip.
@@ -215,9 +195,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Mist.Common.C2S_GetPlayerInfo created = new Mist.Common.C2S_GetPlayerInfo();
-                            ProtoReader.NoteObject(created, reader);
-                            value = created;
+                            ProtoReader.NoteObject(value = new Mist.Common.C2S_GetPlayerInfo(), reader);
                         }
                         int noticeSequence = reader.ReadInt32();
                         value.notice_sequence = noticeSequence;
@@ -227,9 +205,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Mist.Common.C2S_GetPlayerInfo created = new Mist.Common.C2S_GetPlayerInfo();
-                            ProtoReader.NoteObject(created, reader);
-                            value = created;
+                            ProtoReader.NoteObject(value = new Mist.Common.C2S_GetPlayerInfo(), reader);
                         }
                         int eventSequence = reader.ReadInt32();
                         value.event_sequence = eventSequence;
@@ -239,9 +215,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            Mist.Common.C2S_GetPlayerInfo created = new Mist.Common.C2S_GetPlayerInfo();
-                            ProtoReader.NoteObject(created, reader);
-                            value = created;
+                            ProtoReader.NoteObject(value = new Mist.Common.C2S_GetPlayerInfo(), reader);
                         }
                         int packageSequence = reader.ReadInt32();
                         value.package_sequence = packageSequence;
@@ -250,9 +224,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             }
             if (value == null)
             {
-                Mist.Common.C2S_GetPlayerInfo created = new Mist.Common.C2S_GetPlayerInfo();
-                ProtoReader.NoteObject(created, reader);
-                value = created;
+                ProtoReader.NoteObject(value = new Mist.Common.C2S_GetPlayerInfo(), reader);
             }
             // Unknown fields are stored on the object, as in the other readers, and are written
             // back out by Write.
@@ -260,9 +232,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         }
         if (value == null)
         {
-            Mist.Common.C2S_GetPlayerInfo created = new Mist.Common.C2S_GetPlayerInfo();
-            ProtoReader.NoteObject(created, reader);
-            value = created;
+            ProtoReader.NoteObject(value = new Mist.Common.C2S_GetPlayerInfo(), reader);
         }
         return value;
     }

@@ -21,9 +21,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
                 // it with the reader before any nested data is read, so reference tracking sees it
                 // first. The same pattern repeats in each branch below.
                 if (a == null) {
-                    Mist.Common.S2C_LoadDSBattleLog h = new Mist.Common.S2C_LoadDSBattleLog();
-                    ProtoReader.NoteObject(h, b);
-                    a = h;
+                    ProtoReader.NoteObject(a = new Mist.Common.S2C_LoadDSBattleLog(), b);
                 }
                 // The result code arrives as a plain int32 varint and is mapped to NetResult by
                 // value. The cases list wire numbers explicitly rather than casting, so only the
@@ -248,9 +246,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
             }
             if (c == 2) {
                 if (a == null) {
-                    Mist.Common.S2C_LoadDSBattleLog i = new Mist.Common.S2C_LoadDSBattleLog();
-                    ProtoReader.NoteObject(i, b);
-                    a = i;
+                    ProtoReader.NoteObject(a = new Mist.Common.S2C_LoadDSBattleLog(), b);
                 }
                 // Entries are appended to the list already on the instance, which is not cleared
                 // first. Merging into an existing object therefore adds to its entries rather than
@@ -278,9 +274,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
             // Any other field number still makes sure the instance exists, so unknown data has
             // somewhere to go.
             if (a == null) {
-                Mist.Common.S2C_LoadDSBattleLog l = new Mist.Common.S2C_LoadDSBattleLog();
-                ProtoReader.NoteObject(l, b);
-                a = l;
+                ProtoReader.NoteObject(a = new Mist.Common.S2C_LoadDSBattleLog(), b);
             }
             // Unknown fields are kept on the object rather than dropped. The Write side appends
             // them again, so fields this schema does not know survive a read and write round trip.
@@ -289,9 +283,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
         // An empty message still yields a fresh instance, so callers never get null back for a
         // zero-length payload.
         if (a == null) {
-            Mist.Common.S2C_LoadDSBattleLog n = new Mist.Common.S2C_LoadDSBattleLog();
-            ProtoReader.NoteObject(n, b);
-            a = n;
+            ProtoReader.NoteObject(a = new Mist.Common.S2C_LoadDSBattleLog(), b);
         }
         return a;
     }

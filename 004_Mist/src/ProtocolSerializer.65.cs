@@ -21,9 +21,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 					{
 						if (message == null)
 						{
-							Mist.Common.S2C_StartDSBattle created = new Mist.Common.S2C_StartDSBattle();
-							ProtoBuf.ProtoReader.NoteObject(created, reader);
-							message = created;
+							ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_StartDSBattle(), reader);
 						}
 						// Unknown field numbers are kept as extension data, so they survive a
 						// later write.
@@ -33,9 +31,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 					{
 						if (message == null)
 						{
-							Mist.Common.S2C_StartDSBattle created = new Mist.Common.S2C_StartDSBattle();
-							ProtoBuf.ProtoReader.NoteObject(created, reader);
-							message = created;
+							ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_StartDSBattle(), reader);
 						}
 						int battery = reader.ReadInt32();
 						message.curr_ds_battery = battery;
@@ -45,9 +41,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (message == null)
 					{
-						Mist.Common.S2C_StartDSBattle created = new Mist.Common.S2C_StartDSBattle();
-						ProtoBuf.ProtoReader.NoteObject(created, reader);
-						message = created;
+						ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_StartDSBattle(), reader);
 					}
 					uint certKey = reader.ReadUInt32();
 					message.cert_key = certKey;
@@ -57,9 +51,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					Mist.Common.S2C_StartDSBattle created = new Mist.Common.S2C_StartDSBattle();
-					ProtoBuf.ProtoReader.NoteObject(created, reader);
-					message = created;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_StartDSBattle(), reader);
 				}
 				int rawResult = reader.ReadInt32();
 				// Only codes 1 to 7 and 9 to 205 are accepted; 0, 8 and anything outside these
@@ -78,9 +70,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 		// Empty input still returns a new, default message, never null.
 		if (message == null)
 		{
-			Mist.Common.S2C_StartDSBattle created = new Mist.Common.S2C_StartDSBattle();
-			ProtoBuf.ProtoReader.NoteObject(created, reader);
-			message = created;
+			ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_StartDSBattle(), reader);
 		}
 		return message;
 	}
@@ -115,9 +105,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (message == null)
 					{
-						Mist.Common.C2S_EndDSBattle created = new Mist.Common.C2S_EndDSBattle();
-						ProtoBuf.ProtoReader.NoteObject(created, reader);
-						message = created;
+						ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_EndDSBattle(), reader);
 					}
 					reader.AppendExtensionData(message);
 				}
@@ -125,9 +113,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if (message == null)
 					{
-						Mist.Common.C2S_EndDSBattle created = new Mist.Common.C2S_EndDSBattle();
-						ProtoBuf.ProtoReader.NoteObject(created, reader);
-						message = created;
+						ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_EndDSBattle(), reader);
 					}
 					bool isWin = reader.ReadBoolean();
 					message.is_win = isWin;
@@ -137,9 +123,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 			{
 				if (message == null)
 				{
-					Mist.Common.C2S_EndDSBattle created = new Mist.Common.C2S_EndDSBattle();
-					ProtoBuf.ProtoReader.NoteObject(created, reader);
-					message = created;
+					ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_EndDSBattle(), reader);
 				}
 				uint certKey = reader.ReadUInt32();
 				message.cert_key = certKey;
@@ -147,9 +131,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (message == null)
 		{
-			Mist.Common.C2S_EndDSBattle created = new Mist.Common.C2S_EndDSBattle();
-			ProtoBuf.ProtoReader.NoteObject(created, reader);
-			message = created;
+			ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_EndDSBattle(), reader);
 		}
 		return message;
 	}

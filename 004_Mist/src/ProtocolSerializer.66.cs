@@ -14,10 +14,8 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
           {
             if (object.ReferenceEquals(message, null))
             {
-              Mist.Common.S2C_EndDSBattle created = new Mist.Common.S2C_EndDSBattle();
               // The new instance is registered with the reader before any of its fields are read.
-              ProtoBuf.ProtoReader.NoteObject(created, reader);
-              message = created;
+              ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_EndDSBattle(), reader);
             }
             int rawResult = reader.ReadInt32();
             // Only codes 1 to 205 are accepted, and 8 is excluded. Any other value, such as 0, 8
@@ -36,9 +34,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
           {
             if (object.ReferenceEquals(message, null))
             {
-              Mist.Common.S2C_EndDSBattle created = new Mist.Common.S2C_EndDSBattle();
-              ProtoBuf.ProtoReader.NoteObject(created, reader);
-              message = created;
+              ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_EndDSBattle(), reader);
             }
             Mist.Common.PlayerAsset existingAsset = message.player_asset;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -56,9 +52,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
           {
             if (object.ReferenceEquals(message, null))
             {
-              Mist.Common.S2C_EndDSBattle created = new Mist.Common.S2C_EndDSBattle();
-              ProtoBuf.ProtoReader.NoteObject(created, reader);
-              message = created;
+              ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_EndDSBattle(), reader);
             }
             int currentExp = reader.ReadInt32();
             message.curr_exp = currentExp;
@@ -67,9 +61,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
           {
             if (object.ReferenceEquals(message, null))
             {
-              Mist.Common.S2C_EndDSBattle created = new Mist.Common.S2C_EndDSBattle();
-              ProtoBuf.ProtoReader.NoteObject(created, reader);
-              message = created;
+              ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_EndDSBattle(), reader);
             }
             System.Collections.Generic.List<Mist.Common.ItemInfoArgs> items = message.create_item;
             if (items == null)
@@ -93,9 +85,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
           {
             if (object.ReferenceEquals(message, null))
             {
-              Mist.Common.S2C_EndDSBattle created = new Mist.Common.S2C_EndDSBattle();
-              ProtoBuf.ProtoReader.NoteObject(created, reader);
-              message = created;
+              ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_EndDSBattle(), reader);
             }
             // Unrecognised field numbers are kept as extension data rather than dropped, so they
             // can be written back out.
@@ -105,9 +95,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // Input with no fields still yields a new, empty instance, so callers never get null back.
         if (object.ReferenceEquals(message, null))
         {
-          Mist.Common.S2C_EndDSBattle created = new Mist.Common.S2C_EndDSBattle();
-          ProtoBuf.ProtoReader.NoteObject(created, reader);
-          message = created;
+          ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.S2C_EndDSBattle(), reader);
         }
         return message;
     }
@@ -137,9 +125,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
           {
             if (object.ReferenceEquals(message, null))
             {
-              Mist.Common.C2S_StartDSDummyBattle created = new Mist.Common.C2S_StartDSDummyBattle();
-              ProtoBuf.ProtoReader.NoteObject(created, reader);
-              message = created;
+              ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_StartDSDummyBattle(), reader);
             }
             long targetId = reader.ReadInt64();
             message.target_id = targetId;
@@ -148,18 +134,14 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
           {
             if (object.ReferenceEquals(message, null))
             {
-              Mist.Common.C2S_StartDSDummyBattle created = new Mist.Common.C2S_StartDSDummyBattle();
-              ProtoBuf.ProtoReader.NoteObject(created, reader);
-              message = created;
+              ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_StartDSDummyBattle(), reader);
             }
             reader.AppendExtensionData(message);
           }
         }
         if (object.ReferenceEquals(message, null))
         {
-          Mist.Common.C2S_StartDSDummyBattle created = new Mist.Common.C2S_StartDSDummyBattle();
-          ProtoBuf.ProtoReader.NoteObject(created, reader);
-          message = created;
+          ProtoBuf.ProtoReader.NoteObject(message = new Mist.Common.C2S_StartDSDummyBattle(), reader);
         }
         return message;
     }

@@ -25,9 +25,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 // whichever field comes first. Keep the copies identical.
                 if ((obj == null))
                 {
-                    Mist.Common.S2C_EndDSDummyBattle created = new Mist.Common.S2C_EndDSDummyBattle();
-                    ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    ProtoReader.NoteObject(obj = new Mist.Common.S2C_EndDSDummyBattle(), reader);
                 }
                 // The switch, not a cast, turns the wire number into a NetResult. A result code
                 // the sender adds is rejected here until it gets its own case, so both sides must
@@ -662,9 +660,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 if ((obj == null))
                 {
-                    Mist.Common.S2C_EndDSDummyBattle created = new Mist.Common.S2C_EndDSDummyBattle();
-                    ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    ProtoReader.NoteObject(obj = new Mist.Common.S2C_EndDSDummyBattle(), reader);
                 }
                 // The nested asset is merged into any asset already on obj. A second field 2 in
                 // the same stream updates the first instead of replacing it.
@@ -685,9 +681,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 if ((obj == null))
                 {
-                    Mist.Common.S2C_EndDSDummyBattle created = new Mist.Common.S2C_EndDSDummyBattle();
-                    ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    ProtoReader.NoteObject(obj = new Mist.Common.S2C_EndDSDummyBattle(), reader);
                 }
                 // Plain int32 varint. If field 3 repeats, the last value wins.
                 int currExp = reader.ReadInt32();
@@ -697,9 +691,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 if ((obj == null))
                 {
-                    Mist.Common.S2C_EndDSDummyBattle created = new Mist.Common.S2C_EndDSDummyBattle();
-                    ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    ProtoReader.NoteObject(obj = new Mist.Common.S2C_EndDSDummyBattle(), reader);
                 }
                 // Items are appended to the list already on obj and never cleared. Reading into an
                 // existing object adds to its items.
@@ -730,9 +722,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 if ((obj == null))
                 {
-                    Mist.Common.S2C_EndDSDummyBattle created = new Mist.Common.S2C_EndDSDummyBattle();
-                    ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    ProtoReader.NoteObject(obj = new Mist.Common.S2C_EndDSDummyBattle(), reader);
                 }
                 // Unknown field numbers are stored on obj as extension data instead of being
                 // skipped, so fields from a newer sender can be written out again. This needs obj
@@ -744,9 +734,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // returns null.
         if ((obj == null))
         {
-            Mist.Common.S2C_EndDSDummyBattle created = new Mist.Common.S2C_EndDSDummyBattle();
-            ProtoReader.NoteObject(created, reader);
-            obj = created;
+            ProtoReader.NoteObject(obj = new Mist.Common.S2C_EndDSDummyBattle(), reader);
         }
         return obj;
     }
@@ -786,9 +774,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 if ((obj == null))
                 {
-                    Mist.Common.C2S_BuyDSBarrier created = new Mist.Common.C2S_BuyDSBarrier();
-                    ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    ProtoReader.NoteObject(obj = new Mist.Common.C2S_BuyDSBarrier(), reader);
                 }
                 // Any int32 is taken as read, including negative values. No range check happens
                 // here.
@@ -799,9 +785,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 if ((obj == null))
                 {
-                    Mist.Common.C2S_BuyDSBarrier created = new Mist.Common.C2S_BuyDSBarrier();
-                    ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    ProtoReader.NoteObject(obj = new Mist.Common.C2S_BuyDSBarrier(), reader);
                 }
                 // Unknown fields stay on obj, and the Write above emits them again after field 1.
                 reader.AppendExtensionData(obj);
@@ -811,9 +795,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // initial value. This method never returns null.
         if ((obj == null))
         {
-            Mist.Common.C2S_BuyDSBarrier created = new Mist.Common.C2S_BuyDSBarrier();
-            ProtoReader.NoteObject(created, reader);
-            obj = created;
+            ProtoReader.NoteObject(obj = new Mist.Common.C2S_BuyDSBarrier(), reader);
         }
         return obj;
     }

@@ -17,11 +17,9 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         if (value == null)
                         {
-                            global::Mist.Common.S2C_BuyDSBarrier created = new global::Mist.Common.S2C_BuyDSBarrier();
                             // The new instance is registered with the reader before its fields are
                             // filled.
-                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                            value = created;
+                            global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_BuyDSBarrier(), reader);
                         }
                         number = reader.ReadInt32();
                         // Only result codes 1 to 205, excluding 8, are accepted. For example 0, 8
@@ -41,9 +39,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         if (value == null)
                         {
-                            global::Mist.Common.S2C_BuyDSBarrier created = new global::Mist.Common.S2C_BuyDSBarrier();
-                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                            value = created;
+                            global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_BuyDSBarrier(), reader);
                         }
                         number = reader.ReadInt32();
                         value.barrier_index = number;
@@ -53,9 +49,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         if (value == null)
                         {
-                            global::Mist.Common.S2C_BuyDSBarrier created = new global::Mist.Common.S2C_BuyDSBarrier();
-                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                            value = created;
+                            global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_BuyDSBarrier(), reader);
                         }
                         number = reader.ReadInt32();
                         value.end_protect_time = number;
@@ -65,9 +59,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         if (value == null)
                         {
-                            global::Mist.Common.S2C_BuyDSBarrier created = new global::Mist.Common.S2C_BuyDSBarrier();
-                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                            value = created;
+                            global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_BuyDSBarrier(), reader);
                         }
                         // An existing list is reused, so reading into a populated instance appends
                         // assets instead of replacing them.
@@ -95,18 +87,14 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
             // the message back preserves them.
             if (value == null)
             {
-                global::Mist.Common.S2C_BuyDSBarrier created = new global::Mist.Common.S2C_BuyDSBarrier();
-                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                value = created;
+                global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_BuyDSBarrier(), reader);
             }
             reader.AppendExtensionData(value);
         }
         // Empty input still yields a new default instance, so the result is never null.
         if (value == null)
         {
-            global::Mist.Common.S2C_BuyDSBarrier created = new global::Mist.Common.S2C_BuyDSBarrier();
-            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-            value = created;
+            global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_BuyDSBarrier(), reader);
         }
         return value;
     }
@@ -149,9 +137,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         if (value == null)
                         {
-                            global::Mist.Common.C2S_SearchRevengeTarget created = new global::Mist.Common.C2S_SearchRevengeTarget();
-                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                            value = created;
+                            global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.C2S_SearchRevengeTarget(), reader);
                         }
                         long targetId = reader.ReadInt64();
                         value.target_id = targetId;
@@ -161,9 +147,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         if (value == null)
                         {
-                            global::Mist.Common.C2S_SearchRevengeTarget created = new global::Mist.Common.C2S_SearchRevengeTarget();
-                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                            value = created;
+                            global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.C2S_SearchRevengeTarget(), reader);
                         }
                         string text = reader.ReadString();
                         // A null string leaves any existing target name untouched.
@@ -177,9 +161,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         if (value == null)
                         {
-                            global::Mist.Common.C2S_SearchRevengeTarget created = new global::Mist.Common.C2S_SearchRevengeTarget();
-                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                            value = created;
+                            global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.C2S_SearchRevengeTarget(), reader);
                         }
                         int targetShard = reader.ReadInt32();
                         value.target_shard = targetShard;
@@ -188,17 +170,13 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
             }
             if (value == null)
             {
-                global::Mist.Common.C2S_SearchRevengeTarget created = new global::Mist.Common.C2S_SearchRevengeTarget();
-                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                value = created;
+                global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.C2S_SearchRevengeTarget(), reader);
             }
             reader.AppendExtensionData(value);
         }
         if (value == null)
         {
-            global::Mist.Common.C2S_SearchRevengeTarget created = new global::Mist.Common.C2S_SearchRevengeTarget();
-            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-            value = created;
+            global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.C2S_SearchRevengeTarget(), reader);
         }
         return value;
     }

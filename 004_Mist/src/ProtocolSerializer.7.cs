@@ -49,9 +49,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 					// field may arrive first.
 					if (obj == null)
 					{
-						Mist.Common.C2S_ReturnToLobby obj1 = new Mist.Common.C2S_ReturnToLobby();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.C2S_ReturnToLobby(), reader);
 					}
 					int num1 = reader.ReadInt32();
 					obj.notice_sequence = num1;
@@ -59,9 +57,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 2:
 					if (obj == null)
 					{
-						Mist.Common.C2S_ReturnToLobby obj2 = new Mist.Common.C2S_ReturnToLobby();
-						ProtoReader.NoteObject(obj2, reader);
-						obj = obj2;
+						ProtoReader.NoteObject(obj = new Mist.Common.C2S_ReturnToLobby(), reader);
 					}
 					int num2 = reader.ReadInt32();
 					obj.event_sequence = num2;
@@ -69,9 +65,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 3:
 					if (obj == null)
 					{
-						Mist.Common.C2S_ReturnToLobby obj3 = new Mist.Common.C2S_ReturnToLobby();
-						ProtoReader.NoteObject(obj3, reader);
-						obj = obj3;
+						ProtoReader.NoteObject(obj = new Mist.Common.C2S_ReturnToLobby(), reader);
 					}
 					int num3 = reader.ReadInt32();
 					obj.package_sequence = num3;
@@ -81,9 +75,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				default:
 					if (obj == null)
 					{
-						Mist.Common.C2S_ReturnToLobby obj4 = new Mist.Common.C2S_ReturnToLobby();
-						ProtoReader.NoteObject(obj4, reader);
-						obj = obj4;
+						ProtoReader.NoteObject(obj = new Mist.Common.C2S_ReturnToLobby(), reader);
 					}
 					reader.AppendExtensionData(obj);
 					continue;
@@ -91,9 +83,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		// Empty input still yields a fresh instance with all members at their defaults.
 		if (obj == null)
 		{
-			Mist.Common.C2S_ReturnToLobby obj5 = new Mist.Common.C2S_ReturnToLobby();
-			ProtoReader.NoteObject(obj5, reader);
-			obj = obj5;
+			ProtoReader.NoteObject(obj = new Mist.Common.C2S_ReturnToLobby(), reader);
 		}
 		return obj;
 	}
@@ -149,9 +139,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 1:
 					if (obj == null)
 					{
-						Mist.Common.PaidPackageGoods obj1 = new Mist.Common.PaidPackageGoods();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PaidPackageGoods(), reader);
 					}
 					uint num1 = reader.ReadUInt32();
 					obj.package_shop_id = num1;
@@ -159,9 +147,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 2:
 					if (obj == null)
 					{
-						Mist.Common.PaidPackageGoods obj2 = new Mist.Common.PaidPackageGoods();
-						ProtoReader.NoteObject(obj2, reader);
-						obj = obj2;
+						ProtoReader.NoteObject(obj = new Mist.Common.PaidPackageGoods(), reader);
 					}
 					uint num2 = reader.ReadUInt32();
 					obj.package_id = num2;
@@ -169,9 +155,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 3:
 					if (obj == null)
 					{
-						Mist.Common.PaidPackageGoods obj3 = new Mist.Common.PaidPackageGoods();
-						ProtoReader.NoteObject(obj3, reader);
-						obj = obj3;
+						ProtoReader.NoteObject(obj = new Mist.Common.PaidPackageGoods(), reader);
 					}
 					uint num3 = reader.ReadUInt32();
 					obj.purchasecount = num3;
@@ -179,9 +163,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 4:
 					if (obj == null)
 					{
-						Mist.Common.PaidPackageGoods obj4 = new Mist.Common.PaidPackageGoods();
-						ProtoReader.NoteObject(obj4, reader);
-						obj = obj4;
+						ProtoReader.NoteObject(obj = new Mist.Common.PaidPackageGoods(), reader);
 					}
 					bool flag = reader.ReadBoolean();
 					obj.gross_per_month = flag;
@@ -189,9 +171,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 5:
 					if (obj == null)
 					{
-						Mist.Common.PaidPackageGoods obj5 = new Mist.Common.PaidPackageGoods();
-						ProtoReader.NoteObject(obj5, reader);
-						obj = obj5;
+						ProtoReader.NoteObject(obj = new Mist.Common.PaidPackageGoods(), reader);
 					}
 					uint num4 = reader.ReadUInt32();
 					obj.active_time = num4;
@@ -199,9 +179,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 6:
 					if (obj == null)
 					{
-						Mist.Common.PaidPackageGoods obj6 = new Mist.Common.PaidPackageGoods();
-						ProtoReader.NoteObject(obj6, reader);
-						obj = obj6;
+						ProtoReader.NoteObject(obj = new Mist.Common.PaidPackageGoods(), reader);
 					}
 					uint num5 = reader.ReadUInt32();
 					obj.deactive_time = num5;
@@ -209,18 +187,14 @@ public sealed partial class ProtocolSerializer : TypeModel
 				default:
 					if (obj == null)
 					{
-						Mist.Common.PaidPackageGoods obj7 = new Mist.Common.PaidPackageGoods();
-						ProtoReader.NoteObject(obj7, reader);
-						obj = obj7;
+						ProtoReader.NoteObject(obj = new Mist.Common.PaidPackageGoods(), reader);
 					}
 					reader.AppendExtensionData(obj);
 					continue;
 			}
 		if (obj == null)
 		{
-			Mist.Common.PaidPackageGoods obj8 = new Mist.Common.PaidPackageGoods();
-			ProtoReader.NoteObject(obj8, reader);
-			obj = obj8;
+			ProtoReader.NoteObject(obj = new Mist.Common.PaidPackageGoods(), reader);
 		}
 		return obj;
 	}
@@ -295,9 +269,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 2:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo obj1 = new Mist.Common.PktPackageShopInfo();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo(), reader);
 					}
 					List<Mist.Common.PktPackageShopInfo.Package> package_list = obj.package_list;
 					if (package_list == null)
@@ -320,9 +292,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 3:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo obj1 = new Mist.Common.PktPackageShopInfo();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo(), reader);
 					}
 					List<Mist.Common.PktPackageShopInfo.PackageShop> package_shop_list = obj.package_shop_list;
 					if (package_shop_list == null)
@@ -341,18 +311,14 @@ public sealed partial class ProtocolSerializer : TypeModel
 				default:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo obj1 = new Mist.Common.PktPackageShopInfo();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo(), reader);
 					}
 					reader.AppendExtensionData(obj);
 					continue;
 			}
 		if (obj == null)
 		{
-			Mist.Common.PktPackageShopInfo obj1 = new Mist.Common.PktPackageShopInfo();
-			ProtoReader.NoteObject(obj1, reader);
-			obj = obj1;
+			ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo(), reader);
 		}
 		return obj;
 	}
@@ -460,9 +426,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 1:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					int num1 = reader.ReadInt32();
 					obj.id = num1;
@@ -470,9 +434,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 2:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					// A null result is ignored, so an existing name is not cleared by it.
 					string str1 = reader.ReadString();
@@ -485,9 +447,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 3:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					string str2 = reader.ReadString();
 					if (str2 != null)
@@ -499,9 +459,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 4:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					bool flag1 = reader.ReadBoolean();
 					obj.monthCheck = flag1;
@@ -509,9 +467,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 5:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					bool flag2 = reader.ReadBoolean();
 					obj.onlyOneBuy = flag2;
@@ -519,9 +475,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 6:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					bool flag3 = reader.ReadBoolean();
 					obj.openByButton = flag3;
@@ -529,9 +483,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 7:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					List<int> packageIdList = obj.packageIDList;
 					if (packageIdList == null)
@@ -558,9 +510,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 8:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					int num2 = reader.ReadInt32();
 					obj.order = num2;
@@ -568,9 +518,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 9:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					int num3 = reader.ReadInt32();
 					obj.prevShop = num3;
@@ -578,9 +526,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 10:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					int num4 = reader.ReadInt32();
 					obj.minLV = num4;
@@ -588,9 +534,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 11:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					int num5 = reader.ReadInt32();
 					obj.maxLV = num5;
@@ -598,9 +542,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 12:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					int num6 = reader.ReadInt32();
 					obj.ignoreCount = num6;
@@ -608,9 +550,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 13:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					int num7 = reader.ReadInt32();
 					obj.lobbyEnterCondtion = num7;
@@ -618,9 +558,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 14:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					int num8 = reader.ReadInt32();
 					obj.dungeonType = num8;
@@ -628,9 +566,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 15:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					int num9 = reader.ReadInt32();
 					obj.minStageKeyID = num9;
@@ -638,9 +574,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 16:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					int num10 = reader.ReadInt32();
 					obj.maxStageKeyID = num10;
@@ -648,9 +582,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 17:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					int num11 = reader.ReadInt32();
 					obj.windowOpenCondition = num11;
@@ -658,9 +590,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				case 18:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					int num12 = reader.ReadInt32();
 					obj.windowCloseCondition = num12;
@@ -668,18 +598,14 @@ public sealed partial class ProtocolSerializer : TypeModel
 				default:
 					if (obj == null)
 					{
-						Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = obj1;
+						ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 					}
 					reader.AppendExtensionData(obj);
 					continue;
 			}
 		if (obj == null)
 		{
-			Mist.Common.PktPackageShopInfo.PackageShop obj1 = new Mist.Common.PktPackageShopInfo.PackageShop();
-			ProtoReader.NoteObject(obj1, reader);
-			obj = obj1;
+			ProtoReader.NoteObject(obj = new Mist.Common.PktPackageShopInfo.PackageShop(), reader);
 		}
 		return obj;
 	}

@@ -20,11 +20,9 @@ public sealed partial class ProtocolSerializer : TypeModel
                 {
                     if (value == null)
                     {
-                        global::Mist.Common.S2C_UserInfoFromAuth newObj = new global::Mist.Common.S2C_UserInfoFromAuth();
                         // The new instance is registered with the reader as soon as it exists,
                         // before any field is assigned to it.
-                        ProtoReader.NoteObject(newObj, source);
-                        value = newObj;
+                        ProtoReader.NoteObject(value = new global::Mist.Common.S2C_UserInfoFromAuth(), source);
                     }
                     int tmp = source.ReadInt32();
                     // Only 1 through 205, excluding 8, become a NetResult. Any other value,
@@ -44,9 +42,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 {
                     if (value == null)
                     {
-                        global::Mist.Common.S2C_UserInfoFromAuth newObj = new global::Mist.Common.S2C_UserInfoFromAuth();
-                        ProtoReader.NoteObject(newObj, source);
-                        value = newObj;
+                        ProtoReader.NoteObject(value = new global::Mist.Common.S2C_UserInfoFromAuth(), source);
                     }
                     string tmp = source.ReadString();
                     // A null read leaves the existing username unchanged. If the field repeats,
@@ -61,9 +57,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 {
                     if (value == null)
                     {
-                        global::Mist.Common.S2C_UserInfoFromAuth newObj = new global::Mist.Common.S2C_UserInfoFromAuth();
-                        ProtoReader.NoteObject(newObj, source);
-                        value = newObj;
+                        ProtoReader.NoteObject(value = new global::Mist.Common.S2C_UserInfoFromAuth(), source);
                     }
                     // Unrecognised field numbers are kept as extension data, so they survive a
                     // later write instead of being dropped.
@@ -75,9 +69,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // A message with no fields still yields a fresh instance, never null.
         if (value == null)
         {
-            global::Mist.Common.S2C_UserInfoFromAuth newObj = new global::Mist.Common.S2C_UserInfoFromAuth();
-            ProtoReader.NoteObject(newObj, source);
-            value = newObj;
+            ProtoReader.NoteObject(value = new global::Mist.Common.S2C_UserInfoFromAuth(), source);
         }
         return value;
     }
@@ -147,9 +139,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            global::Mist.Common.C2S_Login newObj = new global::Mist.Common.C2S_Login();
-                            ProtoReader.NoteObject(newObj, source);
-                            value = newObj;
+                            ProtoReader.NoteObject(value = new global::Mist.Common.C2S_Login(), source);
                         }
                         {
                             string tmp;
@@ -165,9 +155,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            global::Mist.Common.C2S_Login newObj = new global::Mist.Common.C2S_Login();
-                            ProtoReader.NoteObject(newObj, source);
-                            value = newObj;
+                            ProtoReader.NoteObject(value = new global::Mist.Common.C2S_Login(), source);
                         }
                         {
                             string tmp;
@@ -183,9 +171,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            global::Mist.Common.C2S_Login newObj = new global::Mist.Common.C2S_Login();
-                            ProtoReader.NoteObject(newObj, source);
-                            value = newObj;
+                            ProtoReader.NoteObject(value = new global::Mist.Common.C2S_Login(), source);
                         }
                         {
                             string tmp;
@@ -200,9 +186,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 case 4:
                     if (value == null)
                     {
-                        global::Mist.Common.C2S_Login newObj = new global::Mist.Common.C2S_Login();
-                        ProtoReader.NoteObject(newObj, source);
-                        value = newObj;
+                        ProtoReader.NoteObject(value = new global::Mist.Common.C2S_Login(), source);
                     }
                     {
                         bool tmp;
@@ -214,9 +198,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 default:
                     if(value == null)
                     {
-                        global::Mist.Common.C2S_Login newObj = new global::Mist.Common.C2S_Login();
-                        ProtoReader.NoteObject(newObj, source);
-                        value = newObj;
+                        ProtoReader.NoteObject(value = new global::Mist.Common.C2S_Login(), source);
                     }
                     source.AppendExtensionData(value);
                     continue;
@@ -224,9 +206,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         }
         if(value == null)
         {
-            global::Mist.Common.C2S_Login newObj = new global::Mist.Common.C2S_Login();
-            ProtoReader.NoteObject(newObj, source);
-            value = newObj;
+            ProtoReader.NoteObject(value = new global::Mist.Common.C2S_Login(), source);
         }
         return value;
     }

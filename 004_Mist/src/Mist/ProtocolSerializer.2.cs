@@ -33,9 +33,7 @@ using ProtoBuf.Meta;
 						// it.
 						if (instance == null)
 						{
-							Mist.Common.S2C_LoadSpecialOffer noteObject = new Mist.Common.S2C_LoadSpecialOffer();
-							ProtoBuf.ProtoReader.NoteObject(noteObject, source);
-							instance = noteObject;
+							ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_LoadSpecialOffer(), source);
 						}
 						// The raw int32 is translated to a NetResult member through this table.
 						// The numbering runs from 1 to 205, and 8 has no case.
@@ -1080,9 +1078,7 @@ using ProtoBuf.Meta;
 					{
 						if (instance == null)
 						{
-							Mist.Common.S2C_LoadSpecialOffer s2CLoadSpecialOffer = new Mist.Common.S2C_LoadSpecialOffer();
-							ProtoBuf.ProtoReader.NoteObject(s2CLoadSpecialOffer, source);
-							instance = s2CLoadSpecialOffer;
+							ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_LoadSpecialOffer(), source);
 						}
 						// Values are appended to the list the instance already holds. Reading into
 						// an instance that has ids therefore adds to them, and order and
@@ -1126,9 +1122,7 @@ using ProtoBuf.Meta;
 						// extension object instead of being skipped.
 						if (instance == null)
 						{
-							Mist.Common.S2C_LoadSpecialOffer extendable = new Mist.Common.S2C_LoadSpecialOffer();
-							ProtoBuf.ProtoReader.NoteObject(extendable, source);
-							instance = extendable;
+							ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_LoadSpecialOffer(), source);
 						}
 						source.AppendExtensionData(instance);
 						break;
@@ -1139,9 +1133,7 @@ using ProtoBuf.Meta;
 			// and an empty goods list.
 			if (instance == null)
 			{
-				Mist.Common.S2C_LoadSpecialOffer s2CLoadSpecialOffer1 = new Mist.Common.S2C_LoadSpecialOffer();
-				ProtoBuf.ProtoReader.NoteObject(s2CLoadSpecialOffer1, source);
-				instance = s2CLoadSpecialOffer1;
+				ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_LoadSpecialOffer(), source);
 			}
 			return instance;
 		}

@@ -15,7 +15,7 @@ using ProtoBuf.Meta;
 					case 1:
 						// The instance is created only once a field arrives and is registered with
 						// the reader before any field is assigned.
-						if (value == null) { var __tmp = new global::Mist.Common.S2C_SendFriendGift(); global::ProtoBuf.ProtoReader.NoteObject(__tmp, source); value = __tmp; }
+						if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_SendFriendGift(), source);
 						global::Mist.Common.NetResult rvalue1 = default(global::Mist.Common.NetResult);
 						int valuetmp1 = source.ReadInt32();
 						// A result code missing from NetResult throws instead of being stored as a
@@ -27,29 +27,29 @@ using ProtoBuf.Meta;
 						value.res = rvalue1;
 						break;
 					case 2:
-						if (value == null) { var __tmp = new global::Mist.Common.S2C_SendFriendGift(); global::ProtoBuf.ProtoReader.NoteObject(__tmp, source); value = __tmp; }
+						if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_SendFriendGift(), source);
 						long vlong2 = source.ReadInt64();
 						value.friend_id = vlong2;
 						break;
 					case 3:
-						if (value == null) { var __tmp = new global::Mist.Common.S2C_SendFriendGift(); global::ProtoBuf.ProtoReader.NoteObject(__tmp, source); value = __tmp; }
+						if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_SendFriendGift(), source);
 						int vint3 = source.ReadInt32();
 						value.send_time = vint3;
 						break;
 					case 4:
-						if (value == null) { var __tmp = new global::Mist.Common.S2C_SendFriendGift(); global::ProtoBuf.ProtoReader.NoteObject(__tmp, source); value = __tmp; }
+						if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_SendFriendGift(), source);
 						int vint4 = source.ReadInt32();
 						value.curr_friend_point = vint4;
 						break;
 					default:
-						if (value == null) { var __tmp = new global::Mist.Common.S2C_SendFriendGift(); global::ProtoBuf.ProtoReader.NoteObject(__tmp, source); value = __tmp; }
+						if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_SendFriendGift(), source);
 						// Unknown field numbers are kept on the object rather than dropped.
 						source.AppendExtensionData(value);
 						break;
 				}
 			}
 			// A message with no fields still yields a new instance, so this never returns null.
-			if (value == null) { var __tmp = new global::Mist.Common.S2C_SendFriendGift(); global::ProtoBuf.ProtoReader.NoteObject(__tmp, source); value = __tmp; }
+			if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_SendFriendGift(), source);
 			return value;
 		}
 		private static void Write(global::Mist.Common.FriendSendTimeInfo obj, global::ProtoBuf.ProtoWriter dest)
@@ -75,23 +75,23 @@ using ProtoBuf.Meta;
 				switch (s)
 				{
 					case 1:
-						if (value == null) { var vt = new global::Mist.Common.FriendSendTimeInfo(); global::ProtoBuf.ProtoReader.NoteObject(vt, source); value = vt; }
+						if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.FriendSendTimeInfo(), source);
 						long v1 = source.ReadInt64();
 						value.friend_id = v1;
 						break;
 					case 2:
-						if (value == null) { var vt = new global::Mist.Common.FriendSendTimeInfo(); global::ProtoBuf.ProtoReader.NoteObject(vt, source); value = vt; }
+						if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.FriendSendTimeInfo(), source);
 						int v2 = source.ReadInt32();
 						value.send_time = v2;
 						break;
 					default:
-						if (value == null) { var vt = new global::Mist.Common.FriendSendTimeInfo(); global::ProtoBuf.ProtoReader.NoteObject(vt, source); value = vt; }
+						if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.FriendSendTimeInfo(), source);
 						source.AppendExtensionData(value);
 						break;
 				}
 				s = source.ReadFieldHeader();
 			}
-			if (value == null) { var vt = new global::Mist.Common.FriendSendTimeInfo(); global::ProtoBuf.ProtoReader.NoteObject(vt, source); value = vt; }
+			if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.FriendSendTimeInfo(), source);
 			return value;
 		}
         }

@@ -47,9 +47,7 @@ using ProtoBuf.Meta;
 					// the reader before any field is assigned.
 					if (obj == null)
 					{
-						S2C_ChangePortrait s2C_ChangePortrait = new S2C_ChangePortrait();
-						ProtoReader.NoteObject(s2C_ChangePortrait, source);
-						obj = s2C_ChangePortrait;
+						ProtoReader.NoteObject(obj = new S2C_ChangePortrait(), source);
 					}
 					num2 = source.ReadInt32();
 					// Only 1 to 205 are accepted, except 8. A zero or missing code on the wire
@@ -63,9 +61,7 @@ using ProtoBuf.Meta;
 				case 2:
 					if (obj == null)
 					{
-						S2C_ChangePortrait s2C_ChangePortrait2 = new S2C_ChangePortrait();
-						ProtoReader.NoteObject(s2C_ChangePortrait2, source);
-						obj = s2C_ChangePortrait2;
+						ProtoReader.NoteObject(obj = new S2C_ChangePortrait(), source);
 					}
 					num2 = source.ReadInt32();
 					obj.portrait = num2;
@@ -74,9 +70,7 @@ using ProtoBuf.Meta;
 				// Unrecognised field numbers are kept as extension data instead of being skipped.
 				if (obj == null)
 				{
-					S2C_ChangePortrait s2C_ChangePortrait3 = new S2C_ChangePortrait();
-					ProtoReader.NoteObject(s2C_ChangePortrait3, source);
-					obj = s2C_ChangePortrait3;
+					ProtoReader.NoteObject(obj = new S2C_ChangePortrait(), source);
 				}
 				source.AppendExtensionData(obj);
 				continue;
@@ -84,9 +78,7 @@ using ProtoBuf.Meta;
 			// An empty message still returns a new instance with default values, never null.
 			if (obj == null)
 			{
-				S2C_ChangePortrait s2C_ChangePortrait4 = new S2C_ChangePortrait();
-				ProtoReader.NoteObject(s2C_ChangePortrait4, source);
-				obj = s2C_ChangePortrait4;
+				ProtoReader.NoteObject(obj = new S2C_ChangePortrait(), source);
 			}
 			return obj;
 		}
@@ -127,9 +119,7 @@ using ProtoBuf.Meta;
 				{
 					if (obj == null)
 					{
-						PktMissionInfo pktMissionInfo = new PktMissionInfo();
-						ProtoReader.NoteObject(pktMissionInfo, source);
-						obj = pktMissionInfo;
+						ProtoReader.NoteObject(obj = new PktMissionInfo(), source);
 					}
 					int num2 = source.ReadInt32();
 					obj.id = num2;
@@ -139,9 +129,7 @@ using ProtoBuf.Meta;
 				{
 					if (obj == null)
 					{
-						PktMissionInfo pktMissionInfo2 = new PktMissionInfo();
-						ProtoReader.NoteObject(pktMissionInfo2, source);
-						obj = pktMissionInfo2;
+						ProtoReader.NoteObject(obj = new PktMissionInfo(), source);
 					}
 					long num3 = source.ReadInt64();
 					obj.update_time = num3;
@@ -151,9 +139,7 @@ using ProtoBuf.Meta;
 				{
 					if (obj == null)
 					{
-						PktMissionInfo pktMissionInfo3 = new PktMissionInfo();
-						ProtoReader.NoteObject(pktMissionInfo3, source);
-						obj = pktMissionInfo3;
+						ProtoReader.NoteObject(obj = new PktMissionInfo(), source);
 					}
 					int num2 = source.ReadInt32();
 					obj.param = num2;
@@ -163,9 +149,7 @@ using ProtoBuf.Meta;
 				{
 					if (obj == null)
 					{
-						PktMissionInfo pktMissionInfo4 = new PktMissionInfo();
-						ProtoReader.NoteObject(pktMissionInfo4, source);
-						obj = pktMissionInfo4;
+						ProtoReader.NoteObject(obj = new PktMissionInfo(), source);
 					}
 					bool flag = source.ReadBoolean();
 					obj.is_complete = flag;
@@ -175,9 +159,7 @@ using ProtoBuf.Meta;
 				{
 					if (obj == null)
 					{
-						PktMissionInfo pktMissionInfo5 = new PktMissionInfo();
-						ProtoReader.NoteObject(pktMissionInfo5, source);
-						obj = pktMissionInfo5;
+						ProtoReader.NoteObject(obj = new PktMissionInfo(), source);
 					}
 					bool flag = source.ReadBoolean();
 					obj.is_reward = flag;
@@ -187,18 +169,14 @@ using ProtoBuf.Meta;
 				// Fields not numbered 1 to 5 are kept as extension data.
 				if (obj == null)
 				{
-					PktMissionInfo pktMissionInfo6 = new PktMissionInfo();
-					ProtoReader.NoteObject(pktMissionInfo6, source);
-					obj = pktMissionInfo6;
+					ProtoReader.NoteObject(obj = new PktMissionInfo(), source);
 				}
 				source.AppendExtensionData(obj);
 			}
 			// Input with no fields gives a default PktMissionInfo, never null.
 			if (obj == null)
 			{
-				PktMissionInfo pktMissionInfo7 = new PktMissionInfo();
-				ProtoReader.NoteObject(pktMissionInfo7, source);
-				obj = pktMissionInfo7;
+				ProtoReader.NoteObject(obj = new PktMissionInfo(), source);
 			}
 			return obj;
 		}

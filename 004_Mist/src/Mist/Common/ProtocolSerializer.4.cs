@@ -27,9 +27,7 @@ using System.Collections.Generic;
                         // tracking sees the same object that is returned.
                         if (value == null)
                         {
-                            Mist.Common.S2C_Challenge_Load_Rank instance = new Mist.Common.S2C_Challenge_Load_Rank();
-                            ProtoBuf.ProtoReader.NoteObject(instance, source);
-                            value = instance;
+                            ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.S2C_Challenge_Load_Rank(), source);
                         }
                         // Wire numbers are matched one by one rather than cast, so the enum's own
                         // numeric values are never used here. Wire 8 has no case and is rejected,
@@ -257,9 +255,7 @@ using System.Collections.Generic;
                     {
                         if (value == null)
                         {
-                            Mist.Common.S2C_Challenge_Load_Rank instance = new Mist.Common.S2C_Challenge_Load_Rank();
-                            ProtoBuf.ProtoReader.NoteObject(instance, source);
-                            value = instance;
+                            ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.S2C_Challenge_Load_Rank(), source);
                         }
                         // Stored as a plain int with no range check, so any 32-bit value is
                         // accepted.
@@ -271,9 +267,7 @@ using System.Collections.Generic;
                     {
                         if (value == null)
                         {
-                            Mist.Common.S2C_Challenge_Load_Rank instance = new Mist.Common.S2C_Challenge_Load_Rank();
-                            ProtoBuf.ProtoReader.NoteObject(instance, source);
-                            value = instance;
+                            ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.S2C_Challenge_Load_Rank(), source);
                         }
                         // Entries already on value are kept, and decoded entries are appended
                         // after them.
@@ -309,9 +303,7 @@ using System.Collections.Generic;
             // continue.
             if (value == null)
             {
-                Mist.Common.S2C_Challenge_Load_Rank instance = new Mist.Common.S2C_Challenge_Load_Rank();
-                ProtoBuf.ProtoReader.NoteObject(instance, source);
-                value = instance;
+                ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.S2C_Challenge_Load_Rank(), source);
             }
             // The unknown field is kept as raw data on the instance instead of being dropped, so
             // it survives a decode and re-encode.
@@ -320,9 +312,7 @@ using System.Collections.Generic;
         // Empty input still yields a new, registered instance with constructor defaults.
         if (value == null)
         {
-            Mist.Common.S2C_Challenge_Load_Rank instance = new Mist.Common.S2C_Challenge_Load_Rank();
-            ProtoBuf.ProtoReader.NoteObject(instance, source);
-            value = instance;
+            ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.S2C_Challenge_Load_Rank(), source);
         }
         return value;
     }
@@ -390,9 +380,7 @@ using System.Collections.Generic;
                     {
                         if (value == null)
                         {
-                            Mist.Common.C2S_Challenge_Load_Target_Info instance = new Mist.Common.C2S_Challenge_Load_Target_Info();
-                            ProtoBuf.ProtoReader.NoteObject(instance, source);
-                            value = instance;
+                            ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.C2S_Challenge_Load_Target_Info(), source);
                         }
                         // Read as a 64-bit varint to match the WriteInt64 on the writer side.
                         longValue = source.ReadInt64();
@@ -403,9 +391,7 @@ using System.Collections.Generic;
                     {
                         if (value == null)
                         {
-                            Mist.Common.C2S_Challenge_Load_Target_Info instance = new Mist.Common.C2S_Challenge_Load_Target_Info();
-                            ProtoBuf.ProtoReader.NoteObject(instance, source);
-                            value = instance;
+                            ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.C2S_Challenge_Load_Target_Info(), source);
                         }
                         int intValue = source.ReadInt32();
                         value.target_shard_id = intValue;
@@ -415,9 +401,7 @@ using System.Collections.Generic;
                     {
                         if (value == null)
                         {
-                            Mist.Common.C2S_Challenge_Load_Target_Info instance = new Mist.Common.C2S_Challenge_Load_Target_Info();
-                            ProtoBuf.ProtoReader.NoteObject(instance, source);
-                            value = instance;
+                            ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.C2S_Challenge_Load_Target_Info(), source);
                         }
                         int intValue = source.ReadInt32();
                         // Only 1 and 2 are accepted; 0 and every other number throw.
@@ -442,18 +426,14 @@ using System.Collections.Generic;
             // Any field number other than 1 to 3 is kept as extension data rather than skipped.
             if (value == null)
             {
-                Mist.Common.C2S_Challenge_Load_Target_Info instance = new Mist.Common.C2S_Challenge_Load_Target_Info();
-                ProtoBuf.ProtoReader.NoteObject(instance, source);
-                value = instance;
+                ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.C2S_Challenge_Load_Target_Info(), source);
             }
             source.AppendExtensionData(value);
         }
         // Empty input still yields a new, registered instance.
         if (value == null)
         {
-            Mist.Common.C2S_Challenge_Load_Target_Info instance = new Mist.Common.C2S_Challenge_Load_Target_Info();
-            ProtoBuf.ProtoReader.NoteObject(instance, source);
-            value = instance;
+            ProtoBuf.ProtoReader.NoteObject(value = new Mist.Common.C2S_Challenge_Load_Target_Info(), source);
         }
         return value;
     }

@@ -44,9 +44,7 @@ using ProtoBuf;
                     // before any value is stored; a caller-supplied obj is filled in place
                     // instead.
                     if (obj == null) {
-                        S2C_LoginResponse2 created = new S2C_LoginResponse2();
-                        ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new S2C_LoginResponse2(), reader);
                     }
                     number = reader.ReadInt32();
                     // Only codes 1 through 205, excluding 8, are accepted; any other value,
@@ -62,9 +60,7 @@ using ProtoBuf;
                 string text;
                 if (field == 2) {
                     if (obj == null) {
-                        S2C_LoginResponse2 created = new S2C_LoginResponse2();
-                        ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new S2C_LoginResponse2(), reader);
                     }
                     text = reader.ReadString();
                     // A null result leaves any earlier value in place.
@@ -75,9 +71,7 @@ using ProtoBuf;
                 }
                 if (field == 3) {
                     if (obj == null) {
-                        S2C_LoginResponse2 created = new S2C_LoginResponse2();
-                        ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new S2C_LoginResponse2(), reader);
                     }
                     // Player id is read as a 64-bit value; narrowing it would truncate large ids.
                     long playerId = reader.ReadInt64();
@@ -86,9 +80,7 @@ using ProtoBuf;
                 }
                 if (field == 4) {
                     if (obj == null) {
-                        S2C_LoginResponse2 created = new S2C_LoginResponse2();
-                        ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new S2C_LoginResponse2(), reader);
                     }
                     text = reader.ReadString();
                     if (text != null) {
@@ -98,9 +90,7 @@ using ProtoBuf;
                 }
                 if (field == 5) {
                     if (obj == null) {
-                        S2C_LoginResponse2 created = new S2C_LoginResponse2();
-                        ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new S2C_LoginResponse2(), reader);
                     }
                     number = reader.ReadInt32();
                     obj.gameserver_port = number;
@@ -108,9 +98,7 @@ using ProtoBuf;
                 }
                 if (field == 6) {
                     if (obj == null) {
-                        S2C_LoginResponse2 created = new S2C_LoginResponse2();
-                        ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new S2C_LoginResponse2(), reader);
                     }
                     text = reader.ReadString();
                     if (text != null) {
@@ -120,18 +108,14 @@ using ProtoBuf;
                 }
                 if (field == 7) {
                     if (obj == null) {
-                        S2C_LoginResponse2 created = new S2C_LoginResponse2();
-                        ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new S2C_LoginResponse2(), reader);
                     }
                     number = reader.ReadInt32();
                     obj.user_grade = number;
                     continue;
                 }
                 if (obj == null) {
-                    S2C_LoginResponse2 created = new S2C_LoginResponse2();
-                    ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    ProtoBuf.ProtoReader.NoteObject(obj = new S2C_LoginResponse2(), reader);
                 }
                 // Unknown field numbers are kept as extension data rather than dropped, so newer
                 // peers can add fields without breaking this reader.
@@ -139,9 +123,7 @@ using ProtoBuf;
             }
             // An empty message still yields a new instance, so this method never returns null.
             if (obj == null) {
-                S2C_LoginResponse2 created = new S2C_LoginResponse2();
-                ProtoBuf.ProtoReader.NoteObject(created, reader);
-                obj = created;
+                ProtoBuf.ProtoReader.NoteObject(obj = new S2C_LoginResponse2(), reader);
             }
             return obj;
         }
@@ -151,9 +133,7 @@ using ProtoBuf;
                 string text;
                 if (field == 1) {
                     if (obj == null) {
-                        C2S_VerifyAppVersion created = new C2S_VerifyAppVersion();
-                        ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new C2S_VerifyAppVersion(), reader);
                     }
                     text = reader.ReadString();
                     if (text != null) {
@@ -164,9 +144,7 @@ using ProtoBuf;
                 }
                 if (field == 2) {
                     if (obj == null) {
-                        C2S_VerifyAppVersion created = new C2S_VerifyAppVersion();
-                        ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new C2S_VerifyAppVersion(), reader);
                     }
                     text = reader.ReadString();
                     if (text != null) {
@@ -176,17 +154,13 @@ using ProtoBuf;
                     continue;
                 }
                 if (obj == null) {
-                    C2S_VerifyAppVersion created = new C2S_VerifyAppVersion();
-                    ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    ProtoBuf.ProtoReader.NoteObject(obj = new C2S_VerifyAppVersion(), reader);
                 }
                 reader.AppendExtensionData(obj);
             }
 
             if (obj == null) {
-                C2S_VerifyAppVersion created = new C2S_VerifyAppVersion();
-                ProtoBuf.ProtoReader.NoteObject(created, reader);
-                obj = created;
+                ProtoBuf.ProtoReader.NoteObject(obj = new C2S_VerifyAppVersion(), reader);
             }
 
             return obj;

@@ -16,9 +16,7 @@
                 {
                     case 1:
                         if (result == null) {
-                            global::Mist.Common.S2C_BuySpecialOffer __newItem = new Mist.Common.S2C_BuySpecialOffer();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, source);
-                            result = __newItem;
+                            global::ProtoBuf.ProtoReader.NoteObject(result = new Mist.Common.S2C_BuySpecialOffer(), source);
                         }
                         int num2 = source.ReadInt32();
                         switch (num2)
@@ -235,9 +233,7 @@
                         continue;
                     case 2:
                         if (result == null) {
-                            global::Mist.Common.S2C_BuySpecialOffer __newItem = new Mist.Common.S2C_BuySpecialOffer();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, source);
-                            result = __newItem;
+                            global::ProtoBuf.ProtoReader.NoteObject(result = new Mist.Common.S2C_BuySpecialOffer(), source);
                         }
 
                         int num3 = source.ReadInt32();
@@ -245,9 +241,7 @@
                         continue;
                     case 3:
                         if (result == null) {
-                            global::Mist.Common.S2C_BuySpecialOffer __newItem = new Mist.Common.S2C_BuySpecialOffer();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, source);
-                            result = __newItem;
+                            global::ProtoBuf.ProtoReader.NoteObject(result = new Mist.Common.S2C_BuySpecialOffer(), source);
                         }
 
                         List<global::Mist.Common.PlayerAsset> __inst_changed_currency = result.changed_currency;
@@ -269,9 +263,7 @@
 
                     case 4:
                         if (result == null) {
-                            global::Mist.Common.S2C_BuySpecialOffer __newItem = new Mist.Common.S2C_BuySpecialOffer();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, source);
-                            result = __newItem;
+                            global::ProtoBuf.ProtoReader.NoteObject(result = new Mist.Common.S2C_BuySpecialOffer(), source);
                         }
 
                         List<global::Mist.Common.PlayerAsset> __inst_changed_battery = result.changed_battery;
@@ -292,9 +284,7 @@
 
                     case 5:
                         if (result == null) {
-                            global::Mist.Common.S2C_BuySpecialOffer __newItem = new Mist.Common.S2C_BuySpecialOffer();
-                            global::ProtoBuf.ProtoReader.NoteObject(__newItem, source);
-                            result = __newItem;
+                            global::ProtoBuf.ProtoReader.NoteObject(result = new Mist.Common.S2C_BuySpecialOffer(), source);
                         }
 
                         List<global::Mist.Common.ItemInfoArgs> __inst_create_item = result.create_item;
@@ -316,9 +306,7 @@
                     case 6:
                         {
                             if (result == null) {
-                                global::Mist.Common.S2C_BuySpecialOffer __newItem = new Mist.Common.S2C_BuySpecialOffer();
-                                global::ProtoBuf.ProtoReader.NoteObject(__newItem, source);
-                                result = __newItem;
+                                global::ProtoBuf.ProtoReader.NoteObject(result = new Mist.Common.S2C_BuySpecialOffer(), source);
                             }
 
                             List<int> __inst_goods_id_list = result.goods_id_list;
@@ -345,9 +333,7 @@
                     default:
                         {
                             if (result == null) {
-                                global::Mist.Common.S2C_BuySpecialOffer __newItem = new Mist.Common.S2C_BuySpecialOffer();
-                                global::ProtoBuf.ProtoReader.NoteObject(__newItem, source);
-                                result = __newItem;
+                                global::ProtoBuf.ProtoReader.NoteObject(result = new Mist.Common.S2C_BuySpecialOffer(), source);
                             }
                             source.AppendExtensionData(result);
                             continue;
@@ -355,9 +341,7 @@
                 }
 
                 if (result == null) {
-                    global::Mist.Common.S2C_BuySpecialOffer __newItem = new Mist.Common.S2C_BuySpecialOffer();
-                    global::ProtoBuf.ProtoReader.NoteObject(__newItem, source);
-                    result = __newItem;
+                    global::ProtoBuf.ProtoReader.NoteObject(result = new Mist.Common.S2C_BuySpecialOffer(), source);
                 }
 
                 return result;
@@ -384,17 +368,13 @@
             while ((num = source.ReadFieldHeader()) > 0) {
                 if (num != 1) {
                     if (result == null) {
-                        global::Mist.Common.C2S_SaveCurrLanguageCode __newItem = new Mist.Common.C2S_SaveCurrLanguageCode();
-                        global::ProtoBuf.ProtoReader.NoteObject(__newItem, source);
-                        result = __newItem;
+                        global::ProtoBuf.ProtoReader.NoteObject(result = new Mist.Common.C2S_SaveCurrLanguageCode(), source);
                     }
 
                     source.AppendExtensionData(result);
                 } else {
                     if (result == null) {
-                        global::Mist.Common.C2S_SaveCurrLanguageCode __newItem = new Mist.Common.C2S_SaveCurrLanguageCode();
-                        global::ProtoBuf.ProtoReader.NoteObject(__newItem, source);
-                        result = __newItem;
+                        global::ProtoBuf.ProtoReader.NoteObject(result = new Mist.Common.C2S_SaveCurrLanguageCode(), source);
                     }
 
                     string languageCode = source.ReadString();
@@ -405,9 +385,7 @@
             }
 
             if (result == null) {
-                global::Mist.Common.C2S_SaveCurrLanguageCode __newItem = new Mist.Common.C2S_SaveCurrLanguageCode();
-                global::ProtoBuf.ProtoReader.NoteObject(__newItem, source);
-                result = __newItem;
+                global::ProtoBuf.ProtoReader.NoteObject(result = new Mist.Common.C2S_SaveCurrLanguageCode(), source);
             }
 
             return result;

@@ -26,12 +26,10 @@ using ProtoBuf.Meta;
             // if none does. An object passed in by the caller is filled in place instead.
             if (obj == null)
             {
-              Mist.Common.S2C_SkillUp_Active completedObject = new Mist.Common.S2C_SkillUp_Active();
               // NoteObject registers the new instance with the reader before any field is set, so
               // protobuf-net's reference tracking can resolve it while nested items are still
               // being read.
-              ProtoReader.NoteObject(completedObject, source);
-              obj = completedObject;
+              ProtoReader.NoteObject(obj = new Mist.Common.S2C_SkillUp_Active(), source);
             }
             int enumValue = source.ReadInt32();
             switch (enumValue)
@@ -668,9 +666,7 @@ using ProtoBuf.Meta;
           case 2:
             if (obj == null)
             {
-              Mist.Common.S2C_SkillUp_Active completedObject = new Mist.Common.S2C_SkillUp_Active();
-              ProtoReader.NoteObject(completedObject, source);
-              obj = completedObject;
+              ProtoReader.NoteObject(obj = new Mist.Common.S2C_SkillUp_Active(), source);
             }
             // New assets are appended to whatever list the caller's object already holds, so
             // reading into an existing instance merges rather than replaces.
@@ -696,9 +692,7 @@ using ProtoBuf.Meta;
           case 3:
             if (obj == null)
             {
-              Mist.Common.S2C_SkillUp_Active completedObject = new Mist.Common.S2C_SkillUp_Active();
-              ProtoReader.NoteObject(completedObject, source);
-              obj = completedObject;
+              ProtoReader.NoteObject(obj = new Mist.Common.S2C_SkillUp_Active(), source);
             }
             // A scalar field that appears more than once keeps the last value read.
             obj.Target_SkillSerail = source.ReadInt64();
@@ -706,9 +700,7 @@ using ProtoBuf.Meta;
           default:
             if (obj == null)
             {
-              Mist.Common.S2C_SkillUp_Active completedObject = new Mist.Common.S2C_SkillUp_Active();
-              ProtoReader.NoteObject(completedObject, source);
-              obj = completedObject;
+              ProtoReader.NoteObject(obj = new Mist.Common.S2C_SkillUp_Active(), source);
             }
             // An unrecognised field is stored as raw extension data on the object rather than
             // skipped, so it survives a later write of the same object.
@@ -720,9 +712,7 @@ using ProtoBuf.Meta;
       // instance, never null.
       if (obj == null)
       {
-        Mist.Common.S2C_SkillUp_Active completedObject = new Mist.Common.S2C_SkillUp_Active();
-        ProtoReader.NoteObject(completedObject, source);
-        obj = completedObject;
+        ProtoReader.NoteObject(obj = new Mist.Common.S2C_SkillUp_Active(), source);
       }
       return obj;
     }
@@ -768,27 +758,21 @@ using ProtoBuf.Meta;
           case 1:
             if (obj == null)
             {
-              Mist.Common.C2S_LevelUp_MetaForce completedObject = new Mist.Common.C2S_LevelUp_MetaForce();
-              ProtoReader.NoteObject(completedObject, source);
-              obj = completedObject;
+              ProtoReader.NoteObject(obj = new Mist.Common.C2S_LevelUp_MetaForce(), source);
             }
             obj.Target_MetaForceSerial = source.ReadInt64();
             break;
           case 2:
             if (obj == null)
             {
-              Mist.Common.C2S_LevelUp_MetaForce completedObject = new Mist.Common.C2S_LevelUp_MetaForce();
-              ProtoReader.NoteObject(completedObject, source);
-              obj = completedObject;
+              ProtoReader.NoteObject(obj = new Mist.Common.C2S_LevelUp_MetaForce(), source);
             }
             obj.add_count = source.ReadInt32();
             break;
           default:
             if (obj == null)
             {
-              Mist.Common.C2S_LevelUp_MetaForce completedObject = new Mist.Common.C2S_LevelUp_MetaForce();
-              ProtoReader.NoteObject(completedObject, source);
-              obj = completedObject;
+              ProtoReader.NoteObject(obj = new Mist.Common.C2S_LevelUp_MetaForce(), source);
             }
             // Unknown fields are kept as extension data so that a later Write sends them out
             // unchanged.
@@ -798,9 +782,7 @@ using ProtoBuf.Meta;
       }
       if (obj == null)
       {
-        Mist.Common.C2S_LevelUp_MetaForce completedObject = new Mist.Common.C2S_LevelUp_MetaForce();
-        ProtoReader.NoteObject(completedObject, source);
-        obj = completedObject;
+        ProtoReader.NoteObject(obj = new Mist.Common.C2S_LevelUp_MetaForce(), source);
       }
       return obj;
     }
