@@ -1394,13 +1394,12 @@ public sealed class RelayProtocolSerializer : TypeModel
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    List<RelayPosition> list = positions;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Each element is read into a new instance (null is passed in), so elements
                     // never merge into one another.
                     RelayPosition position = Read((RelayPosition)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    list.Add(position);
+                    positions.Add(position);
                 } while (reader.TryReadFieldHeader(fieldNumber));
             }
         }

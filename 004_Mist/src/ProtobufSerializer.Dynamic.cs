@@ -78,9 +78,8 @@ public sealed partial class ProtocolSerializer : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem (source);
 				PlayerAsset value2 = ProtocolSerializer.Read (playerAsset, source);
 				ProtoReader.EndSubItem (token, source);
-				PlayerAsset playerAsset2 = value2;
-				if (playerAsset2 != null) {
-					value.player_asset = playerAsset2;
+				if (value2 != null) {
+					value.player_asset = value2;
 				}
 			} else {
 				if (value == null) {

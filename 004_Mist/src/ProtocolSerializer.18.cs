@@ -1093,11 +1093,10 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         Mist.Common.ItemInfoArgs readItem = Read(rewardItem, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        Mist.Common.ItemInfoArgs itemInfoArgs = readItem;
                         // A null result leaves the existing rewardItem in place.
-                        if (itemInfoArgs != null)
+                        if (readItem != null)
                         {
-                            obj.rewardItem = itemInfoArgs;
+                            obj.rewardItem = readItem;
                         }
                         continue;
                     }

@@ -670,11 +670,10 @@ public sealed partial class ProtocolSerializer : TypeModel
 					Mist.Common.TotalRewardInfo subBuilder = __instance.reward_info;
 					subBuilder = Read(subBuilder, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					Mist.Common.TotalRewardInfo b = subBuilder;
 					// A null result leaves the existing reward_info untouched.
-					if (b != null)
+					if (subBuilder != null)
 					{
-						__instance.reward_info = b;
+						__instance.reward_info = subBuilder;
 					}
 					continue;
 				}

@@ -16,10 +16,9 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // payload skips the loop entirely and goes straight to the creation below.
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            int num2 = num;
             // Only field number 1 has a meaning here. Every other number falls through to the
             // extension path below.
-            if (num2 == 1)
+            if (num == 1)
             {
                 // The reply is created only when a field is actually seen and the caller passed
                 // none. A caller-supplied instance is filled in place, so fields missing from the

@@ -692,8 +692,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 				// Unknown field numbers are kept in the object's extension store and not
 				// discarded. A message from a newer peer can then be written out again without
 				// losing those fields.
-				global::ProtoBuf.IExtensible extensionObject = obj;
-				reader.AppendExtensionData(extensionObject);
+				reader.AppendExtensionData(obj);
 				continue;
 			}
 			}
@@ -721,22 +720,20 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.Common.C2S_Challenge_SoloRaid_Start_Stage), obj.GetType());
 		}
-		global::Mist.Common.C2S_Challenge_SoloRaid_Start_Stage s2C_Challenge_SoloRaid_Start_Stage = obj;
-		int stage_key_id = s2C_Challenge_SoloRaid_Start_Stage.stage_key_id;
+		int stage_key_id = obj.stage_key_id;
 		// The header byte is (field number << 3) | wire type. For field 1 as a varint that is
 		// 0x08, so stage_key_id 5 is written as the bytes 08 05.
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// An int32 written as a varint is sign-extended. A negative stage_key_id such as -1
 		// therefore takes 10 bytes, not 1 to 5.
 		ProtoWriter.WriteInt32(stage_key_id, writer);
-		int start_buff_type = s2C_Challenge_SoloRaid_Start_Stage.start_buff_type;
+		int start_buff_type = obj.start_buff_type;
 		// Field 2 as a varint gives a header byte of 0x10. start_buff_type 3 is written as 10 03.
 		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(start_buff_type, writer);
 		// Unknown fields kept from an earlier read are written after the known ones. This
 		// preserves data that this class has no members for.
-		ProtoBuf.IExtensible extensionObject = s2C_Challenge_SoloRaid_Start_Stage;
-		ProtoWriter.AppendExtensionData(extensionObject, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -785,8 +782,7 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				// Fields other than 1 and 2 go into the extension store. The write method appends
 				// them again after the two known fields.
-				global::ProtoBuf.IExtensible extensionObject = obj;
-				reader.AppendExtensionData(extensionObject);
+				reader.AppendExtensionData(obj);
 				continue;
 			}
 			}

@@ -281,10 +281,9 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
           // Must pair with StartSubItem even for an empty asset. Skipping it leaves the reader
           // limited to the sub-item, and the outer loop would stop early.
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
-          Mist.Common.PlayerAsset asset = readAsset;
           // A null result keeps whatever asset was already on the message.
-          if (asset != null) {
-            message.player_asset = asset;
+          if (readAsset != null) {
+            message.player_asset = readAsset;
           }
           continue;
         }

@@ -258,7 +258,6 @@ public sealed partial class ProtocolSerializer : TypeModel {
             // consumes the next header only when it matches num2, so a different field ends the
             // loop and leaves its header for the outer ReadFieldHeader.
             do {
-                var assetList = assets;
                 // Each entry is a length-delimited sub-message. StartSubItem limits reading to
                 // that entry's length, and EndSubItem must get the same token back before the next
                 // header is read. Swapping or skipping either call leaves the reader misaligned on
@@ -270,7 +269,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
                 ProtoReader.EndSubItem(assetToken, reader);
                 // Entries are appended in wire order. Duplicates are kept as separate items, and
                 // an empty run adds nothing.
-                assetList.Add(asset);
+                assets.Add(asset);
             } while (reader.TryReadFieldHeader(num2));
             continue;
         case 5:
@@ -284,12 +283,11 @@ public sealed partial class ProtocolSerializer : TypeModel {
             // Same pattern as field 4: consecutive field-5 entries are gathered here, each bounded
             // by its own sub-item token.
             do {
-                var itemList = items;
                 var itemToken = ProtoReader.StartSubItem(reader);
                 // A null seed gives each item its own new PktContentsShopItemInfo.
                 global::Mist.Common.PktContentsShopItemInfo item = Read((global::Mist.Common.PktContentsShopItemInfo)null, reader);
                 ProtoReader.EndSubItem(itemToken, reader);
-                itemList.Add(item);
+                items.Add(item);
             } while (reader.TryReadFieldHeader(num1));
             continue;
         default: if (_ == null) { _ = new global::Mist.Common.S2C_LobbyResetContentsShop(); ProtoReader.NoteObject(_, reader); }

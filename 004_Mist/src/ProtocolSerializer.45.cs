@@ -274,12 +274,11 @@ public sealed partial class ProtocolSerializer : TypeModel
                     // Moves the reader past the nested message and restores the outer limit. It
                     // must run before the next ReadFieldHeader of this loop.
                     global::ProtoBuf.ProtoReader.EndSubItem(token_target_info, reader);
-                    global::Mist.Common.PktTinyFriendInfo value2 = parentValue;
                     // Assigns only a non-null result, so a nested read that yields null never
                     // clears a profile already held.
-                    if (value2 != null)
+                    if (parentValue != null)
                     {
-                        obj.target_info = value2;
+                        obj.target_info = parentValue;
                     }
                     continue;
                 // Unknown field numbers, including ones added by a newer server, are not an error

@@ -52,11 +52,10 @@ public sealed partial class ProtocolSerializer : TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(b);
                         Mist.Common.DSTowerInfo readTowerInfo = Read(created_tower_info, b);
                         ProtoReader.EndSubItem(token, b);
-                        Mist.Common.DSTowerInfo dSTowerInfo = readTowerInfo;
                         // A null result leaves the previous value in place.
-                        if (dSTowerInfo != null)
+                        if (readTowerInfo != null)
                         {
-                            a.created_tower_info = dSTowerInfo;
+                            a.created_tower_info = readTowerInfo;
                         }
                         break;
                     }
@@ -70,10 +69,9 @@ public sealed partial class ProtocolSerializer : TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(b);
                         Mist.Common.ConsumedItemInfoArgs readConsumedItemInfo = Read(consumedItemInfo, b);
                         ProtoReader.EndSubItem(token, b);
-                        Mist.Common.ConsumedItemInfoArgs consumedItemInfoArgs = readConsumedItemInfo;
-                        if (consumedItemInfoArgs != null)
+                        if (readConsumedItemInfo != null)
                         {
-                            a.consumedItemInfo = consumedItemInfoArgs;
+                            a.consumedItemInfo = readConsumedItemInfo;
                         }
                         break;
                     }

@@ -29,8 +29,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 				{
 					reader.ThrowEnumException(typeof(Mist.Common.NetResult), _num87);
 				}
-				var _t2 = _t1;
-				obj.res = _t2;
+				obj.res = _t1;
 				break;
 		case 2:
 				if(obj == null)

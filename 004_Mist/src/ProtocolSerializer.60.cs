@@ -29,9 +29,8 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
         var x0 = Read(__read0, source);
         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-        global::Mist.Common.DSDefaultInfo  __assign0 = x0;
         // A null nested result keeps the existing ds_info instead of clearing it.
-        if (__assign0 != null) instance.ds_info = __assign0;
+        if (x0 != null) instance.ds_info = x0;
 
         break;
       default:

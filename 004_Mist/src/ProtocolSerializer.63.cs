@@ -874,12 +874,11 @@ public sealed partial class ProtocolSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     Mist.Common.DSDefaultInfo dSDefaultInfo2 = Read(dSDefaultInfo, source);
                     ProtoReader.EndSubItem(token, source);
-                    Mist.Common.DSDefaultInfo dSDefaultInfo3 = dSDefaultInfo2;
                     // Only a non-null result replaces ds_info, so an existing value is never
                     // cleared by this field.
-                    if (dSDefaultInfo3 != null)
+                    if (dSDefaultInfo2 != null)
                     {
-                        instance.ds_info = dSDefaultInfo3;
+                        instance.ds_info = dSDefaultInfo2;
                     }
                     continue;
                 case 3:
@@ -890,12 +889,11 @@ public sealed partial class ProtocolSerializer : TypeModel
                     token = ProtoReader.StartSubItem(source);
                     Mist.Common.PlayerAsset playerAsset2 = Read(playerAsset, source);
                     ProtoReader.EndSubItem(token, source);
-                    Mist.Common.PlayerAsset playerAsset3 = playerAsset2;
                     // Same rule as ds_info: player_asset is overwritten only by a non-null read
                     // result.
-                    if (playerAsset3 != null)
+                    if (playerAsset2 != null)
                     {
-                        instance.player_asset = playerAsset3;
+                        instance.player_asset = playerAsset2;
                     }
                     continue;
                 case 4:

@@ -13,19 +13,18 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(global::Mist.Common.C2S_StartDSBattle value, global::ProtoBuf.ProtoWriter dest)
   {
-    global::Mist.Common.C2S_StartDSBattle obj = value;
     // Only the exact type is accepted. A subclass throws here rather than being written with its
     // own fields silently dropped, because this writer knows only these four fields.
-    if(obj.GetType() != typeof(global::Mist.Common.C2S_StartDSBattle))
+    if(value.GetType() != typeof(global::Mist.Common.C2S_StartDSBattle))
     {
-      TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.Common.C2S_StartDSBattle), obj.GetType());
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.Common.C2S_StartDSBattle), value.GetType());
     }
     // A varint header for field 1 is (1 << 3) | 0 = 0x08. A negative id is sign-extended and takes
     // ten bytes on the wire.
-    long member = obj.target_id;
+    long member = value.target_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt64(member, dest);
-    string member0 = obj.target_name;
+    string member0 = value.target_name;
     // A null name is left out entirely, so the reader keeps whatever target_name it already had.
     // An empty string is still written, as header 0x12 followed by a zero length.
     if(member0 != null)
@@ -33,17 +32,17 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.String, dest);
       global::ProtoBuf.ProtoWriter.WriteString(member0, dest);
     }
-    int member1 = obj.target_shard;
+    int member1 = value.target_shard;
     // A negative int32 written as a varint is also sign-extended to ten bytes, the same as an
     // int64.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(member1, dest);
-    int member2 = obj.revenge_log_issue_time;
+    int member2 = value.revenge_log_issue_time;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(member2, dest);
     // This re-emits fields that Read stored through AppendExtensionData, so field numbers unknown
     // here survive a read-then-write round trip. It stays after the known fields.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
   }
   /// <summary>
   /// Reads S2C_SearchDSTarget, merging into value when one is passed in and creating one otherwise.

@@ -40,12 +40,11 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             Mist.Common.PlayerAsset readAsset = Read(existingAsset, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            Mist.Common.PlayerAsset asset = readAsset;
             // The existing asset is passed in, so its fields are merged rather than replaced. The
             // property is only overwritten when the nested read returns an instance.
-            if (!object.ReferenceEquals(asset, null))
+            if (!object.ReferenceEquals(readAsset, null))
             {
-              message.player_asset = asset;
+              message.player_asset = readAsset;
             }
           }
           else if (field == 3)

@@ -282,9 +282,8 @@ public sealed partial class ProtocolSerializer : TypeModel
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Null is passed so that each element is built as a new instance rather
 						// than filling an earlier one.
-						Mist.Common.PktPackageShopInfo.Package obj2 = Read((Mist.Common.PktPackageShopInfo.Package) null, reader);
+						Mist.Common.PktPackageShopInfo.Package package = Read((Mist.Common.PktPackageShopInfo.Package) null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						Mist.Common.PktPackageShopInfo.Package package = obj2;
 						package_list.Add(package);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber1));
@@ -301,9 +300,8 @@ public sealed partial class ProtocolSerializer : TypeModel
 					do
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						Mist.Common.PktPackageShopInfo.PackageShop obj2 = Read((Mist.Common.PktPackageShopInfo.PackageShop) null, reader);
+						Mist.Common.PktPackageShopInfo.PackageShop packageShop = Read((Mist.Common.PktPackageShopInfo.PackageShop) null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						Mist.Common.PktPackageShopInfo.PackageShop packageShop = obj2;
 						package_shop_list.Add(packageShop);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber2));

@@ -1099,10 +1099,9 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken val5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         Mist.Common.PktPackageShopInfo val2 = Read(val1, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(val5, source);
-                        Mist.Common.PktPackageShopInfo val3 = val2;
                         // The null check keeps any existing package_info if the nested read yields
                         // nothing.
-                        if (val3 != null) value.package_info = val3;
+                        if (val2 != null) value.package_info = val2;
                         continue;
                     }
             }
