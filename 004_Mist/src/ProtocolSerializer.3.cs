@@ -17,29 +17,29 @@ public sealed partial class ProtocolSerializer : TypeModel
         if (obj.GetType() != typeof(global::Mist.Common.S2C_EnterLobbyResponse.ChatServerList))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.Common.S2C_EnterLobbyResponse.ChatServerList), obj.GetType());
         {
-            global::System.String __value__ = obj.server_ip;
+            global::System.String value = obj.server_ip;
             // A null server_ip is left out entirely, while port and channel numbers are always
             // written, even when they are zero.
-            if (__value__ != null)
+            if (value != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString(__value__, dest);
+                ProtoWriter.WriteString(value, dest);
             }
         }
         {
-            global::System.Int32 __value__ = obj.server_port;
+            global::System.Int32 value = obj.server_port;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__value__, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
         {
-            global::System.Int32 __value__ = obj.first_channel;
+            global::System.Int32 value = obj.first_channel;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__value__, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
         {
-            global::System.Int32 __value__ = obj.last_channel;
+            global::System.Int32 value = obj.last_channel;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__value__, dest);
+            ProtoWriter.WriteInt32(value, dest);
         }
         // Unknown fields kept during Read are written back here, so a read-then-write round trip
         // keeps them.
@@ -59,10 +59,10 @@ public sealed partial class ProtocolSerializer : TypeModel
                 case 1:
                     if (obj == null) ProtoReader.NoteObject(obj = new global::Mist.Common.S2C_EnterLobbyResponse.ChatServerList(), from);
                     {
-                        global::System.String x = from.ReadString();
+                        global::System.String serverIp = from.ReadString();
                         // A null string leaves the existing value unchanged.
-                        if (x != null)
-                            obj.server_ip = x;
+                        if (serverIp != null)
+                            obj.server_ip = serverIp;
                     }
                     break;
                 case 2:
@@ -103,23 +103,23 @@ public sealed partial class ProtocolSerializer : TypeModel
                         // throws instead of being cast into an undefined NetResult.
                         if (value < 1 || value == 8 || value > 205)
                             from.ThrowEnumException(typeof(global::Mist.Common.NetResult), value);
-                        global::Mist.Common.NetResult x = (global::Mist.Common.NetResult)value;
-                        record.res = x;
+                        global::Mist.Common.NetResult res = (global::Mist.Common.NetResult)value;
+                        record.res = res;
                     }
                     break;
                 case 2:
                     if (record == null) ProtoReader.NoteObject(record = new global::Mist.Common.S2C_EnterLobbyResponse(), from);
                     {
-                        global::System.String x = from.ReadString();
-                        if (x != null)
-                            record.servername = x;
+                        global::System.String servername = from.ReadString();
+                        if (servername != null)
+                            record.servername = servername;
                     }
                     break;
                 case 3:
                     if (record == null) ProtoReader.NoteObject(record = new global::Mist.Common.S2C_EnterLobbyResponse(), from);
                     {
-                        global::System.Collections.Generic.List<global::Mist.Common.S2C_EnterLobbyResponse.ChatServerList> x = record.chat_server_list;
-                        if (x == null) x = new global::System.Collections.Generic.List<global::Mist.Common.S2C_EnterLobbyResponse.ChatServerList>();
+                        global::System.Collections.Generic.List<global::Mist.Common.S2C_EnterLobbyResponse.ChatServerList> list = record.chat_server_list;
+                        if (list == null) list = new global::System.Collections.Generic.List<global::Mist.Common.S2C_EnterLobbyResponse.ChatServerList>();
                         // Repeated chat server entries usually arrive back to back under field 3,
                         // so this loop keeps reading entries while the next header is the same
                         // field. Entries appearing later in the message are handled by a later
@@ -130,25 +130,25 @@ public sealed partial class ProtocolSerializer : TypeModel
                             SubItemToken token = ProtoReader.StartSubItem(from);
                             // Null is passed so every entry becomes a new object rather than
                             // overwriting a previous one.
-                            global::Mist.Common.S2C_EnterLobbyResponse.ChatServerList z = Read((global::Mist.Common.S2C_EnterLobbyResponse.ChatServerList)null, from);
+                            global::Mist.Common.S2C_EnterLobbyResponse.ChatServerList item = Read((global::Mist.Common.S2C_EnterLobbyResponse.ChatServerList)null, from);
                             ProtoReader.EndSubItem(token, from);
-                            x.Add(z);
+                            list.Add(item);
                         } while (from.TryReadFieldHeader(read));
                     }
                     break;
                 case 4:
                     if (record == null) ProtoReader.NoteObject(record = new global::Mist.Common.S2C_EnterLobbyResponse(), from);
                     {
-                        global::System.Boolean x = from.ReadBoolean();
-                        record.is_need_select_hero = x;
+                        global::System.Boolean isNeedSelectHero = from.ReadBoolean();
+                        record.is_need_select_hero = isNeedSelectHero;
                     }
                     break;
                 case 5:
                     if (record == null) ProtoReader.NoteObject(record = new global::Mist.Common.S2C_EnterLobbyResponse(), from);
                     {
-                        global::System.String x = from.ReadString();
-                        if (x != null)
-                            record.contents_version = x;
+                        global::System.String contentsVersion = from.ReadString();
+                        if (contentsVersion != null)
+                            record.contents_version = contentsVersion;
                     }
                     break;
             }

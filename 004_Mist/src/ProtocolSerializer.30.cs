@@ -27,73 +27,73 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     if (instance == null) {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_BuyShopItem(), source);
                     }
-                    var __value = instance.changed_currency;
-                    if ((__value == null)) {
-                        __value = new global::System.Collections.Generic.List<Mist.Common.PlayerAsset>();
+                    var value = instance.changed_currency;
+                    if ((value == null)) {
+                        value = new global::System.Collections.Generic.List<Mist.Common.PlayerAsset>();
                     }
-                    var __keyField = source.FieldNumber;
+                    var fieldNumber = source.FieldNumber;
                     // Consecutive entries with the same field number are read in one pass;
                     // TryReadFieldHeader consumes the next header only when it repeats this field,
                     // otherwise the outer loop reads it.
                     do {
                         // Each entry is length-delimited, and EndSubItem must pair with this token
                         // so the reader resumes right after the entry.
-                        var __token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         global::Mist.Common.PlayerAsset oneof = Read((global::Mist.Common.PlayerAsset)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(__token, source); __value.Add(oneof);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source); value.Add(oneof);
                     }
-                    while (source.TryReadFieldHeader(__keyField));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
                 case 3: {
                     if (instance == null) {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_BuyShopItem(), source);
                     }
-                    var __value = instance.changed_battery;
-                    if ((__value == null)) {
-                        __value = new global::System.Collections.Generic.List<Mist.Common.PlayerAsset>();
+                    var value = instance.changed_battery;
+                    if ((value == null)) {
+                        value = new global::System.Collections.Generic.List<Mist.Common.PlayerAsset>();
                     }
-                    var __keyField = source.FieldNumber;
+                    var fieldNumber = source.FieldNumber;
                     do {
-                        var __token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         global::Mist.Common.PlayerAsset oneof = Read((global::Mist.Common.PlayerAsset)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(__token, source); __value.Add(oneof);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source); value.Add(oneof);
                     }
-                    while (source.TryReadFieldHeader(__keyField));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
                 case 4: {
                     if (instance == null) {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_BuyShopItem(), source);
                     }
-                    var __value = instance.create_item;
-                    if ((__value == null)) {
-                        __value = new global::System.Collections.Generic.List<Mist.Common.ItemInfoArgs>();
+                    var value = instance.create_item;
+                    if ((value == null)) {
+                        value = new global::System.Collections.Generic.List<Mist.Common.ItemInfoArgs>();
                     }
-                    var __keyField = source.FieldNumber;
+                    var fieldNumber = source.FieldNumber;
                     do {
-                        var __token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         global::Mist.Common.ItemInfoArgs oneof = Read((global::Mist.Common.ItemInfoArgs)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(__token, source); __value.Add(oneof);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source); value.Add(oneof);
                     }
-                    while (source.TryReadFieldHeader(__keyField));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
                 case 5: {
                     if (instance == null) {
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_BuyShopItem(), source);
                     }
-                    var __value = instance.equip_info_list;
-                    if ((__value == null)) {
-                        __value = new global::System.Collections.Generic.List<Mist.Common.EquipInfo>();
+                    var value = instance.equip_info_list;
+                    if ((value == null)) {
+                        value = new global::System.Collections.Generic.List<Mist.Common.EquipInfo>();
                     }
-                    var __keyField = source.FieldNumber;
+                    var fieldNumber = source.FieldNumber;
                     do {
-                        var __token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         global::Mist.Common.EquipInfo oneof = Read((global::Mist.Common.EquipInfo)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(__token, source); __value.Add(oneof);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source); value.Add(oneof);
                     }
-                    while (source.TryReadFieldHeader(__keyField));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
                 default: {
@@ -110,18 +110,18 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         return instance;
     }
 
-    private static void Write(Mist.Common.C2S_BuyContentsShopItem instance, global::ProtoBuf.ProtoWriter source) {
+    private static void Write(Mist.Common.C2S_BuyContentsShopItem instance, global::ProtoBuf.ProtoWriter dest) {
         // Only the exact type is written; a subclass is rejected rather than serialized without
         // its extra fields.
         if (instance.GetType() != typeof(Mist.Common.C2S_BuyContentsShopItem)) {
             ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_BuyContentsShopItem), instance.GetType());
         } {
-            var __value = instance.shop_item_id;
+            var value = instance.shop_item_id;
             // The field is always written, even when zero; with id 0 that is the key byte 0x08 (1
             // << 3 | varint) followed by one 0x00 byte.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, source); global::ProtoBuf.ProtoWriter.WriteInt32(__value, source);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, source);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Mist.Common.C2S_BuyContentsShopItem Read(Mist.Common.C2S_BuyContentsShopItem instance, global::ProtoBuf.ProtoReader source) {

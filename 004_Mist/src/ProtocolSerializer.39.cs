@@ -13,7 +13,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
         // Holds the decoded code only between the switch and the store into res. Its starting
         // value is never stored: every path that reaches the store has assigned a case value
         // first, and the default path throws.
-        global::Mist.Common.NetResult x = default(global::Mist.Common.NetResult);
+        global::Mist.Common.NetResult res = default(global::Mist.Common.NetResult);
         int num;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
         // ends the loop. Fields may come in any order and any number of times, and each case
@@ -60,1024 +60,1024 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                         // reply that carries field 1 must carry a nonzero code.
                         case 1:
                         {
-                            x = global::Mist.Common.NetResult.Result_Failed;
+                            res = global::Mist.Common.NetResult.Result_Failed;
                             break;
                         }
                         case 2:
                         {
-                            x = global::Mist.Common.NetResult.Result_NetworkFailed;
+                            res = global::Mist.Common.NetResult.Result_NetworkFailed;
                             break;
                         }
                         case 3:
                         {
-                            x = global::Mist.Common.NetResult.Result_NotExistUser;
+                            res = global::Mist.Common.NetResult.Result_NotExistUser;
                             break;
                         }
                         case 4:
                         {
-                            x = global::Mist.Common.NetResult.Result_InvalidArgument;
+                            res = global::Mist.Common.NetResult.Result_InvalidArgument;
                             break;
                         }
                         case 5:
                         {
-                            x = global::Mist.Common.NetResult.Result_NoCreditCash;
+                            res = global::Mist.Common.NetResult.Result_NoCreditCash;
                             break;
                         }
                         case 6:
                         {
-                            x = global::Mist.Common.NetResult.Result_NoCoin;
+                            res = global::Mist.Common.NetResult.Result_NoCoin;
                             break;
                         }
                         case 7:
                         {
-                            x = global::Mist.Common.NetResult.Result_NotExistItem;
+                            res = global::Mist.Common.NetResult.Result_NotExistItem;
                             break;
                         }
                         // There is no case for 8. A wire value of 8 goes to the default branch and
                         // is rejected like any unknown code.
                         case 9:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanRandomEvent;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanRandomEvent;
                             break;
                         }
                         case 10:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanHasEmptyDeck;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanHasEmptyDeck;
                             break;
                         }
                         case 11:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanNoCardInDeck;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanNoCardInDeck;
                             break;
                         }
                         case 12:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanNoActiveDeck;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanNoActiveDeck;
                             break;
                         }
                         case 13:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanNotExistCard;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanNotExistCard;
                             break;
                         }
                         case 14:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanInstanceDontEquip;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanInstanceDontEquip;
                             break;
                         }
                         case 15:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanDeckInfo;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanDeckInfo;
                             break;
                         }
                         case 16:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanPartyInfo;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanPartyInfo;
                             break;
                         }
                         case 17:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanCardListInfo;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanCardListInfo;
                             break;
                         }
                         case 18:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanRecoveryDeck;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanRecoveryDeck;
                             break;
                         }
                         case 19:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanExpiredItemUpgrade;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanExpiredItemUpgrade;
                             break;
                         }
                         case 20:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanSellMaterialItem;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanSellMaterialItem;
                             break;
                         }
                         case 21:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanEquipAbnormalBlessPower;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanEquipAbnormalBlessPower;
                             break;
                         }
                         case 22:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanEquipAbnormalItem;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanEquipAbnormalItem;
                             break;
                         }
                         case 23:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanEquipAbnormalPart;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanEquipAbnormalPart;
                             break;
                         }
                         case 24:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NoDungeon;
+                            res = global::Mist.Common.NetResult.S2CRes_NoDungeon;
                             break;
                         }
                         case 25:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanBonusStep;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanBonusStep;
                             break;
                         }
                         case 26:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanBonusReward;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanBonusReward;
                             break;
                         }
                         case 27:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanCuddleEffectHeart;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanCuddleEffectHeart;
                             break;
                         }
                         case 28:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanAlreadyCuddle;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanAlreadyCuddle;
                             break;
                         }
                         case 29:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanCuddleRemainTime;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanCuddleRemainTime;
                             break;
                         }
                         case 30:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanCuddle;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanCuddle;
                             break;
                         }
                         case 31:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanEquipBlessPowerSlot;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanEquipBlessPowerSlot;
                             break;
                         }
                         case 32:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanEquipTactic;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanEquipTactic;
                             break;
                         }
                         case 33:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanPartyReserveSlot;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanPartyReserveSlot;
                             break;
                         }
                         case 34:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanPartyBattleSlot;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanPartyBattleSlot;
                             break;
                         }
                         case 35:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanPartyDifferentPos;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanPartyDifferentPos;
                             break;
                         }
                         case 36:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanStartDungeon;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanStartDungeon;
                             break;
                         }
                         case 37:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanSkipDungeon;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanSkipDungeon;
                             break;
                         }
                         case 38:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanAlreadyStart;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanAlreadyStart;
                             break;
                         }
                         case 39:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanNotReady;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanNotReady;
                             break;
                         }
                         case 40:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_DeckMaxSlot;
+                            res = global::Mist.Common.NetResult.S2CRes_DeckMaxSlot;
                             break;
                         }
                         case 41:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_FriendApplied;
+                            res = global::Mist.Common.NetResult.S2CRes_FriendApplied;
                             break;
                         }
                         case 42:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_FriendAlreadyRegister;
+                            res = global::Mist.Common.NetResult.S2CRes_FriendAlreadyRegister;
                             break;
                         }
                         case 43:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_FriendGiveTooManyRecover;
+                            res = global::Mist.Common.NetResult.S2CRes_FriendGiveTooManyRecover;
                             break;
                         }
                         case 44:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_FriendReceiveTooManyRecover;
+                            res = global::Mist.Common.NetResult.S2CRes_FriendReceiveTooManyRecover;
                             break;
                         }
                         case 45:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_FriendBlocked;
+                            res = global::Mist.Common.NetResult.S2CRes_FriendBlocked;
                             break;
                         }
                         case 46:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_FriendInvitationDisallow;
+                            res = global::Mist.Common.NetResult.S2CRes_FriendInvitationDisallow;
                             break;
                         }
                         case 47:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_FriendPartyMember;
+                            res = global::Mist.Common.NetResult.S2CRes_FriendPartyMember;
                             break;
                         }
                         case 48:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_FriendAlreadyGiveRecover;
+                            res = global::Mist.Common.NetResult.S2CRes_FriendAlreadyGiveRecover;
                             break;
                         }
                         case 49:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NicknameOverLength;
+                            res = global::Mist.Common.NetResult.S2CRes_NicknameOverLength;
                             break;
                         }
                         case 50:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NicknameErrorBeginChar;
+                            res = global::Mist.Common.NetResult.S2CRes_NicknameErrorBeginChar;
                             break;
                         }
                         case 51:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NicknameBeginUserName;
+                            res = global::Mist.Common.NetResult.S2CRes_NicknameBeginUserName;
                             break;
                         }
                         case 52:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NicknameSameMessage;
+                            res = global::Mist.Common.NetResult.S2CRes_NicknameSameMessage;
                             break;
                         }
                         case 53:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NicknameFilteringMessage;
+                            res = global::Mist.Common.NetResult.S2CRes_NicknameFilteringMessage;
                             break;
                         }
                         case 54:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanFilteringMessage;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanFilteringMessage;
                             break;
                         }
                         case 55:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanBattleStart;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanBattleStart;
                             break;
                         }
                         case 56:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_FailedChallengeCompleteMission;
+                            res = global::Mist.Common.NetResult.S2CRes_FailedChallengeCompleteMission;
                             break;
                         }
                         case 57:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_AlreadyCompleteMission;
+                            res = global::Mist.Common.NetResult.S2CRes_AlreadyCompleteMission;
                             break;
                         }
                         case 58:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_FriendNotRequested;
+                            res = global::Mist.Common.NetResult.S2CRes_FriendNotRequested;
                             break;
                         }
                         case 59:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_ChattingTooLongMessage;
+                            res = global::Mist.Common.NetResult.S2CRes_ChattingTooLongMessage;
                             break;
                         }
                         case 60:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanNoAuthority;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanNoAuthority;
                             break;
                         }
                         case 61:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanAbnormalAttendStatus;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanAbnormalAttendStatus;
                             break;
                         }
                         case 62:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_OverMaxFriend;
+                            res = global::Mist.Common.NetResult.S2CRes_OverMaxFriend;
                             break;
                         }
                         case 63:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_OverMaxFriendRequest;
+                            res = global::Mist.Common.NetResult.S2CRes_OverMaxFriendRequest;
                             break;
                         }
                         case 64:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_MyFriendListIsFull;
+                            res = global::Mist.Common.NetResult.S2CRes_MyFriendListIsFull;
                             break;
                         }
                         case 65:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_PartnerFriendListIsFull;
+                            res = global::Mist.Common.NetResult.S2CRes_PartnerFriendListIsFull;
                             break;
                         }
                         case 66:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NotExistBadman;
+                            res = global::Mist.Common.NetResult.S2CRes_NotExistBadman;
                             break;
                         }
                         case 67:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NotExistDeck;
+                            res = global::Mist.Common.NetResult.S2CRes_NotExistDeck;
                             break;
                         }
                         case 68:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Failed_LackSkillMaterial;
+                            res = global::Mist.Common.NetResult.S2CRes_Failed_LackSkillMaterial;
                             break;
                         }
                         case 69:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_MeasurementMaintainPower;
+                            res = global::Mist.Common.NetResult.S2CRes_MeasurementMaintainPower;
                             break;
                         }
                         case 70:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_ContinueDungeon;
+                            res = global::Mist.Common.NetResult.S2CRes_ContinueDungeon;
                             break;
                         }
                         case 71:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BadmanSummaryInfo;
+                            res = global::Mist.Common.NetResult.S2CRes_BadmanSummaryInfo;
                             break;
                         }
                         case 72:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_DungeonAuthorizationClear;
+                            res = global::Mist.Common.NetResult.S2CRes_DungeonAuthorizationClear;
                             break;
                         }
                         case 73:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_CreateArtifact;
+                            res = global::Mist.Common.NetResult.S2CRes_CreateArtifact;
                             break;
                         }
                         case 74:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_ArtifactOverMax;
+                            res = global::Mist.Common.NetResult.S2CRes_ArtifactOverMax;
                             break;
                         }
                         case 75:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_EquipArtifact;
+                            res = global::Mist.Common.NetResult.S2CRes_EquipArtifact;
                             break;
                         }
                         case 76:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_AbnormalArtifactSlot;
+                            res = global::Mist.Common.NetResult.S2CRes_AbnormalArtifactSlot;
                             break;
                         }
                         case 77:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_CannotEquipMainQuest;
+                            res = global::Mist.Common.NetResult.S2CRes_CannotEquipMainQuest;
                             break;
                         }
                         case 78:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NutsChangeError;
+                            res = global::Mist.Common.NetResult.S2CRes_NutsChangeError;
                             break;
                         }
                         case 79:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_CreateBuilding;
+                            res = global::Mist.Common.NetResult.S2CRes_CreateBuilding;
                             break;
                         }
                         case 80:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BuildingOverMax;
+                            res = global::Mist.Common.NetResult.S2CRes_BuildingOverMax;
                             break;
                         }
                         case 81:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_AlreadyDungeonClear;
+                            res = global::Mist.Common.NetResult.S2CRes_AlreadyDungeonClear;
                             break;
                         }
                         case 82:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_TodayChange;
+                            res = global::Mist.Common.NetResult.S2CRes_TodayChange;
                             break;
                         }
                         case 83:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BuildingOverMaxLevel;
+                            res = global::Mist.Common.NetResult.S2CRes_BuildingOverMaxLevel;
                             break;
                         }
                         case 84:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_ArtifactOverMaxLevel;
+                            res = global::Mist.Common.NetResult.S2CRes_ArtifactOverMaxLevel;
                             break;
                         }
                         case 85:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NotExistArtifact;
+                            res = global::Mist.Common.NetResult.S2CRes_NotExistArtifact;
                             break;
                         }
                         case 86:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NotExistDungeonResult;
+                            res = global::Mist.Common.NetResult.S2CRes_NotExistDungeonResult;
                             break;
                         }
                         case 87:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_LackRecoveryDeck;
+                            res = global::Mist.Common.NetResult.S2CRes_LackRecoveryDeck;
                             break;
                         }
                         case 88:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_FailedCompleteMission;
+                            res = global::Mist.Common.NetResult.S2CRes_FailedCompleteMission;
                             break;
                         }
                         case 89:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NutsBonusTime;
+                            res = global::Mist.Common.NetResult.S2CRes_NutsBonusTime;
                             break;
                         }
                         case 90:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NotSatisfiedMissionCondition;
+                            res = global::Mist.Common.NetResult.S2CRes_NotSatisfiedMissionCondition;
                             break;
                         }
                         case 91:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_MainPartyUseCondition;
+                            res = global::Mist.Common.NetResult.S2CRes_MainPartyUseCondition;
                             break;
                         }
                         case 92:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BattleReady;
+                            res = global::Mist.Common.NetResult.S2CRes_BattleReady;
                             break;
                         }
                         case 93:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_NotCoop;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_NotCoop;
                             break;
                         }
                         case 94:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_NotAdd;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_NotAdd;
                             break;
                         }
                         case 95:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_ThisPersonIsNotInMyVillage;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_ThisPersonIsNotInMyVillage;
                             break;
                         }
                         case 96:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_ExceededMaxJoinCount;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_ExceededMaxJoinCount;
                             break;
                         }
                         case 97:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_ExceededMaxJoinInOneDay;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_ExceededMaxJoinInOneDay;
                             break;
                         }
                         case 98:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_VillageIsFull;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_VillageIsFull;
                             break;
                         }
                         case 99:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_HaveAlreadyVillage;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_HaveAlreadyVillage;
                             break;
                         }
                         case 100:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_RequestMemberJoinToCoop;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_RequestMemberJoinToCoop;
                             break;
                         }
                         case 101:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_RejectedChief;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_RejectedChief;
                             break;
                         }
                         case 102:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_ThisCoopVillageNeedSpecificLevel;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_ThisCoopVillageNeedSpecificLevel;
                             break;
                         }
                         case 103:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_NotVillageChief;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_NotVillageChief;
                             break;
                         }
                         case 104:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_TargetPlayerIsAlreadyVillageMember;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_TargetPlayerIsAlreadyVillageMember;
                             break;
                         }
                         case 105:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_CannotChangeVillageLevelByCoopMember;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_CannotChangeVillageLevelByCoopMember;
                             break;
                         }
                         case 106:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_AlreadyRequestCoopkVillageJoinInvitation;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_AlreadyRequestCoopkVillageJoinInvitation;
                             break;
                         }
                         case 107:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_TargetPlayerIsAlreadyAssignedToAnotherVillage;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_TargetPlayerIsAlreadyAssignedToAnotherVillage;
                             break;
                         }
                         case 108:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_LackCoin;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_LackCoin;
                             break;
                         }
                         case 109:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_LackNuts;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_LackNuts;
                             break;
                         }
                         case 110:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_RegistrationSpecialChat;
+                            res = global::Mist.Common.NetResult.S2CRes_RegistrationSpecialChat;
                             break;
                         }
                         case 111:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_BuildingOverMaxPerIsland;
+                            res = global::Mist.Common.NetResult.S2CRes_BuildingOverMaxPerIsland;
                             break;
                         }
                         case 112:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_ArtifactOverMaxPerIsland;
+                            res = global::Mist.Common.NetResult.S2CRes_ArtifactOverMaxPerIsland;
                             break;
                         }
                         case 113:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Max_Delete_Count;
+                            res = global::Mist.Common.NetResult.S2CRes_Max_Delete_Count;
                             break;
                         }
                         case 114:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Only_Coop_Or_Allow_Battle;
+                            res = global::Mist.Common.NetResult.S2CRes_Only_Coop_Or_Allow_Battle;
                             break;
                         }
                         case 115:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_CoopNameOverLength;
+                            res = global::Mist.Common.NetResult.S2CRes_CoopNameOverLength;
                             break;
                         }
                         case 116:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_CoopNameErrorBeginChar;
+                            res = global::Mist.Common.NetResult.S2CRes_CoopNameErrorBeginChar;
                             break;
                         }
                         case 117:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_CoopNameBeginUserName;
+                            res = global::Mist.Common.NetResult.S2CRes_CoopNameBeginUserName;
                             break;
                         }
                         case 118:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_CoopNameSameMessage;
+                            res = global::Mist.Common.NetResult.S2CRes_CoopNameSameMessage;
                             break;
                         }
                         case 119:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_CoopNameFilteringMessage;
+                            res = global::Mist.Common.NetResult.S2CRes_CoopNameFilteringMessage;
                             break;
                         }
                         case 120:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NotVillageMember;
+                            res = global::Mist.Common.NetResult.S2CRes_NotVillageMember;
                             break;
                         }
                         case 121:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Friend_SameMessage;
+                            res = global::Mist.Common.NetResult.S2CRes_Friend_SameMessage;
                             break;
                         }
                         case 122:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Friend_FilteringMessage;
+                            res = global::Mist.Common.NetResult.S2CRes_Friend_FilteringMessage;
                             break;
                         }
                         case 123:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_OverAddableSocialPoint;
+                            res = global::Mist.Common.NetResult.S2CRes_OverAddableSocialPoint;
                             break;
                         }
                         case 124:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NotChangeArtifact;
+                            res = global::Mist.Common.NetResult.S2CRes_NotChangeArtifact;
                             break;
                         }
                         case 125:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NotExistMemberVillage;
+                            res = global::Mist.Common.NetResult.S2CRes_NotExistMemberVillage;
                             break;
                         }
                         case 126:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_DeleteCountIsNegative;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_DeleteCountIsNegative;
                             break;
                         }
                         case 127:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_JigsawNotEmptyPuzzle;
+                            res = global::Mist.Common.NetResult.S2CRes_JigsawNotEmptyPuzzle;
                             break;
                         }
                         case 128:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_JigsawUnmatchComponentIdPos;
+                            res = global::Mist.Common.NetResult.S2CRes_JigsawUnmatchComponentIdPos;
                             break;
                         }
                         case 129:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_UnMatchIslandZone;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_UnMatchIslandZone;
                             break;
                         }
                         case 130:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_UnMatchIslandIndex;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_UnMatchIslandIndex;
                             break;
                         }
                         case 131:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_NotExistItem;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_NotExistItem;
                             break;
                         }
                         case 132:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Max_Enchant_Count;
+                            res = global::Mist.Common.NetResult.S2CRes_Max_Enchant_Count;
                             break;
                         }
                         case 133:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Not_EnchantableGoods;
+                            res = global::Mist.Common.NetResult.S2CRes_Not_EnchantableGoods;
                             break;
                         }
                         case 134:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Not_EnchantablePart;
+                            res = global::Mist.Common.NetResult.S2CRes_Not_EnchantablePart;
                             break;
                         }
                         case 135:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Not_EnchantableKey;
+                            res = global::Mist.Common.NetResult.S2CRes_Not_EnchantableKey;
                             break;
                         }
                         case 136:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Not_BlessPowerAndSkillSlot;
+                            res = global::Mist.Common.NetResult.S2CRes_Not_BlessPowerAndSkillSlot;
                             break;
                         }
                         case 137:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Abnormal_AmountMaterialItem;
+                            res = global::Mist.Common.NetResult.S2CRes_Abnormal_AmountMaterialItem;
                             break;
                         }
                         case 138:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_AutoReqBuyItemPoint;
+                            res = global::Mist.Common.NetResult.S2CRes_AutoReqBuyItemPoint;
                             break;
                         }
                         case 139:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_EquipArtifactTactic;
+                            res = global::Mist.Common.NetResult.S2CRes_EquipArtifactTactic;
                             break;
                         }
                         case 140:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_SuccessBadmanQuest;
+                            res = global::Mist.Common.NetResult.S2CRes_SuccessBadmanQuest;
                             break;
                         }
                         case 141:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_SuccessReloadDungeon;
+                            res = global::Mist.Common.NetResult.S2CRes_SuccessReloadDungeon;
                             break;
                         }
                         case 142:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_AbnormalArtifactSlotHp;
+                            res = global::Mist.Common.NetResult.S2CRes_AbnormalArtifactSlotHp;
                             break;
                         }
                         case 143:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Max_Artifact_Count;
+                            res = global::Mist.Common.NetResult.S2CRes_Max_Artifact_Count;
                             break;
                         }
                         case 144:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_OverVillageNameLength;
+                            res = global::Mist.Common.NetResult.S2CRes_OverVillageNameLength;
                             break;
                         }
                         case 145:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NotEnoughVillagePointForOpeningIsland;
+                            res = global::Mist.Common.NetResult.S2CRes_NotEnoughVillagePointForOpeningIsland;
                             break;
                         }
                         case 146:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NotOpenableIsland;
+                            res = global::Mist.Common.NetResult.S2CRes_NotOpenableIsland;
                             break;
                         }
                         case 147:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_VillageJobChangeFailed;
+                            res = global::Mist.Common.NetResult.S2CRes_VillageJobChangeFailed;
                             break;
                         }
                         case 148:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_EquipArtifactChangeJob;
+                            res = global::Mist.Common.NetResult.S2CRes_EquipArtifactChangeJob;
                             break;
                         }
                         case 149:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_CashShopBuyComplete;
+                            res = global::Mist.Common.NetResult.S2CRes_CashShopBuyComplete;
                             break;
                         }
                         case 150:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Village_ChiefCanNotChoice;
+                            res = global::Mist.Common.NetResult.S2CRes_Village_ChiefCanNotChoice;
                             break;
                         }
                         case 151:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_ApperanceCoverd;
+                            res = global::Mist.Common.NetResult.S2CRes_ApperanceCoverd;
                             break;
                         }
                         case 152:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_ShopBonusReward;
+                            res = global::Mist.Common.NetResult.S2CRes_ShopBonusReward;
                             break;
                         }
                         case 153:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_ShopBonusRewardAlreadyReceived;
+                            res = global::Mist.Common.NetResult.S2CRes_ShopBonusRewardAlreadyReceived;
                             break;
                         }
                         case 154:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_ShopFavoriteLevelLimit;
+                            res = global::Mist.Common.NetResult.S2CRes_ShopFavoriteLevelLimit;
                             break;
                         }
                         case 155:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_PromotionEquipSlotCount;
+                            res = global::Mist.Common.NetResult.S2CRes_PromotionEquipSlotCount;
                             break;
                         }
                         case 156:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_PromotionBlessPowerSlotCount;
+                            res = global::Mist.Common.NetResult.S2CRes_PromotionBlessPowerSlotCount;
                             break;
                         }
                         case 157:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_GachaAlreadySetDrawCount;
+                            res = global::Mist.Common.NetResult.S2CRes_GachaAlreadySetDrawCount;
                             break;
                         }
                         case 158:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_WrongGachaPrice;
+                            res = global::Mist.Common.NetResult.S2CRes_WrongGachaPrice;
                             break;
                         }
                         case 159:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_GachaDontDraw;
+                            res = global::Mist.Common.NetResult.S2CRes_GachaDontDraw;
                             break;
                         }
                         case 160:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_GachaDuplicateDraw;
+                            res = global::Mist.Common.NetResult.S2CRes_GachaDuplicateDraw;
                             break;
                         }
                         case 161:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_AlreadyUseContents_ShuffleCount;
+                            res = global::Mist.Common.NetResult.S2CRes_AlreadyUseContents_ShuffleCount;
                             break;
                         }
                         case 162:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_ReceivedGold;
+                            res = global::Mist.Common.NetResult.S2CRes_ReceivedGold;
                             break;
                         }
                         case 163:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_ReceivedCrystal;
+                            res = global::Mist.Common.NetResult.S2CRes_ReceivedCrystal;
                             break;
                         }
                         case 164:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_GachaAlreadyOpend;
+                            res = global::Mist.Common.NetResult.S2CRes_GachaAlreadyOpend;
                             break;
                         }
                         case 165:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NeedShopFavoriteLevelZero;
+                            res = global::Mist.Common.NetResult.S2CRes_NeedShopFavoriteLevelZero;
                             break;
                         }
                         case 166:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_NeedShopFavoriteLevelRestricted;
+                            res = global::Mist.Common.NetResult.S2CRes_NeedShopFavoriteLevelRestricted;
                             break;
                         }
                         case 167:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_CardExchangeInfoIsEmpty;
+                            res = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_CardExchangeInfoIsEmpty;
                             break;
                         }
                         case 168:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_IncorrectCardClassDate;
+                            res = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_IncorrectCardClassDate;
                             break;
                         }
                         case 169:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotExistPresentCard;
+                            res = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotExistPresentCard;
                             break;
                         }
                         case 170:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotMatchExchangeItemIDLength;
+                            res = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotMatchExchangeItemIDLength;
                             break;
                         }
                         case 171:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotMatchExchangeCount;
+                            res = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotMatchExchangeCount;
                             break;
                         }
                         case 172:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotMatchExchangeItemID;
+                            res = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotMatchExchangeItemID;
                             break;
                         }
                         case 173:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotCardClassInfoOption;
+                            res = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotCardClassInfoOption;
                             break;
                         }
                         case 174:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotExistClassInfo;
+                            res = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotExistClassInfo;
                             break;
                         }
                         case 175:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Bingo_NotActivated;
+                            res = global::Mist.Common.NetResult.S2CRes_Bingo_NotActivated;
                             break;
                         }
                         case 176:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_TimeLimit;
+                            res = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_TimeLimit;
                             break;
                         }
                         case 177:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_InvalidGridInfo;
+                            res = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_InvalidGridInfo;
                             break;
                         }
                         case 178:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotEnoughCardClassCount;
+                            res = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotEnoughCardClassCount;
                             break;
                         }
                         case 179:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotGetFreeCardClass;
+                            res = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotGetFreeCardClass;
                             break;
                         }
                         case 180:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotAchievement;
+                            res = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotAchievement;
                             break;
                         }
                         case 181:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotExistPresent;
+                            res = global::Mist.Common.NetResult.S2CRes_Bingo_Failed_NotExistPresent;
                             break;
                         }
                         case 182:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_UseContentsShopTicket;
+                            res = global::Mist.Common.NetResult.S2CRes_UseContentsShopTicket;
                             break;
                         }
                         case 183:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_CashShop_NotificationProductIDLength;
+                            res = global::Mist.Common.NetResult.S2CRes_CashShop_NotificationProductIDLength;
                             break;
                         }
                         case 184:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_CashShop_NotificationProductInvalidID;
+                            res = global::Mist.Common.NetResult.S2CRes_CashShop_NotificationProductInvalidID;
                             break;
                         }
                         case 185:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_CashShop_NotificationProductID;
+                            res = global::Mist.Common.NetResult.S2CRes_CashShop_NotificationProductID;
                             break;
                         }
                         case 186:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result186;
+                            res = global::Mist.Common.NetResult.S2CRes_Result186;
                             break;
                         }
                         case 187:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result187;
+                            res = global::Mist.Common.NetResult.S2CRes_Result187;
                             break;
                         }
                         case 188:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result188;
+                            res = global::Mist.Common.NetResult.S2CRes_Result188;
                             break;
                         }
                         case 189:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result189;
+                            res = global::Mist.Common.NetResult.S2CRes_Result189;
                             break;
                         }
                         case 190:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result190;
+                            res = global::Mist.Common.NetResult.S2CRes_Result190;
                             break;
                         }
                         case 191:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result191;
+                            res = global::Mist.Common.NetResult.S2CRes_Result191;
                             break;
                         }
                         case 192:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result192;
+                            res = global::Mist.Common.NetResult.S2CRes_Result192;
                             break;
                         }
                         case 193:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result193;
+                            res = global::Mist.Common.NetResult.S2CRes_Result193;
                             break;
                         }
                         case 194:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result194;
+                            res = global::Mist.Common.NetResult.S2CRes_Result194;
                             break;
                         }
                         case 195:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result195;
+                            res = global::Mist.Common.NetResult.S2CRes_Result195;
                             break;
                         }
                         case 196:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result196;
+                            res = global::Mist.Common.NetResult.S2CRes_Result196;
                             break;
                         }
                         case 197:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result197;
+                            res = global::Mist.Common.NetResult.S2CRes_Result197;
                             break;
                         }
                         case 198:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result198;
+                            res = global::Mist.Common.NetResult.S2CRes_Result198;
                             break;
                         }
                         case 199:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result199;
+                            res = global::Mist.Common.NetResult.S2CRes_Result199;
                             break;
                         }
                         case 200:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result200;
+                            res = global::Mist.Common.NetResult.S2CRes_Result200;
                             break;
                         }
                         case 201:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result201;
+                            res = global::Mist.Common.NetResult.S2CRes_Result201;
                             break;
                         }
                         case 202:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result202;
+                            res = global::Mist.Common.NetResult.S2CRes_Result202;
                             break;
                         }
                         case 203:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result203;
+                            res = global::Mist.Common.NetResult.S2CRes_Result203;
                             break;
                         }
                         case 204:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result204;
+                            res = global::Mist.Common.NetResult.S2CRes_Result204;
                             break;
                         }
                         case 205:
                         {
-                            x = global::Mist.Common.NetResult.S2CRes_Result205;
+                            res = global::Mist.Common.NetResult.S2CRes_Result205;
                             break;
                         }
                         // Any wire value without a case lands here, and ThrowEnumException throws,
@@ -1093,7 +1093,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // Stored on every occurrence of field 1. If the field appears twice in one
                     // message the later value wins, the usual protobuf rule for scalar fields.
-                    instance.res = x;
+                    instance.res = res;
                     continue;
                 }
                 case 2:

@@ -10,7 +10,7 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 	/// If object_ is passed in, it is filled in place. If it is null, an instance is created the
 	/// first time any field is met. The caller always gets a non-null result.
 	/// </summary>
-	static global::Mist.Common.S2C_LobbyLoadContentsShop Read(global::Mist.Common.S2C_LobbyLoadContentsShop object_, global::ProtoBuf.ProtoReader reader)
+	static global::Mist.Common.S2C_LobbyLoadContentsShop Read(global::Mist.Common.S2C_LobbyLoadContentsShop obj, global::ProtoBuf.ProtoReader reader)
 	{
 		// Holds the decoded result code until it is stored. If field 1 appears more than once, the
 		// last occurrence overwrites the earlier ones, as with the other scalar fields.
@@ -26,9 +26,9 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel {
 						// The instance is registered with NoteObject right after it is created, so
 						// that reference tracking can resolve it before any of its fields are
 						// read.
-						if (object_ == null) {
-							object_ = new global::Mist.Common.S2C_LobbyLoadContentsShop();
-							ProtoBuf.ProtoReader.NoteObject(object_, reader);
+						if (obj == null) {
+							obj = new global::Mist.Common.S2C_LobbyLoadContentsShop();
+							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						// The wire carries a plain int32, and each known value is mapped
 						// explicitly to its enum member. For example, 1 becomes S2C_Succ and 205
@@ -242,37 +242,37 @@ case 203: res = global::Mist.Common.NetResult.NullUserBlock; break;
 case 204: res = global::Mist.Common.NetResult.OverflowAblityScorePoint; break;
 case 205: res = global::Mist.Common.NetResult.OverflowCraftDashRewardCount; break;
 // Any wire value without a case throws, including zero and negative numbers. When that happens,
-// object_.res keeps its previous value.
+// obj.res keeps its previous value.
 default: reader.ThrowEnumException(typeof(global::Mist.Common.NetResult), num2); break;
 						}
-						object_.res = res;
+						obj.res = res;
 					}
 					break;
 				case 2:
-					if (object_ == null) {
-						object_ = new global::Mist.Common.S2C_LobbyLoadContentsShop();
-						ProtoBuf.ProtoReader.NoteObject(object_, reader);
+					if (obj == null) {
+						obj = new global::Mist.Common.S2C_LobbyLoadContentsShop();
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
 					// The value is copied as it arrives, and its unit is whatever the sender used.
 					// A negative value is stored unchanged.
-					object_.reset_length = reader.ReadInt32();
+					obj.reset_length = reader.ReadInt32();
 					break;
 				case 3:
-					if (object_ == null) {
-						object_ = new global::Mist.Common.S2C_LobbyLoadContentsShop();
-						ProtoBuf.ProtoReader.NoteObject(object_, reader);
+					if (obj == null) {
+						obj = new global::Mist.Common.S2C_LobbyLoadContentsShop();
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					object_.contents_shop_type = reader.ReadInt32();
+					obj.contents_shop_type = reader.ReadInt32();
 					break;
 				case 4:
 					{
-						if (object_ == null) {
-							object_ = new global::Mist.Common.S2C_LobbyLoadContentsShop();
-							ProtoBuf.ProtoReader.NoteObject(object_, reader);
+						if (obj == null) {
+							obj = new global::Mist.Common.S2C_LobbyLoadContentsShop();
+							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						// Entries are appended after any items already in item_info_list when it
 						// is set.
-						var list = object_.item_info_list;
+						var list = obj.item_info_list;
 						if (list == null) list = new List<Mist.Common.PktContentsShopItemInfo>();
 						ProtoBuf.SubItemToken token;
 						// The field number is captured so the loop below keeps reading only while
@@ -299,33 +299,33 @@ default: reader.ThrowEnumException(typeof(global::Mist.Common.NetResult), num2);
 				// Unknown field numbers are kept as extension data rather than dropped. This lets
 				// a newer sender's fields survive a read followed by a write.
 				default:
-					if (object_ == null) {
-						object_ = new global::Mist.Common.S2C_LobbyLoadContentsShop();
-						ProtoBuf.ProtoReader.NoteObject(object_, reader);
+					if (obj == null) {
+						obj = new global::Mist.Common.S2C_LobbyLoadContentsShop();
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					reader.AppendExtensionData(object_);
+					reader.AppendExtensionData(obj);
 					break;
 			}
 		// An empty message, or one at zero length, still produces a default-initialised instance
 		// instead of null.
-		if (object_ == null) {
-			object_ = new global::Mist.Common.S2C_LobbyLoadContentsShop();
-			ProtoBuf.ProtoReader.NoteObject(object_, reader);
+		if (obj == null) {
+			obj = new global::Mist.Common.S2C_LobbyLoadContentsShop();
+			ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
-		return object_;
+		return obj;
 	}
 	/// <summary>
 	/// Serialises a shop reset request. Only contents_shop_type is written, as field 1.
 	/// </summary>
-	static void Write(global::Mist.Common.C2S_LobbyResetContentsShop object_, global::ProtoBuf.ProtoWriter writer)
+	static void Write(global::Mist.Common.C2S_LobbyResetContentsShop obj, global::ProtoBuf.ProtoWriter writer)
 	{
 		// Only the exact type is accepted. A subclass would carry members that this writer cannot
 		// emit, so it is rejected with an exception rather than quietly truncated.
-		global::System.Type type = object_.GetType();
+		global::System.Type type = obj.GetType();
 		if (type != typeof (global::Mist.Common.C2S_LobbyResetContentsShop))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.Common.C2S_LobbyResetContentsShop), type);
 		var contents_shop_type = default(int);
-		contents_shop_type = object_.contents_shop_type;
+		contents_shop_type = obj.contents_shop_type;
 // Field 1 is written even when the value is zero, so the receiver always sees an explicit shop
 // type. As a varint, a value such as 5 takes one byte, while a negative value such as -1 is
 // sign-extended and takes ten.
@@ -333,13 +333,13 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writ
 ProtoBuf.ProtoWriter.WriteInt32(contents_shop_type, writer);
 		// Extension data is appended after the known field. This re-emits unknown fields that were
 		// captured when the object was read.
-		ProtoBuf.ProtoWriter.AppendExtensionData(object_, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Reads a shop reset request in the same way as the listing reader. object_ is filled in place
 	/// if it is given, or created when the first field arrives, and the result is never null.
 	/// </summary>
-	static global::Mist.Common.C2S_LobbyResetContentsShop Read(global::Mist.Common.C2S_LobbyResetContentsShop object_, global::ProtoBuf.ProtoReader reader)
+	static global::Mist.Common.C2S_LobbyResetContentsShop Read(global::Mist.Common.C2S_LobbyResetContentsShop obj, global::ProtoBuf.ProtoReader reader)
 	{
 		// The field number comes from reader.FieldNumber, which holds the header just read by
 		// ReadFieldHeader.
@@ -347,30 +347,30 @@ ProtoBuf.ProtoWriter.WriteInt32(contents_shop_type, writer);
 			switch (reader.FieldNumber)
 			{
 				case 1:
-					if (object_ == null) {
-						object_ = new global::Mist.Common.C2S_LobbyResetContentsShop();
-						ProtoBuf.ProtoReader.NoteObject(object_, reader);
+					if (obj == null) {
+						obj = new global::Mist.Common.C2S_LobbyResetContentsShop();
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
 					// If field 1 repeats, the last value wins. A message with no field 1 leaves
 					// contents_shop_type at its default of zero.
 					int contents_shop_type = default(int);
 					contents_shop_type = reader.ReadInt32();
-					object_.contents_shop_type = contents_shop_type;
+					obj.contents_shop_type = contents_shop_type;
 					break;
 				default:
-					if (object_ == null) {
-						object_ = new global::Mist.Common.C2S_LobbyResetContentsShop();
-						ProtoBuf.ProtoReader.NoteObject(object_, reader);
+					if (obj == null) {
+						obj = new global::Mist.Common.C2S_LobbyResetContentsShop();
+						ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
-					reader.AppendExtensionData(object_);
+					reader.AppendExtensionData(obj);
 					break;
 			}
 		// An empty message still yields a new registered instance, so callers never have to check
 		// for null.
-		if (object_ == null) {
-			object_ = new global::Mist.Common.C2S_LobbyResetContentsShop();
-			ProtoBuf.ProtoReader.NoteObject(object_, reader);
+		if (obj == null) {
+			obj = new global::Mist.Common.C2S_LobbyResetContentsShop();
+			ProtoBuf.ProtoReader.NoteObject(obj, reader);
 		}
-		return object_;
+		return obj;
 	}
 }

@@ -4,7 +4,7 @@ using global::ProtoBuf;
 using global::ProtoBuf.Meta;
 
 public sealed partial class ProtocolSerializer : TypeModel {
-    private static global::Mist.Common.S2C_LobbyResetContentsShop Read(global::Mist.Common.S2C_LobbyResetContentsShop _, global::ProtoBuf.ProtoReader reader)
+    private static global::Mist.Common.S2C_LobbyResetContentsShop Read(global::Mist.Common.S2C_LobbyResetContentsShop obj, global::ProtoBuf.ProtoReader reader)
     {
         // Kept outside the field loop, so if field 1 appears more than once, the last valid value
         // is the one stored. If field 1 never appears, res is never assigned and keeps whatever
@@ -18,7 +18,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
             // The object is created lazily on the first field so that a caller-supplied instance
             // is filled in place. NoteObject registers the new instance with the reader before any
             // nested data is read, as its reference tracking requires.
-            if (_ == null) { _ = new global::Mist.Common.S2C_LobbyResetContentsShop(); ProtoReader.NoteObject(_, reader); }
+            if (obj == null) { obj = new global::Mist.Common.S2C_LobbyResetContentsShop(); ProtoReader.NoteObject(obj, reader); }
             int enumValue = reader.ReadInt32();
             // Only the listed codes are accepted. Any other value, including 0 and 8, goes to
             // ThrowEnumException, which aborts the whole message instead of storing an unknown
@@ -233,22 +233,22 @@ public sealed partial class ProtocolSerializer : TypeModel {
             }
             // Assigned only after the switch accepts the value. An unknown code therefore never
             // reaches res.
-            _.res = result;
+            obj.res = result;
             continue;
         case 2:
-            if (_ == null) { _ = new global::Mist.Common.S2C_LobbyResetContentsShop(); ProtoReader.NoteObject(_, reader); }
+            if (obj == null) { obj = new global::Mist.Common.S2C_LobbyResetContentsShop(); ProtoReader.NoteObject(obj, reader); }
             // Read as a plain int with no range check. Any value the server sends is stored as is.
-            _.contents_shop_type = reader.ReadInt32();
+            obj.contents_shop_type = reader.ReadInt32();
             continue;
         case 3:
-            if (_ == null) { _ = new global::Mist.Common.S2C_LobbyResetContentsShop(); ProtoReader.NoteObject(_, reader); }
+            if (obj == null) { obj = new global::Mist.Common.S2C_LobbyResetContentsShop(); ProtoReader.NoteObject(obj, reader); }
             // Also stored without validation. A negative or zero reset_length passes through
             // unchanged.
-            _.reset_length = reader.ReadInt32();
+            obj.reset_length = reader.ReadInt32();
             continue;
         case 4:
-            if (_ == null) { _ = new global::Mist.Common.S2C_LobbyResetContentsShop(); ProtoReader.NoteObject(_, reader); }
-            var assets = _.player_asset;
+            if (obj == null) { obj = new global::Mist.Common.S2C_LobbyResetContentsShop(); ProtoReader.NoteObject(obj, reader); }
+            var assets = obj.player_asset;
             if (assets == null)
             {
                 assets = new global::System.Collections.Generic.List<global::Mist.Common.PlayerAsset>();
@@ -273,8 +273,8 @@ public sealed partial class ProtocolSerializer : TypeModel {
             } while (reader.TryReadFieldHeader(num2));
             continue;
         case 5:
-            if (_ == null) { _ = new global::Mist.Common.S2C_LobbyResetContentsShop(); ProtoReader.NoteObject(_, reader); }
-            var items = _.item_info_list;
+            if (obj == null) { obj = new global::Mist.Common.S2C_LobbyResetContentsShop(); ProtoReader.NoteObject(obj, reader); }
+            var items = obj.item_info_list;
             if (items == null)
             {
                 items = new global::System.Collections.Generic.List<global::Mist.Common.PktContentsShopItemInfo>();
@@ -290,15 +290,15 @@ public sealed partial class ProtocolSerializer : TypeModel {
                 items.Add(item);
             } while (reader.TryReadFieldHeader(num1));
             continue;
-        default: if (_ == null) { _ = new global::Mist.Common.S2C_LobbyResetContentsShop(); ProtoReader.NoteObject(_, reader); }
+        default: if (obj == null) { obj = new global::Mist.Common.S2C_LobbyResetContentsShop(); ProtoReader.NoteObject(obj, reader); }
             // Unknown field numbers are kept as extension data rather than dropped. A message
             // written back out then still carries fields this build does not know.
-            reader.AppendExtensionData(_); continue;
+            reader.AppendExtensionData(obj); continue;
         }
         // An empty message, where the first ReadFieldHeader returns 0, still yields a non-null
         // object with every field at its default.
-        if (_ == null) { _ = new global::Mist.Common.S2C_LobbyResetContentsShop(); ProtoReader.NoteObject(_, reader); }
-        return _;
+        if (obj == null) { obj = new global::Mist.Common.S2C_LobbyResetContentsShop(); ProtoReader.NoteObject(obj, reader); }
+        return obj;
     }
     private static void Write(global::Mist.Common.C2S_MainOptionChange obj, ProtoWriter dest)
 	{
@@ -332,7 +332,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 
 	}
 
-	private static global::Mist.Common.C2S_MainOptionChange Read(global::Mist.Common.C2S_MainOptionChange _, ProtoReader reader)
+	private static global::Mist.Common.C2S_MainOptionChange Read(global::Mist.Common.C2S_MainOptionChange obj, ProtoReader reader)
 	{
 		
 		int num;
@@ -340,24 +340,24 @@ public sealed partial class ProtocolSerializer : TypeModel {
 		while ((num = reader.ReadFieldHeader()) > 0) switch (num)
 		{
 			case 1:
-				if (_ == null) { _ = new global::Mist.Common.C2S_MainOptionChange(); ProtoReader.NoteObject(_, reader); }
+				if (obj == null) { obj = new global::Mist.Common.C2S_MainOptionChange(); ProtoReader.NoteObject(obj, reader); }
 				// If field 1 repeats, the last serial read replaces any earlier one.
-				_.target_item_serial = reader.ReadInt64();
+				obj.target_item_serial = reader.ReadInt64();
 				continue;
 			case 2:
-				if (_ == null) { _ = new global::Mist.Common.C2S_MainOptionChange(); ProtoReader.NoteObject(_, reader); }
+				if (obj == null) { obj = new global::Mist.Common.C2S_MainOptionChange(); ProtoReader.NoteObject(obj, reader); }
 				// Last value wins here as well. Any nonzero varint reads as true.
-				_.is_premium = reader.ReadBoolean();
+				obj.is_premium = reader.ReadBoolean();
 				continue;
-			default: if (_ == null) { _ = new global::Mist.Common.C2S_MainOptionChange(); ProtoReader.NoteObject(_, reader); }
+			default: if (obj == null) { obj = new global::Mist.Common.C2S_MainOptionChange(); ProtoReader.NoteObject(obj, reader); }
 				// Unrecognised fields are kept, not dropped, so Write can send them back out
 				// through AppendExtensionData.
-				reader.AppendExtensionData(_); continue;
+				reader.AppendExtensionData(obj); continue;
 		}
 		// An empty payload still returns a new C2S_MainOptionChange with serial 0 and is_premium
 		// false.
-		if (_ == null) { _ = new global::Mist.Common.C2S_MainOptionChange(); ProtoReader.NoteObject(_, reader); }
-		return _;
+		if (obj == null) { obj = new global::Mist.Common.C2S_MainOptionChange(); ProtoReader.NoteObject(obj, reader); }
+		return obj;
 	}
 
 }

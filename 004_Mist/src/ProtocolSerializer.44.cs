@@ -11,23 +11,23 @@ public sealed partial class ProtocolSerializer : TypeModel {
     /// found on the wire overwrite or extend that instance; when it is null, an instance is created
     /// the first time any field or the end of input is reached.
     /// </summary>
-    private static Mist.Common.S2C_SendFriendGiftAll Read(Mist.Common.S2C_SendFriendGiftAll a, ProtoReader b) {
-        // Holds the last decoded result code. Because a.res is set only inside case 1, a message
+    private static Mist.Common.S2C_SendFriendGiftAll Read(Mist.Common.S2C_SendFriendGiftAll instance, ProtoReader reader) {
+        // Holds the last decoded result code. Because instance.res is set only inside case 1, a message
         // without field 1 leaves res at whatever the instance already had.
         NetResult result = NetResult.Success;
         int num;
         // Zero means the end of the message or the current sub-item, so the loop stops there.
         // Fields may arrive in any order and may repeat.
-        while ((num = b.ReadFieldHeader()) > 0) {
+        while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
                     // Each case creates the instance lazily and registers it with NoteObject
                     // before touching it, so the reader's object tracking sees the same object
                     // that is returned.
-                    if (a == null) ProtoReader.NoteObject(a = new Mist.Common.S2C_SendFriendGiftAll(), b);
+                    if (instance == null) ProtoReader.NoteObject(instance = new Mist.Common.S2C_SendFriendGiftAll(), reader);
                     // The field is a varint (tag byte 0x08 for field 1, wire type 0). For example,
                     // bytes 08 03 give the value 3, which maps to TargetOffline.
-                    int enumValue = b.ReadInt32();
+                    int enumValue = reader.ReadInt32();
                     // Wire values are mapped to members by name instead of being cast, so the
                     // numbers sent never have to equal the enum's own numeric values. Keep this
                     // table in step with the server's numbering.
@@ -242,105 +242,105 @@ public sealed partial class ProtocolSerializer : TypeModel {
                         case 205: result = NetResult.RESTRICTED; break;
                         // An unmapped value throws instead of being stored, so res never holds a
                         // number outside this table.
-                        default: b.ThrowEnumException(typeof(NetResult), enumValue); break;
+                        default: reader.ThrowEnumException(typeof(NetResult), enumValue); break;
                     }
                     // If field 1 repeats, each later value replaces the earlier one.
-                    a.res = result;
+                    instance.res = result;
                     continue;
                 case 2:
-                    if (a == null) ProtoReader.NoteObject(a = new Mist.Common.S2C_SendFriendGiftAll(), b);
+                    if (instance == null) ProtoReader.NoteObject(instance = new Mist.Common.S2C_SendFriendGiftAll(), reader);
                     // This is a repeated sub-message field (tag byte 0x12 for field 2,
                     // length-delimited). Items are appended to any list already on the instance,
                     // not written over it.
-                    List<Mist.Common.FriendSendTimeInfo> list = a.friend_send_info_list;
+                    List<Mist.Common.FriendSendTimeInfo> list = instance.friend_send_info_list;
                     if (list == null) list = new List<Mist.Common.FriendSendTimeInfo>();
                     // Keeps the current field number so that TryReadFieldHeader below accepts only
                     // further headers with this same number.
-                    num = b.FieldNumber;
+                    num = reader.FieldNumber;
                     // Consumes a run of consecutive field-2 entries in one pass. A field-2 entry
                     // that comes after a different field re-enters this case.
                     do {
                         // Limits reading to the entry's length prefix. EndSubItem must be paired
                         // with this token so the outer message's limit is restored and the entry
                         // is checked as fully consumed.
-                        SubItemToken token = ProtoReader.StartSubItem(b);
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Passing null makes every entry a new FriendSendTimeInfo instead of
                         // merging into an earlier one.
-                        Mist.Common.FriendSendTimeInfo item = Read((Mist.Common.FriendSendTimeInfo)null, b);
-                        ProtoReader.EndSubItem(token, b);
+                        Mist.Common.FriendSendTimeInfo item = Read((Mist.Common.FriendSendTimeInfo)null, reader);
+                        ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     }
-                    while (b.TryReadFieldHeader(num));
+                    while (reader.TryReadFieldHeader(num));
                     continue;
                 case 3:
-                    if (a == null) ProtoReader.NoteObject(a = new Mist.Common.S2C_SendFriendGiftAll(), b);
+                    if (instance == null) ProtoReader.NoteObject(instance = new Mist.Common.S2C_SendFriendGiftAll(), reader);
                     // Tag byte 0x18 for field 3, varint. If the field repeats, the last value
                     // wins.
-                    int value = b.ReadInt32();
-                    a.curr_friend_point = value;
+                    int value = reader.ReadInt32();
+                    instance.curr_friend_point = value;
                     continue;
                 default:
-                    if (a == null) ProtoReader.NoteObject(a = new Mist.Common.S2C_SendFriendGiftAll(), b);
+                    if (instance == null) ProtoReader.NoteObject(instance = new Mist.Common.S2C_SendFriendGiftAll(), reader);
                     // Unknown field numbers are kept as extension data on the instance, so a later
                     // Write can send them on instead of dropping them.
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(instance);
                     continue;
             }
         }
         // An empty payload still yields a non-null instance with every field left at its default.
-        if (a == null) ProtoReader.NoteObject(a = new Mist.Common.S2C_SendFriendGiftAll(), b);
+        if (instance == null) ProtoReader.NoteObject(instance = new Mist.Common.S2C_SendFriendGiftAll(), reader);
 
-        return a;
+        return instance;
     }
 
     /// <summary>
     /// Writes C2S_SearchFriend. Field 1 is emitted only when target_name is non-null, then any
     /// stored extension data follows.
     /// </summary>
-    private static void Write(Mist.Common.C2S_SearchFriend a, ProtoWriter b) {
+    private static void Write(Mist.Common.C2S_SearchFriend instance, ProtoWriter writer) {
         // Refuses derived types, because this writer knows only the base fields and would
         // otherwise silently lose the subtype's data.
-        if (a.GetType() != typeof(Mist.Common.C2S_SearchFriend)) TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_SearchFriend), a.GetType());
+        if (instance.GetType() != typeof(Mist.Common.C2S_SearchFriend)) TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_SearchFriend), instance.GetType());
 
-        string value = a.target_name;
+        string value = instance.target_name;
         // Null omits the field completely. An empty string is still written, as a zero-length
         // value.
         if (value != null) {
             // WireType.String is protobuf's length-delimited wire type. For example, "abc" is
             // written as 0A 03 61 62 63: the tag, the byte length, then the UTF-8 bytes.
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(value, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(value, writer);
         }
 
         // Comes last so that unknown fields kept from an earlier Read are sent back after the
         // known ones.
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 
     /// <summary>
     /// Mirror of the Write above. It merges into a when it is given, otherwise it creates the
     /// instance on first use.
     /// </summary>
-    private static Mist.Common.C2S_SearchFriend Read(Mist.Common.C2S_SearchFriend a, ProtoReader b) {
+    private static Mist.Common.C2S_SearchFriend Read(Mist.Common.C2S_SearchFriend instance, ProtoReader reader) {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0) {
+        while ((num = reader.ReadFieldHeader()) > 0) {
             switch (num) {
                 case 1:
-                    if (a == null) ProtoReader.NoteObject(a = new Mist.Common.C2S_SearchFriend(), b);
-                    string value = b.ReadString();
+                    if (instance == null) ProtoReader.NoteObject(instance = new Mist.Common.C2S_SearchFriend(), reader);
+                    string value = reader.ReadString();
                     // A read that yields null leaves the existing name in place. For repeated
                     // field 1, the last non-null value wins.
-                    if (value != null) a.target_name = value;
+                    if (value != null) instance.target_name = value;
                     continue;
                 default:
-                    if (a == null) ProtoReader.NoteObject(a = new Mist.Common.C2S_SearchFriend(), b);
-                    b.AppendExtensionData(a);
+                    if (instance == null) ProtoReader.NoteObject(instance = new Mist.Common.C2S_SearchFriend(), reader);
+                    reader.AppendExtensionData(instance);
                     continue;
             }
         }
         // An empty message still returns an instance, with target_name at its default.
-        if (a == null) ProtoReader.NoteObject(a = new Mist.Common.C2S_SearchFriend(), b);
+        if (instance == null) ProtoReader.NoteObject(instance = new Mist.Common.C2S_SearchFriend(), reader);
 
-        return a;
+        return instance;
     }
 }

@@ -10,7 +10,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
   /// created as soon as any field is seen.
   /// </summary>
   static global :: Mist . Common . S2C_BeginPlatformQuest Read (global :: Mist . Common . S2C_BeginPlatformQuest value , global :: ProtoBuf . ProtoReader source ) {
-	global :: Mist . Common . NetResult f =default ;
+	global :: Mist . Common . NetResult res =default ;
 	int num;
 	// ReadFieldHeader returns 0 at the end of the message, which ends the loop. An empty message
 	// therefore never enters it.
@@ -35,616 +35,616 @@ public sealed partial class ProtocolSerializer : TypeModel {
 	  // code fail to read.
 	  switch (raw ) {
 		case 1:
-		f = global :: Mist . Common . NetResult . SUCCESS ;
+		res = global :: Mist . Common . NetResult . SUCCESS ;
 		break ;
 		case 2:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_OPEN_PROCESS ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_OPEN_PROCESS ;
 		break ;
 		case 3:
-		f = global :: Mist . Common . NetResult . FAIL_REQUIRE_QUEST ;
+		res = global :: Mist . Common . NetResult . FAIL_REQUIRE_QUEST ;
 		break ;
 		case 4:
-		f = global :: Mist . Common . NetResult . FAIL_REQUIRE_TUTORIAL ;
+		res = global :: Mist . Common . NetResult . FAIL_REQUIRE_TUTORIAL ;
 		break ;
 		case 5:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_QUEST_ID ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_QUEST_ID ;
 		break ;
 		case 6:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_QUEST ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_QUEST ;
 		break ;
 		case 7:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_TIME ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_TIME ;
 		break ;
 		case 9:
-		f = global :: Mist . Common . NetResult . FAIL_LACK_GOLD ;
+		res = global :: Mist . Common . NetResult . FAIL_LACK_GOLD ;
 		break ;
 		case 10:
-		f = global :: Mist . Common . NetResult . FAIL_LACK_OIL ;
+		res = global :: Mist . Common . NetResult . FAIL_LACK_OIL ;
 		break ;
 		case 11:
-		f = global :: Mist . Common . NetResult . FAIL_MAX_LEVEL ;
+		res = global :: Mist . Common . NetResult . FAIL_MAX_LEVEL ;
 		break ;
 		case 12:
-		f = global :: Mist . Common . NetResult . FAIL_MAX_CAPACITY ;
+		res = global :: Mist . Common . NetResult . FAIL_MAX_CAPACITY ;
 		break ;
 		case 13:
-		f = global :: Mist . Common . NetResult . FAIL_FULL_INVENTORY ;
+		res = global :: Mist . Common . NetResult . FAIL_FULL_INVENTORY ;
 		break ;
 		case 14:
-		f = global :: Mist . Common . NetResult . MISSING_INGREDIENT ;
+		res = global :: Mist . Common . NetResult . MISSING_INGREDIENT ;
 		break ;
 		case 15:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_HAVE_ITEM ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_HAVE_ITEM ;
 		break ;
 		case 16:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_ITEM_TYPE ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_ITEM_TYPE ;
 		break ;
 		case 17:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID ;
 		break ;
 		case 18:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_GAME_MONEY ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_GAME_MONEY ;
 		break ;
 		case 19:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_REAL_MONEY ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_REAL_MONEY ;
 		break ;
 		case 20:
-		f = global :: Mist . Common . NetResult . FAIL_REQUIRE_MORE_POINT ;
+		res = global :: Mist . Common . NetResult . FAIL_REQUIRE_MORE_POINT ;
 		break ;
 		case 21:
-		f = global :: Mist . Common . NetResult . FAIL_DN_RESPONSE ;
+		res = global :: Mist . Common . NetResult . FAIL_DN_RESPONSE ;
 		break ;
 		case 22:
-		f = global :: Mist . Common . NetResult . FAIL_DN_RECOVER_PRODUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_DN_RECOVER_PRODUCT ;
 		break ;
 		case 23:
-		f = global :: Mist . Common . NetResult . FAIL_RESULT_DB ;
+		res = global :: Mist . Common . NetResult . FAIL_RESULT_DB ;
 		break ;
 		case 24:
-		f = global :: Mist . Common . NetResult . FAIL_ID_EXIST ;
+		res = global :: Mist . Common . NetResult . FAIL_ID_EXIST ;
 		break ;
 		case 25:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_ITEM_ID ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_ITEM_ID ;
 		break ;
 		case 26:
-		f = global :: Mist . Common . NetResult . FAIL_REQUIRE_STORE ;
+		res = global :: Mist . Common . NetResult . FAIL_REQUIRE_STORE ;
 		break ;
 		case 27:
-		f = global :: Mist . Common . NetResult . FAIL_POST_COUNT_OVER ;
+		res = global :: Mist . Common . NetResult . FAIL_POST_COUNT_OVER ;
 		break ;
 		case 28:
-		f = global :: Mist . Common . NetResult . FAIL_MAX_POST_COUNT ;
+		res = global :: Mist . Common . NetResult . FAIL_MAX_POST_COUNT ;
 		break ;
 		case 29:
-		f = global :: Mist . Common . NetResult . FAIL_MAX_SEND_COUNT ;
+		res = global :: Mist . Common . NetResult . FAIL_MAX_SEND_COUNT ;
 		break ;
 		case 30:
-		f = global :: Mist . Common . NetResult . FAIL_MAIL_ITEM_COUNT_OVER ;
+		res = global :: Mist . Common . NetResult . FAIL_MAIL_ITEM_COUNT_OVER ;
 		break ;
 		case 31:
-		f = global :: Mist . Common . NetResult . FAIL_EXPIRE_DATE_OVER ;
+		res = global :: Mist . Common . NetResult . FAIL_EXPIRE_DATE_OVER ;
 		break ;
 		case 32:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_GOLD ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_GOLD ;
 		break ;
 		case 33:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_OIL ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_OIL ;
 		break ;
 		case 34:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_POINT ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_POINT ;
 		break ;
 		case 35:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_ITEM ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_ITEM ;
 		break ;
 		case 36:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_READ_POST ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_READ_POST ;
 		break ;
 		case 37:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_RECV_USER ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_RECV_USER ;
 		break ;
 		case 38:
-		f = global :: Mist . Common . NetResult . FAIL_SEND_SYSTEM_USER ;
+		res = global :: Mist . Common . NetResult . FAIL_SEND_SYSTEM_USER ;
 		break ;
 		case 39:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_POST_RECV_USER ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_POST_RECV_USER ;
 		break ;
 		case 40:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_SET_REWARD ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_SET_REWARD ;
 		break ;
 		case 41:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_PROCESS ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_PROCESS ;
 		break ;
 		case 42:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_TARGET ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_TARGET ;
 		break ;
 		case 43:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_MATERIAL ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_MATERIAL ;
 		break ;
 		case 44:
-		f = global :: Mist . Common . NetResult . FAIL_BEING_RESEARCH ;
+		res = global :: Mist . Common . NetResult . FAIL_BEING_RESEARCH ;
 		break ;
 		case 45:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_RESEARCH ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_RESEARCH ;
 		break ;
 		case 46:
-		f = global :: Mist . Common . NetResult . FAIL_EMPTY_RESEARCH_ID ;
+		res = global :: Mist . Common . NetResult . FAIL_EMPTY_RESEARCH_ID ;
 		break ;
 		case 47:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_BEING_RESEARCH ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_BEING_RESEARCH ;
 		break ;
 		case 48:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_ENOUGH_TIME ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_ENOUGH_TIME ;
 		break ;
 		case 49:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_END_RESEARCH ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_END_RESEARCH ;
 		break ;
 		case 50:
-		f = global :: Mist . Common . NetResult . FAIL_READY_ALL_RESEARCH ;
+		res = global :: Mist . Common . NetResult . FAIL_READY_ALL_RESEARCH ;
 		break ;
 		case 51:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_ENOUGH_ITEM ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_ENOUGH_ITEM ;
 		break ;
 		case 52:
-		f = global :: Mist . Common . NetResult . FAIL_CONSTRUCT_COUNT_OVER ;
+		res = global :: Mist . Common . NetResult . FAIL_CONSTRUCT_COUNT_OVER ;
 		break ;
 		case 53:
-		f = global :: Mist . Common . NetResult . FAIL_EMPTY_AREA ;
+		res = global :: Mist . Common . NetResult . FAIL_EMPTY_AREA ;
 		break ;
 		case 54:
-		f = global :: Mist . Common . NetResult . FAIL_EMPTY_WORKER ;
+		res = global :: Mist . Common . NetResult . FAIL_EMPTY_WORKER ;
 		break ;
 		case 55:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_UID ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_UID ;
 		break ;
 		case 56:
-		f = global :: Mist . Common . NetResult . INVALID_ENABLE_TIME ;
+		res = global :: Mist . Common . NetResult . INVALID_ENABLE_TIME ;
 		break ;
 		case 57:
-		f = global :: Mist . Common . NetResult . INVALID_MAX_COUNT ;
+		res = global :: Mist . Common . NetResult . INVALID_MAX_COUNT ;
 		break ;
 		case 58:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_CONSTRUCT_END ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_CONSTRUCT_END ;
 		break ;
 		case 59:
-		f = global :: Mist . Common . NetResult . FAIL_BEING_CONSTRUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_BEING_CONSTRUCT ;
 		break ;
 		case 60:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_EXIST_CONSTRUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_EXIST_CONSTRUCT ;
 		break ;
 		case 61:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_BEING_CONSTRUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_BEING_CONSTRUCT ;
 		break ;
 		case 62:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_CONSTRUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_CONSTRUCT ;
 		break ;
 		case 63:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_STATE_CHANGE ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_STATE_CHANGE ;
 		break ;
 		case 64:
-		f = global :: Mist . Common . NetResult . FAIL_HAS_BUILDING_CONSTRUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_HAS_BUILDING_CONSTRUCT ;
 		break ;
 		case 65:
-		f = global :: Mist . Common . NetResult . FAIL_HAS_BUILDING_ITEM ;
+		res = global :: Mist . Common . NetResult . FAIL_HAS_BUILDING_ITEM ;
 		break ;
 		case 66:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_COST ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_COST ;
 		break ;
 		case 67:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_CONSTRUCTED ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_CONSTRUCTED ;
 		break ;
 		case 68:
-		f = global :: Mist . Common . NetResult . FAIL_NO_CONFIRMED ;
+		res = global :: Mist . Common . NetResult . FAIL_NO_CONFIRMED ;
 		break ;
 		case 69:
-		f = global :: Mist . Common . NetResult . FAIL_NO_QUEUEFULL ;
+		res = global :: Mist . Common . NetResult . FAIL_NO_QUEUEFULL ;
 		break ;
 		case 70:
-		f = global :: Mist . Common . NetResult . INVALID_ENABLE_ENHANCE_LEVEL ;
+		res = global :: Mist . Common . NetResult . INVALID_ENABLE_ENHANCE_LEVEL ;
 		break ;
 		case 71:
-		f = global :: Mist . Common . NetResult . FAIL_ENABLE_ENHANCE_LEVEL ;
+		res = global :: Mist . Common . NetResult . FAIL_ENABLE_ENHANCE_LEVEL ;
 		break ;
 		case 72:
-		f = global :: Mist . Common . NetResult . FAIL_MAX_ENHANCE_LEVEL ;
+		res = global :: Mist . Common . NetResult . FAIL_MAX_ENHANCE_LEVEL ;
 		break ;
 		case 73:
-		f = global :: Mist . Common . NetResult . FAIL_DISABLE_REFORM ;
+		res = global :: Mist . Common . NetResult . FAIL_DISABLE_REFORM ;
 		break ;
 		case 74:
-		f = global :: Mist . Common . NetResult . FAIL_DISABLE_ANIMAL ;
+		res = global :: Mist . Common . NetResult . FAIL_DISABLE_ANIMAL ;
 		break ;
 		case 75:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_READY_PRODUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_READY_PRODUCT ;
 		break ;
 		case 76:
-		f = global :: Mist . Common . NetResult . FAIL_BEING_PRODUCTION ;
+		res = global :: Mist . Common . NetResult . FAIL_BEING_PRODUCTION ;
 		break ;
 		case 77:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_END_PRODUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_END_PRODUCT ;
 		break ;
 		case 78:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_READY_ADVANCED_PRODUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_READY_ADVANCED_PRODUCT ;
 		break ;
 		case 79:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_IN_PRODUCTION ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_IN_PRODUCTION ;
 		break ;
 		case 80:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_COMPLETE_PRODUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_COMPLETE_PRODUCT ;
 		break ;
 		case 81:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_PRODUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_PRODUCT ;
 		break ;
 		case 82:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_READY_PRODUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_READY_PRODUCT ;
 		break ;
 		case 83:
-		f = global :: Mist . Common . NetResult . FAIL_NO_CONFIRMED_PRODUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_NO_CONFIRMED_PRODUCT ;
 		break ;
 		case 84:
-		f = global :: Mist . Common . NetResult . FAIL_NO_QUEUEFULL_PRODUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_NO_QUEUEFULL_PRODUCT ;
 		break ;
 		case 85:
-		f = global :: Mist . Common . NetResult . FAIL_NONE_CONSTRUCT_PRODUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_NONE_CONSTRUCT_PRODUCT ;
 		break ;
 		case 86:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_LAST_SHOP_LEVEL ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_LAST_SHOP_LEVEL ;
 		break ;
 		case 87:
-		f = global :: Mist . Common . NetResult . FAIL_NO_CONFIRMED_MERGE ;
+		res = global :: Mist . Common . NetResult . FAIL_NO_CONFIRMED_MERGE ;
 		break ;
 		case 88:
-		f = global :: Mist . Common . NetResult . FAIL_NO_QUEUEFULL_MERGE ;
+		res = global :: Mist . Common . NetResult . FAIL_NO_QUEUEFULL_MERGE ;
 		break ;
 		case 89:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_QUEST_CAT ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_QUEST_CAT ;
 		break ;
 		case 90:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_QUEST_STATE ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_QUEST_STATE ;
 		break ;
 		case 91:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_LEVEL ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_LEVEL ;
 		break ;
 		case 92:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_WORKER_BUSY ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_WORKER_BUSY ;
 		break ;
 		case 93:
-		f = global :: Mist . Common . NetResult . FAIL_EMPTY_ENHANCE_LEVEL ;
+		res = global :: Mist . Common . NetResult . FAIL_EMPTY_ENHANCE_LEVEL ;
 		break ;
 		case 94:
-		f = global :: Mist . Common . NetResult . FAIL_REACH_ENHANCE_LVUP ;
+		res = global :: Mist . Common . NetResult . FAIL_REACH_ENHANCE_LVUP ;
 		break ;
 		case 95:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_USE_BUILDING_UID ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_USE_BUILDING_UID ;
 		break ;
 		case 96:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_MERGE_ID ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_MERGE_ID ;
 		break ;
 		case 97:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_COMPLETE_MERGE ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_COMPLETE_MERGE ;
 		break ;
 		case 98:
-		f = global :: Mist . Common . NetResult . FAIL_LACK_MERGE_ITEM ;
+		res = global :: Mist . Common . NetResult . FAIL_LACK_MERGE_ITEM ;
 		break ;
 		case 99:
-		f = global :: Mist . Common . NetResult . FAIL_FULL_ITEM_STACK ;
+		res = global :: Mist . Common . NetResult . FAIL_FULL_ITEM_STACK ;
 		break ;
 		case 100:
-		f = global :: Mist . Common . NetResult . FAIL_REQUIRE_CONNECT ;
+		res = global :: Mist . Common . NetResult . FAIL_REQUIRE_CONNECT ;
 		break ;
 		case 101:
-		f = global :: Mist . Common . NetResult . FAIL_NO_COMPLETE_QUEST ;
+		res = global :: Mist . Common . NetResult . FAIL_NO_COMPLETE_QUEST ;
 		break ;
 		case 102:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_BEGIN_QUEST ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_BEGIN_QUEST ;
 		break ;
 		case 103:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_END_QUEST ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_END_QUEST ;
 		break ;
 		case 104:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_CONDITION ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_CONDITION ;
 		break ;
 		case 105:
-		f = global :: Mist . Common . NetResult . FAIL_REACH_MAX_FRIEND_HIRE ;
+		res = global :: Mist . Common . NetResult . FAIL_REACH_MAX_FRIEND_HIRE ;
 		break ;
 		case 106:
-		f = global :: Mist . Common . NetResult . FAIL_OVER_MAX_HIRE_TIME ;
+		res = global :: Mist . Common . NetResult . FAIL_OVER_MAX_HIRE_TIME ;
 		break ;
 		case 107:
-		f = global :: Mist . Common . NetResult . FAIL_FRIEND_IS_ALREADY_HIRE ;
+		res = global :: Mist . Common . NetResult . FAIL_FRIEND_IS_ALREADY_HIRE ;
 		break ;
 		case 108:
-		f = global :: Mist . Common . NetResult . FAIL_MONSTER_ALREADY_BATTLE ;
+		res = global :: Mist . Common . NetResult . FAIL_MONSTER_ALREADY_BATTLE ;
 		break ;
 		case 109:
-		f = global :: Mist . Common . NetResult . FAIL_MONSTER_ALREADY_CLEAR ;
+		res = global :: Mist . Common . NetResult . FAIL_MONSTER_ALREADY_CLEAR ;
 		break ;
 		case 110:
-		f = global :: Mist . Common . NetResult . FAIL_MONSTER_REWARD_CLOSED ;
+		res = global :: Mist . Common . NetResult . FAIL_MONSTER_REWARD_CLOSED ;
 		break ;
 		case 111:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_WORKER ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_WORKER ;
 		break ;
 		case 112:
-		f = global :: Mist . Common . NetResult . FAIL_KEY_NOT_FOUND ;
+		res = global :: Mist . Common . NetResult . FAIL_KEY_NOT_FOUND ;
 		break ;
 		case 113:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_TAXATION_TIME ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_TAXATION_TIME ;
 		break ;
 		case 114:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_HIRE_FRIEND ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_HIRE_FRIEND ;
 		break ;
 		case 115:
-		f = global :: Mist . Common . NetResult . FAIL_NO_HIRE_MOB ;
+		res = global :: Mist . Common . NetResult . FAIL_NO_HIRE_MOB ;
 		break ;
 		case 116:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_CLEAR_HIRE ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_CLEAR_HIRE ;
 		break ;
 		case 117:
-		f = global :: Mist . Common . NetResult . FAIL_LACK_AMOUNT ;
+		res = global :: Mist . Common . NetResult . FAIL_LACK_AMOUNT ;
 		break ;
 		case 118:
-		f = global :: Mist . Common . NetResult . FAIL_LACK_HIRE_FRIEND_COUNT ;
+		res = global :: Mist . Common . NetResult . FAIL_LACK_HIRE_FRIEND_COUNT ;
 		break ;
 		case 119:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_QUEST_N_CATEGORY ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_QUEST_N_CATEGORY ;
 		break ;
 		case 120:
-		f = global :: Mist . Common . NetResult . FAIL_NO_CONFIRMED_BEGIN_PRODUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_NO_CONFIRMED_BEGIN_PRODUCT ;
 		break ;
 		case 121:
-		f = global :: Mist . Common . NetResult . FAIL_NO_QUEUEFULL_BEGIN_PRODUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_NO_QUEUEFULL_BEGIN_PRODUCT ;
 		break ;
 		case 122:
-		f = global :: Mist . Common . NetResult . FAIL_NO_CONFIRMED_SURPRISE_PRODUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_NO_CONFIRMED_SURPRISE_PRODUCT ;
 		break ;
 		case 123:
-		f = global :: Mist . Common . NetResult . FAIL_NO_QUEUEFULL_SURPRISE_PRODUCT ;
+		res = global :: Mist . Common . NetResult . FAIL_NO_QUEUEFULL_SURPRISE_PRODUCT ;
 		break ;
 		case 124:
-		f = global :: Mist . Common . NetResult . FAIL_QUEST_STAT_IS_STOREWAIT ;
+		res = global :: Mist . Common . NetResult . FAIL_QUEST_STAT_IS_STOREWAIT ;
 		break ;
 		case 125:
-		f = global :: Mist . Common . NetResult . FAIL_SESSION_NOT_FOUND ;
+		res = global :: Mist . Common . NetResult . FAIL_SESSION_NOT_FOUND ;
 		break ;
 		case 126:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_USE_ITEM_TYPE ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_USE_ITEM_TYPE ;
 		break ;
 		case 127:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_NOT_OWNER ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_NOT_OWNER ;
 		break ;
 		case 128:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_USER_UID ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_USER_UID ;
 		break ;
 		case 129:
-		f = global :: Mist . Common . NetResult . INVALID_USER_FACE_ID ;
+		res = global :: Mist . Common . NetResult . INVALID_USER_FACE_ID ;
 		break ;
 		case 130:
-		f = global :: Mist . Common . NetResult . FAIL_EMPTY_USER_FACE_ID ;
+		res = global :: Mist . Common . NetResult . FAIL_EMPTY_USER_FACE_ID ;
 		break ;
 		case 131:
-		f = global :: Mist . Common . NetResult . FAIL_REQUIRE_SOCIAL_RELATION ;
+		res = global :: Mist . Common . NetResult . FAIL_REQUIRE_SOCIAL_RELATION ;
 		break ;
 		case 132:
-		f = global :: Mist . Common . NetResult . FAIL_REQUIRE_MORE_COUNT ;
+		res = global :: Mist . Common . NetResult . FAIL_REQUIRE_MORE_COUNT ;
 		break ;
 		case 133:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_ID ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_ID ;
 		break ;
 		case 134:
-		f = global :: Mist . Common . NetResult . FAIL_RESULT_DB_MMO ;
+		res = global :: Mist . Common . NetResult . FAIL_RESULT_DB_MMO ;
 		break ;
 		case 135:
-		f = global :: Mist . Common . NetResult . FAIL_INTERRUPT_PROCESS ;
+		res = global :: Mist . Common . NetResult . FAIL_INTERRUPT_PROCESS ;
 		break ;
 		case 136:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_PROCESS ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_PROCESS ;
 		break ;
 		case 137:
-		f = global :: Mist . Common . NetResult . FAIL_CONNECTION_COUNT_OVER ;
+		res = global :: Mist . Common . NetResult . FAIL_CONNECTION_COUNT_OVER ;
 		break ;
 		case 138:
-		f = global :: Mist . Common . NetResult . FAIL_RESULT_DN ;
+		res = global :: Mist . Common . NetResult . FAIL_RESULT_DN ;
 		break ;
 		case 139:
-		f = global :: Mist . Common . NetResult . FAIL_CANNOT_FIND_USER ;
+		res = global :: Mist . Common . NetResult . FAIL_CANNOT_FIND_USER ;
 		break ;
 		case 140:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_FRIEND_STATE ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_FRIEND_STATE ;
 		break ;
 		case 141:
-		f = global :: Mist . Common . NetResult . FAIL_SELF_USER ;
+		res = global :: Mist . Common . NetResult . FAIL_SELF_USER ;
 		break ;
 		case 142:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_LOGIN_USER ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_LOGIN_USER ;
 		break ;
 		case 143:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_CONNECTED_USER ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_CONNECTED_USER ;
 		break ;
 		case 144:
-		f = global :: Mist . Common . NetResult . FAIL_CANNOT_FIND_SESSION ;
+		res = global :: Mist . Common . NetResult . FAIL_CANNOT_FIND_SESSION ;
 		break ;
 		case 145:
-		f = global :: Mist . Common . NetResult . FAIL_LACK_SESSION_COUNT ;
+		res = global :: Mist . Common . NetResult . FAIL_LACK_SESSION_COUNT ;
 		break ;
 		case 146:
-		f = global :: Mist . Common . NetResult . FAIL_CONTRAINT_USER_COUNT ;
+		res = global :: Mist . Common . NetResult . FAIL_CONTRAINT_USER_COUNT ;
 		break ;
 		case 147:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_STREAMING ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_STREAMING ;
 		break ;
 		case 148:
-		f = global :: Mist . Common . NetResult . FAIL_USER_NOT_STREAMING ;
+		res = global :: Mist . Common . NetResult . FAIL_USER_NOT_STREAMING ;
 		break ;
 		case 149:
-		f = global :: Mist . Common . NetResult . FAIL_NETWORK_NOT_OPEN ;
+		res = global :: Mist . Common . NetResult . FAIL_NETWORK_NOT_OPEN ;
 		break ;
 		case 150:
-		f = global :: Mist . Common . NetResult . FAIL_DAILY_ALREADY_COMPLETE ;
+		res = global :: Mist . Common . NetResult . FAIL_DAILY_ALREADY_COMPLETE ;
 		break ;
 		case 151:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_COMPLETE_DAILY_QUEST ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_COMPLETE_DAILY_QUEST ;
 		break ;
 		case 152:
-		f = global :: Mist . Common . NetResult . FAIL_QUEST_ONLY_TUTORIAL ;
+		res = global :: Mist . Common . NetResult . FAIL_QUEST_ONLY_TUTORIAL ;
 		break ;
 		case 153:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_SOCIAL_ID ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_SOCIAL_ID ;
 		break ;
 		case 154:
-		f = global :: Mist . Common . NetResult . INVALID_MAX_HIRE_TIME ;
+		res = global :: Mist . Common . NetResult . INVALID_MAX_HIRE_TIME ;
 		break ;
 		case 155:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_SOCIAL_STATE ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_SOCIAL_STATE ;
 		break ;
 		case 156:
-		f = global :: Mist . Common . NetResult . FAIL_LOCK_PROCESS ;
+		res = global :: Mist . Common . NetResult . FAIL_LOCK_PROCESS ;
 		break ;
 		case 157:
-		f = global :: Mist . Common . NetResult . FAIL_USE_SOCIAL_RELATION ;
+		res = global :: Mist . Common . NetResult . FAIL_USE_SOCIAL_RELATION ;
 		break ;
 		case 158:
-		f = global :: Mist . Common . NetResult . FAIL_MASTER_NOT_FRIEND ;
+		res = global :: Mist . Common . NetResult . FAIL_MASTER_NOT_FRIEND ;
 		break ;
 		case 159:
-		f = global :: Mist . Common . NetResult . FAIL_REQUIRE_FEED ;
+		res = global :: Mist . Common . NetResult . FAIL_REQUIRE_FEED ;
 		break ;
 		case 160:
-		f = global :: Mist . Common . NetResult . FAIL_FEED_TOO_FAST ;
+		res = global :: Mist . Common . NetResult . FAIL_FEED_TOO_FAST ;
 		break ;
 		case 161:
-		f = global :: Mist . Common . NetResult . OVER_HIRE_BONUS ;
+		res = global :: Mist . Common . NetResult . OVER_HIRE_BONUS ;
 		break ;
 		case 162:
-		f = global :: Mist . Common . NetResult . FAIL_REQUIRE_WORKER ;
+		res = global :: Mist . Common . NetResult . FAIL_REQUIRE_WORKER ;
 		break ;
 		case 163:
-		f = global :: Mist . Common . NetResult . FAIL_PLOT_NOT_COMPLETE_NOW ;
+		res = global :: Mist . Common . NetResult . FAIL_PLOT_NOT_COMPLETE_NOW ;
 		break ;
 		case 164:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_TARGET_ANIMAL ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_TARGET_ANIMAL ;
 		break ;
 		case 165:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_OPEN_QUEST ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_OPEN_QUEST ;
 		break ;
 		case 166:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_END_PLOT ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_END_PLOT ;
 		break ;
 		case 167:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_BEGIN_PLOT ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_BEGIN_PLOT ;
 		break ;
 		case 168:
-		f = global :: Mist . Common . NetResult . FAIL_TOO_FAST_END_PLOT ;
+		res = global :: Mist . Common . NetResult . FAIL_TOO_FAST_END_PLOT ;
 		break ;
 		case 169:
-		f = global :: Mist . Common . NetResult . FAIL_REQUIRE_PAY_USER ;
+		res = global :: Mist . Common . NetResult . FAIL_REQUIRE_PAY_USER ;
 		break ;
 		case 170:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_BUILDING ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_BUILDING ;
 		break ;
 		case 171:
-		f = global :: Mist . Common . NetResult . FAIL_TOO_NEAR_EMPTY_SPACE ;
+		res = global :: Mist . Common . NetResult . FAIL_TOO_NEAR_EMPTY_SPACE ;
 		break ;
 		case 172:
-		f = global :: Mist . Common . NetResult . FAIL_CANNOT_BUILD_EMPTY_SPACE ;
+		res = global :: Mist . Common . NetResult . FAIL_CANNOT_BUILD_EMPTY_SPACE ;
 		break ;
 		case 173:
-		f = global :: Mist . Common . NetResult . FAIL_REQUIRE_PAY_USE_ITEM ;
+		res = global :: Mist . Common . NetResult . FAIL_REQUIRE_PAY_USE_ITEM ;
 		break ;
 		case 174:
-		f = global :: Mist . Common . NetResult . FAIL_NOT_NEED_CHANGE_ROT ;
+		res = global :: Mist . Common . NetResult . FAIL_NOT_NEED_CHANGE_ROT ;
 		break ;
 		case 175:
-		f = global :: Mist . Common . NetResult . FLAHS_TIME_NOT_PASSED ;
+		res = global :: Mist . Common . NetResult . FLAHS_TIME_NOT_PASSED ;
 		break ;
 		case 176:
-		f = global :: Mist . Common . NetResult . FAIL_EMPTY_SPACE_IN_REGION ;
+		res = global :: Mist . Common . NetResult . FAIL_EMPTY_SPACE_IN_REGION ;
 		break ;
 		case 177:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_USE_GMT ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_USE_GMT ;
 		break ;
 		case 178:
-		f = global :: Mist . Common . NetResult . FIRST_TIME_ALREADY_USE ;
+		res = global :: Mist . Common . NetResult . FIRST_TIME_ALREADY_USE ;
 		break ;
 		case 179:
-		f = global :: Mist . Common . NetResult . FAIL_TOO_HIGH_VERSION ;
+		res = global :: Mist . Common . NetResult . FAIL_TOO_HIGH_VERSION ;
 		break ;
 		case 180:
-		f = global :: Mist . Common . NetResult . FAIL_USER_MUTED ;
+		res = global :: Mist . Common . NetResult . FAIL_USER_MUTED ;
 		break ;
 		case 181:
-		f = global :: Mist . Common . NetResult . FAIL_USER_BANNED ;
+		res = global :: Mist . Common . NetResult . FAIL_USER_BANNED ;
 		break ;
 		case 182:
-		f = global :: Mist . Common . NetResult . FAIL_IP_BANNED ;
+		res = global :: Mist . Common . NetResult . FAIL_IP_BANNED ;
 		break ;
 		case 183:
-		f = global :: Mist . Common . NetResult . HINT_CHANGE_TERM ;
+		res = global :: Mist . Common . NetResult . HINT_CHANGE_TERM ;
 		break ;
 		case 184:
-		f = global :: Mist . Common . NetResult . REQUIRE_AGREE_TERM ;
+		res = global :: Mist . Common . NetResult . REQUIRE_AGREE_TERM ;
 		break ;
 		case 185:
-		f = global :: Mist . Common . NetResult . FAIL_OVER_MAX_UPDATE_COUNT ;
+		res = global :: Mist . Common . NetResult . FAIL_OVER_MAX_UPDATE_COUNT ;
 		break ;
 		case 186:
-		f = global :: Mist . Common . NetResult . FAIL_LACK_PRODUCTION ;
+		res = global :: Mist . Common . NetResult . FAIL_LACK_PRODUCTION ;
 		break ;
 		case 187:
-		f = global :: Mist . Common . NetResult . FAIL_REQUIRE_MORE_LEVEL ;
+		res = global :: Mist . Common . NetResult . FAIL_REQUIRE_MORE_LEVEL ;
 		break ;
 		case 188:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_READY_REWARD ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_READY_REWARD ;
 		break ;
 		case 189:
-		f = global :: Mist . Common . NetResult . FAIL_MAX_TICKET_EXT ;
+		res = global :: Mist . Common . NetResult . FAIL_MAX_TICKET_EXT ;
 		break ;
 		case 190:
-		f = global :: Mist . Common . NetResult . FAIL_MAX_FATIGUE_EXT ;
+		res = global :: Mist . Common . NetResult . FAIL_MAX_FATIGUE_EXT ;
 		break ;
 		case 191:
-		f = global :: Mist . Common . NetResult . FAIL_REQUIRE_GACHA ;
+		res = global :: Mist . Common . NetResult . FAIL_REQUIRE_GACHA ;
 		break ;
 		case 192:
-		f = global :: Mist . Common . NetResult . FAIL_SURPRISE_JEWELRY_COUNT ;
+		res = global :: Mist . Common . NetResult . FAIL_SURPRISE_JEWELRY_COUNT ;
 		break ;
 		case 193:
-		f = global :: Mist . Common . NetResult . FAIL_INCLUDE_HACK ;
+		res = global :: Mist . Common . NetResult . FAIL_INCLUDE_HACK ;
 		break ;
 		case 194:
-		f = global :: Mist . Common . NetResult . FAIL_SURPRISE_FLAG_SET ;
+		res = global :: Mist . Common . NetResult . FAIL_SURPRISE_FLAG_SET ;
 		break ;
 		case 195:
-		f = global :: Mist . Common . NetResult . FAIL_NEED_MORE_INVITE ;
+		res = global :: Mist . Common . NetResult . FAIL_NEED_MORE_INVITE ;
 		break ;
 		case 196:
-		f = global :: Mist . Common . NetResult . FAIL_NEED_REAL_FRIEND ;
+		res = global :: Mist . Common . NetResult . FAIL_NEED_REAL_FRIEND ;
 		break ;
 		case 197:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_SHOP_ID ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_SHOP_ID ;
 		break ;
 		case 198:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_AD_INFO ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_AD_INFO ;
 		break ;
 		case 199:
-		f = global :: Mist . Common . NetResult . FAIL_REQUIRE_AD_COUNT ;
+		res = global :: Mist . Common . NetResult . FAIL_REQUIRE_AD_COUNT ;
 		break ;
 		case 200:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_TALK_ID ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_TALK_ID ;
 		break ;
 		case 201:
-		f = global :: Mist . Common . NetResult . FAIL_INVALID_CHAT_TYPE ;
+		res = global :: Mist . Common . NetResult . FAIL_INVALID_CHAT_TYPE ;
 		break ;
 		case 202:
-		f = global :: Mist . Common . NetResult . NOT_EXIST_SHOP_CURRENCY ;
+		res = global :: Mist . Common . NetResult . NOT_EXIST_SHOP_CURRENCY ;
 		break ;
 		case 203:
-		f = global :: Mist . Common . NetResult . FAIL_ALREADY_RECEIVE_PIGGY_GOLD ;
+		res = global :: Mist . Common . NetResult . FAIL_ALREADY_RECEIVE_PIGGY_GOLD ;
 		break ;
 		case 204:
-		f = global :: Mist . Common . NetResult . FAIL_LACK_SEED ;
+		res = global :: Mist . Common . NetResult . FAIL_LACK_SEED ;
 		break ;
 		case 205:
-		f = global :: Mist . Common . NetResult . FAIL_INIT_WEEKLY_EVENT ;
+		res = global :: Mist . Common . NetResult . FAIL_INIT_WEEKLY_EVENT ;
 		break ;
 		// Any value without a case ends up here. ThrowEnumException throws, so the assignment to
 		// res below is only reached with a mapped value. The default value given to f is never
@@ -653,7 +653,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 		source . ThrowEnumException (typeof( global :: Mist . Common . NetResult ), raw );
 		break ;
 		}
-	  value . @res =f ;
+	  value . @res =res ;
 	  continue;
 	  // Unknown field numbers are not skipped. They are kept as extension data, so they survive a
 	  // later write of the same object. The cast requires the message type to implement
@@ -684,13 +684,13 @@ public sealed partial class ProtocolSerializer : TypeModel {
 	// Only the exact C2S_EndPlatformQuest type is accepted. A derived type would carry members
 	// this writer does not know about, so ThrowUnexpectedSubtype throws instead of silently
 	// dropping them.
-	if(( object )value . GetType ( )!=( object ) typeof( global :: Mist . Common . C2S_EndPlatformQuest ))global :: ProtoBuf . Meta . TypeModel . ThrowUnexpectedSubtype (typeof( global :: Mist . Common . C2S_EndPlatformQuest ), value.GetType());string q =value .quest_id ;
+	if(( object )value . GetType ( )!=( object ) typeof( global :: Mist . Common . C2S_EndPlatformQuest ))global :: ProtoBuf . Meta . TypeModel . ThrowUnexpectedSubtype (typeof( global :: Mist . Common . C2S_EndPlatformQuest ), value.GetType());string questId =value .quest_id ;
 	// A null quest_id writes nothing for field 1, and reading it back leaves quest_id at the
 	// type's default. An empty string is still written. For example, "ab" becomes 0A 02 61 62: the
 	// header (1 << 3 | 2 = 0x0A), the length 2, then the two bytes.
-	if(q!=null ) {
+	if(questId!=null ) {
 	  global :: ProtoBuf . ProtoWriter . WriteFieldHeader (1, global :: ProtoBuf . WireType . String , dest );
-	  global :: ProtoBuf . ProtoWriter . WriteString (q , dest );
+	  global :: ProtoBuf . ProtoWriter . WriteString (questId , dest );
 	  }
 	// reward has no null or default check, so it is always written, even when it is 0. For 0 that
 	// costs two bytes: the header (2 << 3 | 0 = 0x10) and 0x00. Under standard varint encoding, a

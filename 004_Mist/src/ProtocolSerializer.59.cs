@@ -4,11 +4,11 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 {
 	static Mist.Common.S2C_DecompositionDSTower Read(Mist.Common.S2C_DecompositionDSTower obj, ProtoBuf.ProtoReader reader)
 	{
-	Mist.Common.NetResult _t1 = default(Mist.Common.NetResult);
+	Mist.Common.NetResult res = default(Mist.Common.NetResult);
 	int num;
 	while((num = reader.ReadFieldHeader()) > 0)
 	{
-		int _num87;
+		int value;
 		switch(num)
 		{
 			case 1:
@@ -18,18 +18,18 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.S2C_DecompositionDSTower(), reader);
 				}
-				_num87 = reader.ReadInt32();
+				value = reader.ReadInt32();
 				// Only 1–7 and 9–205 are accepted; 0, 8, negative values and anything above 205
 				// throw instead of being cast.
-				if((_num87 >= 1 && _num87 <= 7) || (_num87 >= 9 && _num87 <= 205))
+				if((value >= 1 && value <= 7) || (value >= 9 && value <= 205))
 				{
-					_t1 = (Mist.Common.NetResult)_num87;
+					res = (Mist.Common.NetResult)value;
 				}
 				else
 				{
-					reader.ThrowEnumException(typeof(Mist.Common.NetResult), _num87);
+					reader.ThrowEnumException(typeof(Mist.Common.NetResult), value);
 				}
-				obj.res = _t1;
+				obj.res = res;
 				break;
 		case 2:
 				if(obj == null)
@@ -43,19 +43,19 @@ public sealed partial class ProtocolSerializer : ProtoBuf.Meta.TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(obj = new Mist.Common.S2C_DecompositionDSTower(), reader);
 				}
-				var _t3 = obj.create_item ?? new System.Collections.Generic.List<Mist.Common.ItemInfoArgs>();
-				int _num243 = reader.FieldNumber;
+				var list = obj.create_item ?? new System.Collections.Generic.List<Mist.Common.ItemInfoArgs>();
+				int fieldNumber = reader.FieldNumber;
 				// Repeated entries arrive as consecutive field-3 headers; TryReadFieldHeader
 				// consumes the next header only when it is field 3 again.
 				do
 				{
-					Mist.Common.ItemInfoArgs tmp233;
-					ProtoBuf.SubItemToken _t4 = ProtoBuf.ProtoReader.StartSubItem(reader);
-					tmp233 = Read(default(Mist.Common.ItemInfoArgs), reader);
-					ProtoBuf.ProtoReader.EndSubItem(_t4, reader);
-					_t3.Add(tmp233);
+					Mist.Common.ItemInfoArgs item;
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					item = Read(default(Mist.Common.ItemInfoArgs), reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
+					list.Add(item);
 				}
-				while(reader.TryReadFieldHeader(_num243));
+				while(reader.TryReadFieldHeader(fieldNumber));
 				break;
 default:
 				if(obj == null)
@@ -80,10 +80,10 @@ default:
 	// A subtype is rejected because only this type's fields would be written.
 	if(obj.GetType() != typeof(Mist.Common.C2S_LoadPackageInfo))
 		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.C2S_LoadPackageInfo), obj.GetType());
-	int _t1 = obj.package_sequence;
+	int packageSequence = obj.package_sequence;
 	// Field 1 is always written, even when the value is zero.
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-	ProtoBuf.ProtoWriter.WriteInt32(_t1, writer);
+	ProtoBuf.ProtoWriter.WriteInt32(packageSequence, writer);
 	// Kept extension fields follow the known field.
 	ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}

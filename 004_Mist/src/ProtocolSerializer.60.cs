@@ -23,14 +23,14 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         break;
       case 2:
         if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_LoadDSInfo(), source);
-        global::Mist.Common.DSDefaultInfo __read0 = instance.ds_info;
+        global::Mist.Common.DSDefaultInfo dsInfo = instance.ds_info;
         // StartSubItem and EndSubItem must stay paired so the reader stops at the nested record's
         // end.
         var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-        var x0 = Read(__read0, source);
+        var readInfo = Read(dsInfo, source);
         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
         // A null nested result keeps the existing ds_info instead of clearing it.
-        if (x0 != null) instance.ds_info = x0;
+        if (readInfo != null) instance.ds_info = readInfo;
 
         break;
       default:

@@ -69,10 +69,10 @@ using ProtoBuf.Meta;
 		}
 		private static global::Mist.Common.FriendSendTimeInfo Read(global::Mist.Common.FriendSendTimeInfo value, global::ProtoBuf.ProtoReader source)
 		{
-			int s = source.ReadFieldHeader();
-			while (s > 0)
+			int fieldNumber = source.ReadFieldHeader();
+			while (fieldNumber > 0)
 			{
-				switch (s)
+				switch (fieldNumber)
 				{
 					case 1:
 						if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.FriendSendTimeInfo(), source);
@@ -89,7 +89,7 @@ using ProtoBuf.Meta;
 						source.AppendExtensionData(value);
 						break;
 				}
-				s = source.ReadFieldHeader();
+				fieldNumber = source.ReadFieldHeader();
 			}
 			if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.FriendSendTimeInfo(), source);
 			return value;

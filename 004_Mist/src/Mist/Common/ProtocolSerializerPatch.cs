@@ -8,18 +8,18 @@ using ProtoBuf.Meta;
     {
         private static S2C_SellItem Read(S2C_SellItem obj, ProtoReader source)
         {
-            global::Mist.Common.NetResult __p_res = 0;
+            global::Mist.Common.NetResult res = 0;
             for(int fieldNumber = source.ReadFieldHeader(); fieldNumber > 0; fieldNumber = source.ReadFieldHeader())
             {
                 switch(fieldNumber)
                 {
                     case 1: if(obj == null) { obj = new S2C_SellItem(); ProtoReader.NoteObject(obj, source); }
-                            int __p_res_value = source.ReadInt32();
+                            int value = source.ReadInt32();
                             // Only 1 to 205 are accepted, except 8. Any other value throws instead
                             // of being stored as an undefined NetResult.
-                            if(__p_res_value < 1 || __p_res_value == 8 || __p_res_value > 205) source.ThrowEnumException(typeof(global::Mist.Common.NetResult), __p_res_value);
-                            __p_res = (global::Mist.Common.NetResult)__p_res_value;
-                            obj.res = __p_res;
+                            if(value < 1 || value == 8 || value > 205) source.ThrowEnumException(typeof(global::Mist.Common.NetResult), value);
+                            res = (global::Mist.Common.NetResult)value;
+                            obj.res = res;
                             break;
                     case 2: if(obj == null) { obj = new S2C_SellItem(); ProtoReader.NoteObject(obj, source); }
                             var tmp_player_asset = ProtoReader.StartSubItem(source);

@@ -244,21 +244,21 @@
                             global::ProtoBuf.ProtoReader.NoteObject(result = new Mist.Common.S2C_BuySpecialOffer(), source);
                         }
 
-                        List<global::Mist.Common.PlayerAsset> __inst_changed_currency = result.changed_currency;
-                        if (__inst_changed_currency == null)
+                        List<global::Mist.Common.PlayerAsset> changedCurrency = result.changed_currency;
+                        if (changedCurrency == null)
                         {
-                            __inst_changed_currency = new List<global::Mist.Common.PlayerAsset>();
+                            changedCurrency = new List<global::Mist.Common.PlayerAsset>();
                         }
 
-                        int __fieldNumber = source.FieldNumber;
+                        int currencyFieldNumber = source.FieldNumber;
                         do
                         {
-                            global::ProtoBuf.SubItemToken __st_token_t = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Mist.Common.PlayerAsset __newItem2 = global::ProtocolSerializer.Read((global::Mist.Common.PlayerAsset)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(__st_token_t, source);
-                            __inst_changed_currency.Add(__newItem2);
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::Mist.Common.PlayerAsset item = global::ProtocolSerializer.Read((global::Mist.Common.PlayerAsset)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            changedCurrency.Add(item);
                         }
-                        while (source.TryReadFieldHeader(__fieldNumber));
+                        while (source.TryReadFieldHeader(currencyFieldNumber));
                         continue;
 
                     case 4:
@@ -266,20 +266,20 @@
                             global::ProtoBuf.ProtoReader.NoteObject(result = new Mist.Common.S2C_BuySpecialOffer(), source);
                         }
 
-                        List<global::Mist.Common.PlayerAsset> __inst_changed_battery = result.changed_battery;
-                        if (__inst_changed_battery == null) {
-                            __inst_changed_battery = new List<global::Mist.Common.PlayerAsset>();
+                        List<global::Mist.Common.PlayerAsset> changedBattery = result.changed_battery;
+                        if (changedBattery == null) {
+                            changedBattery = new List<global::Mist.Common.PlayerAsset>();
                         }
 
-                        int __fieldNumber_t = source.FieldNumber;
+                        int batteryFieldNumber = source.FieldNumber;
                         do
                         {
-                            global::ProtoBuf.SubItemToken __st_token_t = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Mist.Common.PlayerAsset __newItem2 = global::ProtocolSerializer.Read((global::Mist.Common.PlayerAsset)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(__st_token_t, source);
-                            __inst_changed_battery.Add(__newItem2);
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::Mist.Common.PlayerAsset item = global::ProtocolSerializer.Read((global::Mist.Common.PlayerAsset)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            changedBattery.Add(item);
                         }
-                        while (source.TryReadFieldHeader(__fieldNumber_t));
+                        while (source.TryReadFieldHeader(batteryFieldNumber));
                         continue;
 
                     case 5:
@@ -287,20 +287,20 @@
                             global::ProtoBuf.ProtoReader.NoteObject(result = new Mist.Common.S2C_BuySpecialOffer(), source);
                         }
 
-                        List<global::Mist.Common.ItemInfoArgs> __inst_create_item = result.create_item;
-                        if (__inst_create_item == null) {
-                            __inst_create_item = new List<global::Mist.Common.ItemInfoArgs>();
+                        List<global::Mist.Common.ItemInfoArgs> createItem = result.create_item;
+                        if (createItem == null) {
+                            createItem = new List<global::Mist.Common.ItemInfoArgs>();
                         }
 
-                        int __fieldNumber_t2 = source.FieldNumber;
+                        int itemFieldNumber = source.FieldNumber;
                         do
                         {
-                            global::ProtoBuf.SubItemToken __st_token_t = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Mist.Common.ItemInfoArgs __newItem2 = global::ProtocolSerializer.Read((global::Mist.Common.ItemInfoArgs)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(__st_token_t, source);
-                            __inst_create_item.Add(__newItem2);
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::Mist.Common.ItemInfoArgs item = global::ProtocolSerializer.Read((global::Mist.Common.ItemInfoArgs)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            createItem.Add(item);
                         }
-                        while (source.TryReadFieldHeader(__fieldNumber_t2));
+                        while (source.TryReadFieldHeader(itemFieldNumber));
                         continue;
 
                     case 6:
@@ -309,22 +309,22 @@
                                 global::ProtoBuf.ProtoReader.NoteObject(result = new Mist.Common.S2C_BuySpecialOffer(), source);
                             }
 
-                            List<int> __inst_goods_id_list = result.goods_id_list;
-                            if (__inst_goods_id_list == null) {
-                                __inst_goods_id_list = new List<int>();
+                            List<int> goodsIdList = result.goods_id_list;
+                            if (goodsIdList == null) {
+                                goodsIdList = new List<int>();
                             }
 
                             if (source.WireType == ProtoBuf.WireType.String) {
-                                global::ProtoBuf.SubItemToken __st_token_t = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                                 while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
-                                    __inst_goods_id_list.Add(source.ReadInt32());
+                                    goodsIdList.Add(source.ReadInt32());
                                 }
-                                global::ProtoBuf.ProtoReader.EndSubItem(__st_token_t, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             } else {
                                 int fieldNumber = source.FieldNumber;
                                 do
                                 {
-                                    __inst_goods_id_list.Add(source.ReadInt32());
+                                    goodsIdList.Add(source.ReadInt32());
                                 }
                                 while (source.TryReadFieldHeader(fieldNumber));
                             }
