@@ -20,10 +20,8 @@ public sealed partial class ProtocolSerializer : TypeModel {
 	  // The instance is created lazily and registered with NoteObject before any field is stored
 	  // into it. This lets the reader's reference tracking see the object. The same check is
 	  // repeated in every branch because any branch may be the first one reached.
-	  if (( object ) value==null ) {
-		global :: Mist . Common . S2C_BeginPlatformQuest baseinst =new global :: Mist . Common . S2C_BeginPlatformQuest ();
-		global :: ProtoBuf . ProtoReader . NoteObject (baseinst , source );
-		value =baseinst ;
+	  if (value==null ) {
+		global :: ProtoBuf . ProtoReader . NoteObject (value =new global :: Mist . Common . S2C_BeginPlatformQuest (), source );
 		}
 	  // The wire carries the result as a plain int32, and each known value is mapped to a
 	  // NetResult member explicitly. A field that occurs more than once overwrites res each time,
@@ -659,20 +657,16 @@ public sealed partial class ProtocolSerializer : TypeModel {
 	  // later write of the same object. The cast requires the message type to implement
 	  // IExtensible, and fails at run time if it does not.
 	  default:
-	  if(( object ) value==null ) {
-		global :: Mist . Common . S2C_BeginPlatformQuest baseinst =new global :: Mist . Common . S2C_BeginPlatformQuest ();
-		global :: ProtoBuf . ProtoReader . NoteObject (baseinst , source );
-		value =baseinst ;
+	  if(value==null ) {
+		global :: ProtoBuf . ProtoReader . NoteObject (value =new global :: Mist . Common . S2C_BeginPlatformQuest (), source );
 		}
-	  source . AppendExtensionData (( global :: ProtoBuf . IExtensible )value );
+	  source . AppendExtensionData (value );
 	  continue;
 	}
 	// Reached when the message had no fields at all. The caller still gets a registered,
 	// default-initialised instance rather than null.
-	if(( object ) value==null ) {
-	  global :: Mist . Common . S2C_BeginPlatformQuest baseinst =new global :: Mist . Common . S2C_BeginPlatformQuest ();
-	  global :: ProtoBuf . ProtoReader . NoteObject (baseinst , source );
-	  value =baseinst ;
+	if(value==null ) {
+	  global :: ProtoBuf . ProtoReader . NoteObject (value =new global :: Mist . Common . S2C_BeginPlatformQuest (), source );
 	  }
 	return value ;
 	}
@@ -684,7 +678,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 	// Only the exact C2S_EndPlatformQuest type is accepted. A derived type would carry members
 	// this writer does not know about, so ThrowUnexpectedSubtype throws instead of silently
 	// dropping them.
-	if(( object )value . GetType ( )!=( object ) typeof( global :: Mist . Common . C2S_EndPlatformQuest ))global :: ProtoBuf . Meta . TypeModel . ThrowUnexpectedSubtype (typeof( global :: Mist . Common . C2S_EndPlatformQuest ), value.GetType());string questId =value .quest_id ;
+	if(value . GetType ( )!=typeof( global :: Mist . Common . C2S_EndPlatformQuest ))global :: ProtoBuf . Meta . TypeModel . ThrowUnexpectedSubtype (typeof( global :: Mist . Common . C2S_EndPlatformQuest ), value.GetType());string questId =value .quest_id ;
 	// A null quest_id writes nothing for field 1, and reading it back leaves quest_id at the
 	// type's default. An empty string is still written. For example, "ab" becomes 0A 02 61 62: the
 	// header (1 << 3 | 2 = 0x0A), the length 2, then the two bytes.
@@ -700,7 +694,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
 	  global :: ProtoBuf . ProtoWriter . WriteInt32 (num1 , dest );
 	  // Extension data collected when the object was read is appended after the known fields.
 	  // Unknown fields are therefore passed on unchanged.
-	  global :: ProtoBuf . ProtoWriter . AppendExtensionData (( global :: ProtoBuf . IExtensible )value , dest );}
+	  global :: ProtoBuf . ProtoWriter . AppendExtensionData (value , dest );}
   /// <summary>
   /// Reads a quest-finish request with the same merge rules as the reply reader. A passed-in value
   /// keeps any field not present in the stream, and a null value is replaced by a new registered
@@ -711,23 +705,19 @@ public sealed partial class ProtocolSerializer : TypeModel {
 	while ((num=source . ReadFieldHeader ( ))>0 )
 	switch (num) {
 	  case 1:
-	  if (( object ) value==null ) {
-		global :: Mist . Common . C2S_EndPlatformQuest baseinst =new global :: Mist . Common . C2S_EndPlatformQuest ();
-		global :: ProtoBuf . ProtoReader . NoteObject (baseinst , source );
-		value =baseinst ;
+	  if (value==null ) {
+		global :: ProtoBuf . ProtoReader . NoteObject (value =new global :: Mist . Common . C2S_EndPlatformQuest (), source );
 		}
 	  // Only the last occurrence of field 1 is kept, since each one overwrites quest_id.
 	  string s1 =source . ReadString ( );
 	  // A null result leaves any quest_id already on a passed-in instance untouched instead of
 	  // clearing it.
-	  if ((object )s1!=null )
+	  if (s1!=null )
 	  value . quest_id =s1 ;
 	  continue;
 	  case 2:
-	  if (( object ) value==null ) {
-		global :: Mist . Common . C2S_EndPlatformQuest baseinst =new global :: Mist . Common . C2S_EndPlatformQuest ();
-		global :: ProtoBuf . ProtoReader . NoteObject (baseinst , source );
-		value =baseinst ;
+	  if (value==null ) {
+		global :: ProtoBuf . ProtoReader . NoteObject (value =new global :: Mist . Common . C2S_EndPlatformQuest (), source );
 		}
 	  // The reward is read as int32 to match the varint written by Write. A repeated field 2
 	  // overwrites the earlier value, so the last one wins.
@@ -736,20 +726,16 @@ public sealed partial class ProtocolSerializer : TypeModel {
 	  // As in the reply reader, unknown fields are kept as extension data, which Write appends
 	  // again after reward.
 	  default:
-	  if(( object ) value==null ) {
-		global :: Mist . Common . C2S_EndPlatformQuest baseinst =new global :: Mist . Common . C2S_EndPlatformQuest ();
-		global :: ProtoBuf . ProtoReader . NoteObject (baseinst , source );
-		value =baseinst ;
+	  if(value==null ) {
+		global :: ProtoBuf . ProtoReader . NoteObject (value =new global :: Mist . Common . C2S_EndPlatformQuest (), source );
 		}
-	  source . AppendExtensionData (( global :: ProtoBuf . IExtensible )value );
+	  source . AppendExtensionData (value );
 	  continue;
 	}
 	// An empty message still yields a registered instance, with quest_id and reward at their
 	// defaults.
-	if(( object ) value==null ) {
-	  global :: Mist . Common . C2S_EndPlatformQuest baseinst =new global :: Mist . Common . C2S_EndPlatformQuest ();
-	  global :: ProtoBuf . ProtoReader . NoteObject (baseinst , source );
-	  value =baseinst ;
+	if(value==null ) {
+	  global :: ProtoBuf . ProtoReader . NoteObject (value =new global :: Mist . Common . C2S_EndPlatformQuest (), source );
 	  }
 	return value ;
 	}

@@ -25,11 +25,9 @@ public sealed partial class ProtocolSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        var created = (global::Mist.Common.S2C_SaveCurrLanguageCode)Activator.CreateInstance(typeof(global::Mist.Common.S2C_SaveCurrLanguageCode));
                         // Registers the new object with the reader before any fields are set, so
                         // that reference tracking sees it.
-                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_SaveCurrLanguageCode(), source);
                     }
                     string languageCode = source.ReadString();
                     // A null string leaves any value already on the instance unchanged.
@@ -40,9 +38,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        var created = (global::Mist.Common.S2C_SaveCurrLanguageCode)Activator.CreateInstance(typeof(global::Mist.Common.S2C_SaveCurrLanguageCode));
-                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_SaveCurrLanguageCode(), source);
                     }
                     // Unknown fields are kept on the instance so that writing it again can
                     // reproduce them.
@@ -54,9 +50,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 
             if (instance == null)
             {
-                var created = (global::Mist.Common.S2C_SaveCurrLanguageCode)Activator.CreateInstance(typeof(global::Mist.Common.S2C_SaveCurrLanguageCode));
-                global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                instance = created;
+                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_SaveCurrLanguageCode(), source);
             }
             int result = source.ReadInt32();
             // Only 1 through 205, excluding 8, are accepted as NetResult values; anything else,
@@ -71,9 +65,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         // An empty message still yields a non-null, default-valued instance.
         if (instance == null)
         {
-            var created = (global::Mist.Common.S2C_SaveCurrLanguageCode)Activator.CreateInstance(typeof(global::Mist.Common.S2C_SaveCurrLanguageCode));
-            global::ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_SaveCurrLanguageCode(), source);
         }
 
         return instance;
@@ -123,9 +115,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        var created = (global::Mist.Common.EmergencyNoticeInfo)Activator.CreateInstance(typeof(global::Mist.Common.EmergencyNoticeInfo));
-                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.EmergencyNoticeInfo(), source);
                     }
                     string text = source.ReadString();
                     if (text != null)
@@ -135,9 +125,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        var created = (global::Mist.Common.EmergencyNoticeInfo)Activator.CreateInstance(typeof(global::Mist.Common.EmergencyNoticeInfo));
-                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.EmergencyNoticeInfo(), source);
                     }
                     source.AppendExtensionData(instance);
                 }
@@ -147,18 +135,14 @@ public sealed partial class ProtocolSerializer : TypeModel
 
             if (instance == null)
             {
-                var created = (global::Mist.Common.EmergencyNoticeInfo)Activator.CreateInstance(typeof(global::Mist.Common.EmergencyNoticeInfo));
-                global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                instance = created;
+                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.EmergencyNoticeInfo(), source);
             }
             instance.notice_type = source.ReadInt32();
         }
 
         if (instance == null)
         {
-            var created = (global::Mist.Common.EmergencyNoticeInfo)Activator.CreateInstance(typeof(global::Mist.Common.EmergencyNoticeInfo));
-            global::ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.EmergencyNoticeInfo(), source);
         }
 
         return instance;
@@ -211,9 +195,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    var created = (global::Mist.Common.S2C_EmergencyNotice)Activator.CreateInstance(typeof(global::Mist.Common.S2C_EmergencyNotice));
-                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
+                    global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_EmergencyNotice(), source);
                 }
                 source.AppendExtensionData(instance);
                 continue;
@@ -221,9 +203,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 
             if (instance == null)
             {
-                var created = (global::Mist.Common.S2C_EmergencyNotice)Activator.CreateInstance(typeof(global::Mist.Common.S2C_EmergencyNotice));
-                global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                instance = created;
+                global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_EmergencyNotice(), source);
             }
             List<global::Mist.Common.EmergencyNoticeInfo> list = instance.notice_info_list;
             if (list == null)
@@ -247,9 +227,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 
         if (instance == null)
         {
-            var created = (global::Mist.Common.S2C_EmergencyNotice)Activator.CreateInstance(typeof(global::Mist.Common.S2C_EmergencyNotice));
-            global::ProtoBuf.ProtoReader.NoteObject(created, source);
-            instance = created;
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Mist.Common.S2C_EmergencyNotice(), source);
         }
 
         return instance;
