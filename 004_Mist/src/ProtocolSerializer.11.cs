@@ -27,413 +27,413 @@ public sealed partial class ProtocolSerializer : TypeModel {
 				// code.
 				switch (tmp) {
 				case 1:
-				{ netResult1 = (NetResult)1; break; }
+				{ netResult1 = NetResult.RES_WWWEXCEPTION; break; }
 				case 2:
-				{ netResult1 = (NetResult)2; break; }
+				{ netResult1 = NetResult.RES_PARSEEXCEPTION; break; }
 				case 3:
-				{ netResult1 = (NetResult)3; break; }
+				{ netResult1 = NetResult.RES_TIMEOUTEXCEPTION; break; }
 				case 4:
-				{ netResult1 = (NetResult)4; break; }
+				{ netResult1 = NetResult.RES_COULD_NOT_REGISTER_RESOLVER; break; }
 				case 5:
-				{ netResult1 = (NetResult)5; break; }
+				{ netResult1 = NetResult.RES_UNKNOWN; break; }
 				case 6:
-				{ netResult1 = (NetResult)6; break; }
+				{ netResult1 = NetResult.RES_TEST; break; }
 				case 7:
-				{ netResult1 = (NetResult)7; break; }
+				{ netResult1 = NetResult.RES_TEST2; break; }
 				case 9:
-				{ netResult1 = (NetResult)9; break; }
+				{ netResult1 = NetResult.RES_SUCCESS; break; }
 				case 10:
-				{ netResult1 = (NetResult)10; break; }
+				{ netResult1 = NetResult.RES_UNDEFINED; break; }
 				case 11:
-				{ netResult1 = (NetResult)11; break; }
+				{ netResult1 = NetResult.RES_DIVERT; break; }
 				case 12:
-				{ netResult1 = (NetResult)12; break; }
+				{ netResult1 = NetResult.RES_PARAM_ERR; break; }
 				case 13:
-				{ netResult1 = (NetResult)13; break; }
+				{ netResult1 = NetResult.RES_SLIDE_NONE; break; }
 				case 14:
-				{ netResult1 = (NetResult)14; break; }
+				{ netResult1 = NetResult.RES_FAIL_ADDSLIDE; break; }
 				case 15:
-				{ netResult1 = (NetResult)15; break; }
+				{ netResult1 = NetResult.RES_FAIL_UPDATE_SLIDE; break; }
 				case 16:
-				{ netResult1 = (NetResult)16; break; }
+				{ netResult1 = NetResult.RES_USER_NOT_EXIST; break; }
 				case 17:
-				{ netResult1 = (NetResult)17; break; }
+				{ netResult1 = NetResult.RES_GET_SESSIONID_ERROR; break; }
 				case 18:
-				{ netResult1 = (NetResult)18; break; }
+				{ netResult1 = NetResult.RES_DECRYPT_FAILED; break; }
 				case 19:
-				{ netResult1 = (NetResult)19; break; }
+				{ netResult1 = NetResult.RES_REALMPASS_ERROR; break; }
 				case 20:
-				{ netResult1 = (NetResult)20; break; }
+				{ netResult1 = NetResult.RES_INVALID_NICKNAME; break; }
 				case 21:
-				{ netResult1 = (NetResult)21; break; }
+				{ netResult1 = NetResult.RES_COMMITFULL_INTIMATE_EXP; break; }
 				case 22:
-				{ netResult1 = (NetResult)22; break; }
+				{ netResult1 = NetResult.RES_ALREADY_WAITING_FOR_CONNECT; break; }
 				case 23:
-				{ netResult1 = (NetResult)23; break; }
+				{ netResult1 = NetResult.RES_WRONG_PAYLOAD; break; }
 				case 24:
-				{ netResult1 = (NetResult)24; break; }
+				{ netResult1 = NetResult.RES_WRONG_FORCED_FUSE_ITEM; break; }
 				case 25:
-				{ netResult1 = (NetResult)25; break; }
+				{ netResult1 = NetResult.RES_WRONG_FUSE_ITEM_LEVEL; break; }
 				case 26:
-				{ netResult1 = (NetResult)26; break; }
+				{ netResult1 = NetResult.RES_ALREADY_EXIST_NICKNAME; break; }
 				case 27:
-				{ netResult1 = (NetResult)27; break; }
+				{ netResult1 = NetResult.RES_SANDBOX_NOT_AGREE; break; }
 				case 28:
-				{ netResult1 = (NetResult)28; break; }
+				{ netResult1 = NetResult.RES_GIFT_ALREADY_RECEIVED; break; }
 				case 29:
-				{ netResult1 = (NetResult)29; break; }
+				{ netResult1 = NetResult.RES_UNREGISTERED_PRODUCT_PRICE; break; }
 				case 30:
-				{ netResult1 = (NetResult)30; break; }
+				{ netResult1 = NetResult.RES_ALREADY_USED_FORCE_PURCHASE; break; }
 				case 31:
-				{ netResult1 = (NetResult)31; break; }
+				{ netResult1 = NetResult.RES_ALREADY_USED_TOTALCOUPON_PURCHASE; break; }
 				case 32:
-				{ netResult1 = (NetResult)32; break; }
+				{ netResult1 = NetResult.RES_NOT_EXIST_CUR_SLIDE; break; }
 				case 33:
-				{ netResult1 = (NetResult)33; break; }
+				{ netResult1 = NetResult.RES_SUCCESS_ADD_SLIDE; break; }
 				case 34:
-				{ netResult1 = (NetResult)34; break; }
+				{ netResult1 = NetResult.RES_EXCEED_PLAYER_ASSET; break; }
 				case 35:
-				{ netResult1 = (NetResult)35; break; }
+				{ netResult1 = NetResult.RES_WRONG_ASSET_RANGE; break; }
 				case 36:
-				{ netResult1 = (NetResult)36; break; }
+				{ netResult1 = NetResult.RES_WRONG_ASSET_PIECE; break; }
 				case 37:
-				{ netResult1 = (NetResult)37; break; }
+				{ netResult1 = NetResult.RES_NOT_FOUND_ASSET_PIECE; break; }
 				case 38:
-				{ netResult1 = (NetResult)38; break; }
+				{ netResult1 = NetResult.RES_NOT_EXIST_RELOADED_ITEM; break; }
 				case 39:
-				{ netResult1 = (NetResult)39; break; }
+				{ netResult1 = NetResult.RES_NOT_ENOUGH_CASH; break; }
 				case 40:
-				{ netResult1 = (NetResult)40; break; }
+				{ netResult1 = NetResult.RES_NULL_SCRATCH_TOKEN; break; }
 				case 41:
-				{ netResult1 = (NetResult)41; break; }
+				{ netResult1 = NetResult.RES_NOT_EXIST_SCRATCH_TOKEN; break; }
 				case 42:
-				{ netResult1 = (NetResult)42; break; }
+				{ netResult1 = NetResult.RES_WRONG_SCRATCH_CARD; break; }
 				case 43:
-				{ netResult1 = (NetResult)43; break; }
+				{ netResult1 = NetResult.RES_WRONG_SCRATCH_TYPE; break; }
 				case 44:
-				{ netResult1 = (NetResult)44; break; }
+				{ netResult1 = NetResult.RES_NOT_READY_CONTENTS_SCRATCH_ITEM; break; }
 				case 45:
-				{ netResult1 = (NetResult)45; break; }
+				{ netResult1 = NetResult.RES_GET_AWARD_GACHA_ITEM; break; }
 				case 46:
-				{ netResult1 = (NetResult)46; break; }
+				{ netResult1 = NetResult.RES_NOT_EXIST_BUY_ATTEMPT; break; }
 				case 47:
-				{ netResult1 = (NetResult)47; break; }
+				{ netResult1 = NetResult.RES_VERIFY_FAIL_SCRATCH_ITEM; break; }
 				case 48:
-				{ netResult1 = (NetResult)48; break; }
+				{ netResult1 = NetResult.RES_ALREADY_SCRATCHED; break; }
 				case 49:
-				{ netResult1 = (NetResult)49; break; }
+				{ netResult1 = NetResult.RES_NOT_FOUND_MOBILE_PRODUCT_INFO; break; }
 				case 50:
-				{ netResult1 = (NetResult)50; break; }
+				{ netResult1 = NetResult.RES_ALREADY_WAITING_BUY_ATTEMPT; break; }
 				case 51:
-				{ netResult1 = (NetResult)51; break; }
+				{ netResult1 = NetResult.RES_FAIL_TRY_ADD_BATTERY; break; }
 				case 52:
-				{ netResult1 = (NetResult)52; break; }
+				{ netResult1 = NetResult.RES_NOT_ENOUGH_BATTERY; break; }
 				case 53:
-				{ netResult1 = (NetResult)53; break; }
+				{ netResult1 = NetResult.RES_ITEM_ALREADY_SOLD_OUT; break; }
 				case 54:
-				{ netResult1 = (NetResult)54; break; }
+				{ netResult1 = NetResult.RES_INVALID_PURCHASE_INFO; break; }
 				case 55:
-				{ netResult1 = (NetResult)55; break; }
+				{ netResult1 = NetResult.RES_INVALID_LENGTH_PASSWORD; break; }
 				case 56:
-				{ netResult1 = (NetResult)56; break; }
+				{ netResult1 = NetResult.RES_WRONG_CURRENT_PASSWORD; break; }
 				case 57:
-				{ netResult1 = (NetResult)57; break; }
+				{ netResult1 = NetResult.RES_INSUFFICIENT_SUBSCRIPTION_ASSET; break; }
 				case 58:
-				{ netResult1 = (NetResult)58; break; }
+				{ netResult1 = NetResult.RES_ALREADY_EXIST_SUBSCRIPTION; break; }
 				case 59:
-				{ netResult1 = (NetResult)59; break; }
+				{ netResult1 = NetResult.RES_ALREADY_EQUIPPED_ELEMENTAL; break; }
 				case 60:
-				{ netResult1 = (NetResult)60; break; }
+				{ netResult1 = NetResult.RES_ALREADY_EQUIPPED_SLOT_TARGET; break; }
 				case 61:
-				{ netResult1 = (NetResult)61; break; }
+				{ netResult1 = NetResult.RES_NOT_EXIST_EQUIPPING_INFO; break; }
 				case 62:
-				{ netResult1 = (NetResult)62; break; }
+				{ netResult1 = NetResult.RES_EXPIRED_SLIDE; break; }
 				case 63:
-				{ netResult1 = (NetResult)63; break; }
+				{ netResult1 = NetResult.RES_ALREADY_EXIST_COUPON_PURCHASE; break; }
 				case 64:
-				{ netResult1 = (NetResult)64; break; }
+				{ netResult1 = NetResult.RES_MISSING_ITEM; break; }
 				case 65:
-				{ netResult1 = (NetResult)65; break; }
+				{ netResult1 = NetResult.RES_NO_ITEM_CAPACITY; break; }
 				case 66:
-				{ netResult1 = (NetResult)66; break; }
+				{ netResult1 = NetResult.RES_ECHO_DIVERT; break; }
 				case 67:
-				{ netResult1 = (NetResult)67; break; }
+				{ netResult1 = NetResult.RES_MODIFIED_PURCHASE_PRODUCT; break; }
 				case 68:
-				{ netResult1 = (NetResult)68; break; }
+				{ netResult1 = NetResult.RES_INVALID_AES_REGION; break; }
 				case 69:
-				{ netResult1 = (NetResult)69; break; }
+				{ netResult1 = NetResult.RES_INVALID_AES_CSPRODUCT; break; }
 				case 70:
-				{ netResult1 = (NetResult)70; break; }
+				{ netResult1 = NetResult.RES_INVALID_AES_ERROR; break; }
 				case 71:
-				{ netResult1 = (NetResult)71; break; }
+				{ netResult1 = NetResult.RES_FAIL_PLATFORM_PURCHASE; break; }
 				case 72:
-				{ netResult1 = (NetResult)72; break; }
+				{ netResult1 = NetResult.RES_INVALID_PAYLOAD; break; }
 				case 73:
-				{ netResult1 = (NetResult)73; break; }
+				{ netResult1 = NetResult.RES_FAIL_PLATFORM_QUEST; break; }
 				case 74:
-				{ netResult1 = (NetResult)74; break; }
+				{ netResult1 = NetResult.RES_NEED_LOGIN; break; }
 				case 75:
-				{ netResult1 = (NetResult)75; break; }
+				{ netResult1 = NetResult.RES_ALREADY_APPLIED_OFFERWALL; break; }
 				case 76:
-				{ netResult1 = (NetResult)76; break; }
+				{ netResult1 = NetResult.RES_RESIGN_CALL; break; }
 				case 77:
-				{ netResult1 = (NetResult)77; break; }
+				{ netResult1 = NetResult.RES_NOT_EXIST_AUTH_TOKEN; break; }
 				case 78:
-				{ netResult1 = (NetResult)78; break; }
+				{ netResult1 = NetResult.RES_NOT_CONFIRM_PAYMENTID; break; }
 				case 79:
-				{ netResult1 = (NetResult)79; break; }
+				{ netResult1 = NetResult.RES_FAIL_DB_PROCESS; break; }
 				case 80:
-				{ netResult1 = (NetResult)80; break; }
+				{ netResult1 = NetResult.RES_NOT_AUTH_TCMAC; break; }
 				case 81:
-				{ netResult1 = (NetResult)81; break; }
+				{ netResult1 = NetResult.RES_WWWERROR; break; }
 				case 82:
-				{ netResult1 = (NetResult)82; break; }
+				{ netResult1 = NetResult.RES_LOGIN_NEED_RESIGN_SESSIONID; break; }
 				case 83:
-				{ netResult1 = (NetResult)83; break; }
+				{ netResult1 = NetResult.RES_LOGIN_NEED_RESIGN_TCMAC; break; }
 				case 84:
-				{ netResult1 = (NetResult)84; break; }
+				{ netResult1 = NetResult.RES_SIGN_SRC_LIST_NULL; break; }
 				case 85:
-				{ netResult1 = (NetResult)85; break; }
+				{ netResult1 = NetResult.RES_SIGN_LENGTH_NOT_BLOCK_SIZE; break; }
 				case 86:
-				{ netResult1 = (NetResult)86; break; }
+				{ netResult1 = NetResult.RES_EXCEED_ASSET_UPPER_LIMIT; break; }
 				case 87:
-				{ netResult1 = (NetResult)87; break; }
+				{ netResult1 = NetResult.RES_NOT_SUPPORTED_CASH_PLATFORM; break; }
 				case 88:
-				{ netResult1 = (NetResult)88; break; }
+				{ netResult1 = NetResult.RES_TOS_BLOCKED; break; }
 				case 89:
-				{ netResult1 = (NetResult)89; break; }
+				{ netResult1 = NetResult.RES_WRONG_VALUE_COUPON; break; }
 				case 90:
-				{ netResult1 = (NetResult)90; break; }
+				{ netResult1 = NetResult.RES_ALREADY_USED_COUPON; break; }
 				case 91:
-				{ netResult1 = (NetResult)91; break; }
+				{ netResult1 = NetResult.RES_ALREADY_END_COUPON; break; }
 				case 92:
-				{ netResult1 = (NetResult)92; break; }
+				{ netResult1 = NetResult.RES_OUTDATED_COUPON; break; }
 				case 93:
-				{ netResult1 = (NetResult)93; break; }
+				{ netResult1 = NetResult.RES_WRONG_DATE_EVENT_COUPON; break; }
 				case 94:
-				{ netResult1 = (NetResult)94; break; }
+				{ netResult1 = NetResult.RES_ALREADY_USED_EVENT_COUPON; break; }
 				case 95:
-				{ netResult1 = (NetResult)95; break; }
+				{ netResult1 = NetResult.RES_NOT_OPENED_COUPON; break; }
 				case 96:
-				{ netResult1 = (NetResult)96; break; }
+				{ netResult1 = NetResult.RES_ALREADY_USED_LIMITED_TIME; break; }
 				case 97:
-				{ netResult1 = (NetResult)97; break; }
+				{ netResult1 = NetResult.RES_NOT_EXIST_PLATFORMPASS; break; }
 				case 98:
-				{ netResult1 = (NetResult)98; break; }
+				{ netResult1 = NetResult.RES_FAIL_RECOVER_PLATFORMPASS; break; }
 				case 99:
-				{ netResult1 = (NetResult)99; break; }
+				{ netResult1 = NetResult.RES_FAIL_LOAD_PLATFORMPASSINFO; break; }
 				case 100:
-				{ netResult1 = (NetResult)100; break; }
+				{ netResult1 = NetResult.RES_DIVERTED_REWARD; break; }
 				case 101:
-				{ netResult1 = (NetResult)101; break; }
+				{ netResult1 = NetResult.RES_AUTH_FAIL_OPENID; break; }
 				case 102:
-				{ netResult1 = (NetResult)102; break; }
+				{ netResult1 = NetResult.RES_AUTH_FAIL_APP_VERSION; break; }
 				case 103:
-				{ netResult1 = (NetResult)103; break; }
+				{ netResult1 = NetResult.RES_APP_VERSION_MISSING; break; }
 				case 104:
-				{ netResult1 = (NetResult)104; break; }
+				{ netResult1 = NetResult.RES_ASSET_MISSING; break; }
 				case 105:
-				{ netResult1 = (NetResult)105; break; }
+				{ netResult1 = NetResult.RES_ALREADY_APPLIED_TENCENT; break; }
 				case 106:
-				{ netResult1 = (NetResult)106; break; }
+				{ netResult1 = NetResult.RES_ALREADY_APPLIED_TENCENT2; break; }
 				case 107:
-				{ netResult1 = (NetResult)107; break; }
+				{ netResult1 = NetResult.RES_UNFIXED_SDK_ERROR; break; }
 				case 108:
-				{ netResult1 = (NetResult)108; break; }
+				{ netResult1 = NetResult.RES_IAP_DISABLED; break; }
 				case 109:
-				{ netResult1 = (NetResult)109; break; }
+				{ netResult1 = NetResult.RES_WECHAT_RESIGN_CALL; break; }
 				case 110:
-				{ netResult1 = (NetResult)110; break; }
+				{ netResult1 = NetResult.RES_NEW_USER_HEAVEN_EVENT; break; }
 				case 111:
-				{ netResult1 = (NetResult)111; break; }
+				{ netResult1 = NetResult.RES_INCORRECT_CHANNELING_KEY; break; }
 				case 112:
-				{ netResult1 = (NetResult)112; break; }
+				{ netResult1 = NetResult.RES_ALREADY_NEXT_DAY_PACK; break; }
 				case 113:
-				{ netResult1 = (NetResult)113; break; }
+				{ netResult1 = NetResult.RES_LACK_CONDITION_PACKAGE; break; }
 				case 114:
-				{ netResult1 = (NetResult)114; break; }
+				{ netResult1 = NetResult.RES_INCORRECT_LOGIN_TYPE; break; }
 				case 115:
-				{ netResult1 = (NetResult)115; break; }
+				{ netResult1 = NetResult.RES_INACTIVE_QUEST; break; }
 				case 116:
-				{ netResult1 = (NetResult)116; break; }
+				{ netResult1 = NetResult.RES_INACTIVE_LIVEOP; break; }
 				case 117:
-				{ netResult1 = (NetResult)117; break; }
+				{ netResult1 = NetResult.RES_ALREADY_PENTALPHA_COUPON; break; }
 				case 118:
-				{ netResult1 = (NetResult)118; break; }
+				{ netResult1 = NetResult.RES_WRONG_PENTALPHA_COUPON; break; }
 				case 119:
-				{ netResult1 = (NetResult)119; break; }
+				{ netResult1 = NetResult.RES_INSERT_FAIL_PENTALPHA_ACTIVATION; break; }
 				case 120:
-				{ netResult1 = (NetResult)120; break; }
+				{ netResult1 = NetResult.RES_NOT_EXIST_PENTALPHA_USERKEY; break; }
 				case 121:
-				{ netResult1 = (NetResult)121; break; }
+				{ netResult1 = NetResult.RES_UPDATE_FAIL_PENTALPHA_ACTIVATION; break; }
 				case 122:
-				{ netResult1 = (NetResult)122; break; }
+				{ netResult1 = NetResult.RES_NOT_FINISHED_PENTALPHA; break; }
 				case 123:
-				{ netResult1 = (NetResult)123; break; }
+				{ netResult1 = NetResult.RES_NOT_EXIST_PENTALPHA; break; }
 				case 124:
-				{ netResult1 = (NetResult)124; break; }
+				{ netResult1 = NetResult.RES_INCORRECT_PENTALPHA_SPEND_VALUE; break; }
 				case 125:
-				{ netResult1 = (NetResult)125; break; }
+				{ netResult1 = NetResult.RES_INCORRECT_PENTALPHA_ACTIVATION_VALUE; break; }
 				case 126:
-				{ netResult1 = (NetResult)126; break; }
+				{ netResult1 = NetResult.RES_NOT_AVAILABLE_LEVEL_UP_COUPON; break; }
 				case 127:
-				{ netResult1 = (NetResult)127; break; }
+				{ netResult1 = NetResult.RES_ALREADY_END_LEVEL_UP_COUPON; break; }
 				case 128:
-				{ netResult1 = (NetResult)128; break; }
+				{ netResult1 = NetResult.RES_NOT_AVAILABLE_ADVANCED_USER_COUPON; break; }
 				case 129:
-				{ netResult1 = (NetResult)129; break; }
+				{ netResult1 = NetResult.RES_WRONG_LEVEL_ADVANCED_USER_COUPON; break; }
 				case 130:
-				{ netResult1 = (NetResult)130; break; }
+				{ netResult1 = NetResult.RES_NOT_AVAILABLE_RIGHT_NOW_COUPON; break; }
 				case 131:
-				{ netResult1 = (NetResult)131; break; }
+				{ netResult1 = NetResult.RES_WRONG_TIME_PERIOD_COUPON; break; }
 				case 132:
-				{ netResult1 = (NetResult)132; break; }
+				{ netResult1 = NetResult.RES_ALREADY_APPLIED_COUPON_THIS_TIME; break; }
 				case 133:
-				{ netResult1 = (NetResult)133; break; }
+				{ netResult1 = NetResult.RES_AUTOLOGIN_BY_NEED_ACTION; break; }
 				case 134:
-				{ netResult1 = (NetResult)134; break; }
+				{ netResult1 = NetResult.RES_NOT_EXIST_AD_ATT_REPORT; break; }
 				case 135:
-				{ netResult1 = (NetResult)135; break; }
+				{ netResult1 = NetResult.RES_WRONG_MUSIC; break; }
 				case 136:
-				{ netResult1 = (NetResult)136; break; }
+				{ netResult1 = NetResult.RES_BLOCKED_ASSET_EXPIRED_BY_PAUSING; break; }
 				case 137:
-				{ netResult1 = (NetResult)137; break; }
+				{ netResult1 = NetResult.RES_ALREADY_USED_PACKAGE_COUPON; break; }
 				case 138:
-				{ netResult1 = (NetResult)138; break; }
+				{ netResult1 = NetResult.RES_WRONG_ASSET_TYPE_CS; break; }
 				case 139:
-				{ netResult1 = (NetResult)139; break; }
+				{ netResult1 = NetResult.RES_CHANGED_USED_ASSET; break; }
 				case 140:
-				{ netResult1 = (NetResult)140; break; }
+				{ netResult1 = NetResult.RES_ALREADY_CLEAR_ASSET_EXPIRE_TIME; break; }
 				case 141:
-				{ netResult1 = (NetResult)141; break; }
+				{ netResult1 = NetResult.RES_FULL_SISED_EVENT; break; }
 				case 142:
-				{ netResult1 = (NetResult)142; break; }
+				{ netResult1 = NetResult.RES_INVALID_INFO_ITEM_COUPON; break; }
 				case 143:
-				{ netResult1 = (NetResult)143; break; }
+				{ netResult1 = NetResult.RES_INCORRECT_CHAMBER_PROGRESS_STATE; break; }
 				case 144:
-				{ netResult1 = (NetResult)144; break; }
+				{ netResult1 = NetResult.RES_ALREADY_EXIST_FRIEND_COUPON; break; }
 				case 145:
-				{ netResult1 = (NetResult)145; break; }
+				{ netResult1 = NetResult.RES_WRONG_LOGIN_TYPE_COUPON; break; }
 				case 146:
-				{ netResult1 = (NetResult)146; break; }
+				{ netResult1 = NetResult.RES_INCORRYECT_CHAMBER_PROGRESS_STATE; break; }
 				case 147:
-				{ netResult1 = (NetResult)147; break; }
+				{ netResult1 = NetResult.RES_OVERFLOWED_RESULT; break; }
 				case 148:
-				{ netResult1 = (NetResult)148; break; }
+				{ netResult1 = NetResult.RES_ALREADY_EXIST_RECENT_AD_SHOW; break; }
 				case 149:
-				{ netResult1 = (NetResult)149; break; }
+				{ netResult1 = NetResult.RES_NOT_UPDATED_AD_ID; break; }
 				case 150:
-				{ netResult1 = (NetResult)150; break; }
+				{ netResult1 = NetResult.RES_INVALID_WORD; break; }
 				case 151:
-				{ netResult1 = (NetResult)151; break; }
+				{ netResult1 = NetResult.RES_NOT_DETECTED_CHAMBER_IN_PROGRESS; break; }
 				case 152:
-				{ netResult1 = (NetResult)152; break; }
+				{ netResult1 = NetResult.RES_INVALID_REQID; break; }
 				case 153:
-				{ netResult1 = (NetResult)153; break; }
+				{ netResult1 = NetResult.RES_NOT_AVALIABLE_REQ_STATE; break; }
 				case 154:
-				{ netResult1 = (NetResult)154; break; }
+				{ netResult1 = NetResult.RES_INADEQUATE_REQUEST; break; }
 				case 155:
-				{ netResult1 = (NetResult)155; break; }
+				{ netResult1 = NetResult.RES_INVALID_PAGE_NO; break; }
 				case 156:
-				{ netResult1 = (NetResult)156; break; }
+				{ netResult1 = NetResult.RES_DATA_NOT_READY; break; }
 				case 157:
-				{ netResult1 = (NetResult)157; break; }
+				{ netResult1 = NetResult.RES_WRONG_COMPLETE_QUEST; break; }
 				case 158:
-				{ netResult1 = (NetResult)158; break; }
+				{ netResult1 = NetResult.RES_NOT_READY_COMPLETE_QUEST; break; }
 				case 159:
-				{ netResult1 = (NetResult)159; break; }
+				{ netResult1 = NetResult.RES_INVALID_INFO_APP; break; }
 				case 160:
-				{ netResult1 = (NetResult)160; break; }
+				{ netResult1 = NetResult.RES_INVALID_KOONG_SCRATCH_CODE; break; }
 				case 161:
-				{ netResult1 = (NetResult)161; break; }
+				{ netResult1 = NetResult.RES_ALREADY_SCRATCHED_KOONG; break; }
 				case 162:
-				{ netResult1 = (NetResult)162; break; }
+				{ netResult1 = NetResult.RES_INVALID_REGISTRATION_ID; break; }
 				case 163:
-				{ netResult1 = (NetResult)163; break; }
+				{ netResult1 = NetResult.RES_INVALID_MARKETINGID; break; }
 				case 164:
-				{ netResult1 = (NetResult)164; break; }
+				{ netResult1 = NetResult.RES_INVALID_CAMPAIGNID; break; }
 				case 165:
-				{ netResult1 = (NetResult)165; break; }
+				{ netResult1 = NetResult.RES_INVALID_MRKT_AFF_PAIR; break; }
 				case 166:
-				{ netResult1 = (NetResult)166; break; }
+				{ netResult1 = NetResult.RES_RESERVED_166; break; }
 				case 167:
-				{ netResult1 = (NetResult)167; break; }
+				{ netResult1 = NetResult.RES_RESERVED_167; break; }
 				case 168:
-				{ netResult1 = (NetResult)168; break; }
+				{ netResult1 = NetResult.RES_RESERVED_168; break; }
 				case 169:
-				{ netResult1 = (NetResult)169; break; }
+				{ netResult1 = NetResult.RES_RESERVED_169; break; }
 				case 170:
-				{ netResult1 = (NetResult)170; break; }
+				{ netResult1 = NetResult.RES_UNSELECTED_POST; break; }
 				case 171:
-				{ netResult1 = (NetResult)171; break; }
+				{ netResult1 = NetResult.RES_INVALID_REPLY; break; }
 				case 172:
-				{ netResult1 = (NetResult)172; break; }
+				{ netResult1 = NetResult.RES_INVALID_DATA_IN_THIS_SERVERCHANNEL; break; }
 				case 173:
-				{ netResult1 = (NetResult)173; break; }
+				{ netResult1 = NetResult.RES_OTHER_SERVERCHANNEL_BATTERY_INFORMATION; break; }
 				case 174:
-				{ netResult1 = (NetResult)174; break; }
+				{ netResult1 = NetResult.RES_OTHER_SERVERCHANNEL_AUTH_FAIL_OPENID; break; }
 				case 175:
-				{ netResult1 = (NetResult)175; break; }
+				{ netResult1 = NetResult.RES_OTHER_SERVERCHANNEL_AUTH_FAIL_APP_VERSION; break; }
 				case 176:
-				{ netResult1 = (NetResult)176; break; }
+				{ netResult1 = NetResult.RES_OTHER_SERVERCHANNEL_WWWEXCEPTION; break; }
 				case 177:
-				{ netResult1 = (NetResult)177; break; }
+				{ netResult1 = NetResult.RES_INVALID_APP_VERSION_SERVERCHANNEL_REGION; break; }
 				case 178:
-				{ netResult1 = (NetResult)178; break; }
+				{ netResult1 = NetResult.RES_NOT_EXISTED_CHAMBER_GROUP; break; }
 				case 179:
-				{ netResult1 = (NetResult)179; break; }
+				{ netResult1 = NetResult.RES_NOT_CORRECTED_CHAMBER_PROGRESS_STATE; break; }
 				case 180:
-				{ netResult1 = (NetResult)180; break; }
+				{ netResult1 = NetResult.RES_NOT_CORRECTED_CHAMBER_START_INFO; break; }
 				case 181:
-				{ netResult1 = (NetResult)181; break; }
+				{ netResult1 = NetResult.RES_USE_POINT_CARD_COIN; break; }
 				case 182:
-				{ netResult1 = (NetResult)182; break; }
+				{ netResult1 = NetResult.RES_USE_POINT_CARD_CASH_BONUS; break; }
 				case 183:
-				{ netResult1 = (NetResult)183; break; }
+				{ netResult1 = NetResult.RES_USE_POINT_CARD_BUFF; break; }
 				case 184:
-				{ netResult1 = (NetResult)184; break; }
+				{ netResult1 = NetResult.RES_USE_POINT_CARD_ORBIT_CARD_ELEMENTAL; break; }
 				case 185:
-				{ netResult1 = (NetResult)185; break; }
+				{ netResult1 = NetResult.RES_USE_POINT_CARD_EVOLUTION_CARD_ELEMENTAL; break; }
 				case 186:
-				{ netResult1 = (NetResult)186; break; }
+				{ netResult1 = NetResult.RES_USE_POINT_CARD_COLLECTION_CARD_ELEMENTAL; break; }
 				case 187:
-				{ netResult1 = (NetResult)187; break; }
+				{ netResult1 = NetResult.RES_USE_POINT_CARD_ITEM; break; }
 				case 188:
-				{ netResult1 = (NetResult)188; break; }
+				{ netResult1 = NetResult.RES_GET_POINT_CARD_COIN; break; }
 				case 189:
-				{ netResult1 = (NetResult)189; break; }
+				{ netResult1 = NetResult.RES_GET_POINT_CARD_CASH_BONUS; break; }
 				case 190:
-				{ netResult1 = (NetResult)190; break; }
+				{ netResult1 = NetResult.RES_GET_POINT_CARD_BUFF; break; }
 				case 191:
-				{ netResult1 = (NetResult)191; break; }
+				{ netResult1 = NetResult.RES_GET_POINT_CARD_ORBIT_CARD_ELEMENTAL; break; }
 				case 192:
-				{ netResult1 = (NetResult)192; break; }
+				{ netResult1 = NetResult.RES_GET_POINT_CARD_EVOLUTION_CARD_ELEMENTAL; break; }
 				case 193:
-				{ netResult1 = (NetResult)193; break; }
+				{ netResult1 = NetResult.RES_GET_POINT_CARD_COLLECTION_CARD_ELEMENTAL; break; }
 				case 194:
-				{ netResult1 = (NetResult)194; break; }
+				{ netResult1 = NetResult.RES_GET_POINT_CARD_ITEM; break; }
 				case 195:
-				{ netResult1 = (NetResult)195; break; }
+				{ netResult1 = NetResult.RES_GET_POINT_CARD_SALE_ITEM; break; }
 				case 196:
-				{ netResult1 = (NetResult)196; break; }
+				{ netResult1 = NetResult.RES_ADD_POINT_CARD_SIMPLE_TOKEN; break; }
 				case 197:
-				{ netResult1 = (NetResult)197; break; }
+				{ netResult1 = NetResult.RES_CONVERTED_USER_ASSET_FOR_POINT_CARD; break; }
 				case 198:
-				{ netResult1 = (NetResult)198; break; }
+				{ netResult1 = NetResult.RES_USER_LEVEL_OVER_SERVER; break; }
 				case 199:
-				{ netResult1 = (NetResult)199; break; }
+				{ netResult1 = NetResult.RES_INVALID_BIRTH; break; }
 				case 200:
-				{ netResult1 = (NetResult)200; break; }
+				{ netResult1 = NetResult.RES_USE_POINT_CARD_VIP; break; }
 				case 201:
-				{ netResult1 = (NetResult)201; break; }
+				{ netResult1 = NetResult.RES_GET_POINT_CARD_VIP; break; }
 				case 202:
-				{ netResult1 = (NetResult)202; break; }
+				{ netResult1 = NetResult.RES_USE_POINT_CARD_EXP; break; }
 				case 203:
-				{ netResult1 = (NetResult)203; break; }
+				{ netResult1 = NetResult.RES_GET_POINT_CARD_EXP; break; }
 				case 204:
-				{ netResult1 = (NetResult)204; break; }
+				{ netResult1 = NetResult.RES_WRONG_INFO_SLEEP_CYCLE; break; }
 				case 205:
-				{ netResult1 = (NetResult)205; break; }
+				{ netResult1 = NetResult.RES_NOT_AVAILABLE_SERVICE_CAUSE_SLEEP_CYCLE; break; }
 				default:
 				{ source.ThrowEnumException(typeof(NetResult), tmp); break; }
 				}

@@ -34,617 +34,617 @@ public sealed partial class ProtocolSerializer : TypeModel
 	{
 	// Each case maps the wire number to the same enum number. For example, 42 on the wire becomes
 	// NetResult 42.
-	case (global::Mist.Common.NetResult)1:
-_res = (global::Mist.Common.NetResult)1;
+	case global::Mist.Common.NetResult.RES_WWWEXCEPTION:
+_res = global::Mist.Common.NetResult.RES_WWWEXCEPTION;
 break;
-	case (global::Mist.Common.NetResult)2:
-_res = (global::Mist.Common.NetResult)2;
+	case global::Mist.Common.NetResult.RES_PARSEEXCEPTION:
+_res = global::Mist.Common.NetResult.RES_PARSEEXCEPTION;
 break;
-	case (global::Mist.Common.NetResult)3:
-_res = (global::Mist.Common.NetResult)3;
+	case global::Mist.Common.NetResult.RES_TIMEOUTEXCEPTION:
+_res = global::Mist.Common.NetResult.RES_TIMEOUTEXCEPTION;
 break;
-	case (global::Mist.Common.NetResult)4:
-_res = (global::Mist.Common.NetResult)4;
+	case global::Mist.Common.NetResult.RES_COULD_NOT_REGISTER_RESOLVER:
+_res = global::Mist.Common.NetResult.RES_COULD_NOT_REGISTER_RESOLVER;
 break;
-	case (global::Mist.Common.NetResult)5:
-_res = (global::Mist.Common.NetResult)5;
+	case global::Mist.Common.NetResult.RES_UNKNOWN:
+_res = global::Mist.Common.NetResult.RES_UNKNOWN;
 break;
-	case (global::Mist.Common.NetResult)6:
-_res = (global::Mist.Common.NetResult)6;
+	case global::Mist.Common.NetResult.RES_TEST:
+_res = global::Mist.Common.NetResult.RES_TEST;
 break;
-	case (global::Mist.Common.NetResult)7:
-_res = (global::Mist.Common.NetResult)7;
+	case global::Mist.Common.NetResult.RES_TEST2:
+_res = global::Mist.Common.NetResult.RES_TEST2;
 break;
-	case (global::Mist.Common.NetResult)9:
-_res = (global::Mist.Common.NetResult)9;
+	case global::Mist.Common.NetResult.RES_SUCCESS:
+_res = global::Mist.Common.NetResult.RES_SUCCESS;
 break;
-	case (global::Mist.Common.NetResult)10:
-_res = (global::Mist.Common.NetResult)10;
+	case global::Mist.Common.NetResult.RES_UNDEFINED:
+_res = global::Mist.Common.NetResult.RES_UNDEFINED;
 break;
-	case (global::Mist.Common.NetResult)11:
-_res = (global::Mist.Common.NetResult)11;
+	case global::Mist.Common.NetResult.RES_DIVERT:
+_res = global::Mist.Common.NetResult.RES_DIVERT;
 break;
-	case (global::Mist.Common.NetResult)12:
-_res = (global::Mist.Common.NetResult)12;
+	case global::Mist.Common.NetResult.RES_PARAM_ERR:
+_res = global::Mist.Common.NetResult.RES_PARAM_ERR;
 break;
-	case (global::Mist.Common.NetResult)13:
-_res = (global::Mist.Common.NetResult)13;
+	case global::Mist.Common.NetResult.RES_SLIDE_NONE:
+_res = global::Mist.Common.NetResult.RES_SLIDE_NONE;
 break;
-	case (global::Mist.Common.NetResult)14:
-_res = (global::Mist.Common.NetResult)14;
+	case global::Mist.Common.NetResult.RES_FAIL_ADDSLIDE:
+_res = global::Mist.Common.NetResult.RES_FAIL_ADDSLIDE;
 break;
-	case (global::Mist.Common.NetResult)15:
-_res = (global::Mist.Common.NetResult)15;
+	case global::Mist.Common.NetResult.RES_FAIL_UPDATE_SLIDE:
+_res = global::Mist.Common.NetResult.RES_FAIL_UPDATE_SLIDE;
 break;
-	case (global::Mist.Common.NetResult)16:
-_res = (global::Mist.Common.NetResult)16;
+	case global::Mist.Common.NetResult.RES_USER_NOT_EXIST:
+_res = global::Mist.Common.NetResult.RES_USER_NOT_EXIST;
 break;
-	case (global::Mist.Common.NetResult)17:
-_res = (global::Mist.Common.NetResult)17;
+	case global::Mist.Common.NetResult.RES_GET_SESSIONID_ERROR:
+_res = global::Mist.Common.NetResult.RES_GET_SESSIONID_ERROR;
 break;
-	case (global::Mist.Common.NetResult)18:
-_res = (global::Mist.Common.NetResult)18;
+	case global::Mist.Common.NetResult.RES_DECRYPT_FAILED:
+_res = global::Mist.Common.NetResult.RES_DECRYPT_FAILED;
 break;
-	case (global::Mist.Common.NetResult)19:
-_res = (global::Mist.Common.NetResult)19;
+	case global::Mist.Common.NetResult.RES_REALMPASS_ERROR:
+_res = global::Mist.Common.NetResult.RES_REALMPASS_ERROR;
 break;
-	case (global::Mist.Common.NetResult)20:
-_res = (global::Mist.Common.NetResult)20;
+	case global::Mist.Common.NetResult.RES_INVALID_NICKNAME:
+_res = global::Mist.Common.NetResult.RES_INVALID_NICKNAME;
 break;
-	case (global::Mist.Common.NetResult)21:
-_res = (global::Mist.Common.NetResult)21;
+	case global::Mist.Common.NetResult.RES_COMMITFULL_INTIMATE_EXP:
+_res = global::Mist.Common.NetResult.RES_COMMITFULL_INTIMATE_EXP;
 break;
-	case (global::Mist.Common.NetResult)22:
-_res = (global::Mist.Common.NetResult)22;
+	case global::Mist.Common.NetResult.RES_ALREADY_WAITING_FOR_CONNECT:
+_res = global::Mist.Common.NetResult.RES_ALREADY_WAITING_FOR_CONNECT;
 break;
-	case (global::Mist.Common.NetResult)23:
-_res = (global::Mist.Common.NetResult)23;
+	case global::Mist.Common.NetResult.RES_WRONG_PAYLOAD:
+_res = global::Mist.Common.NetResult.RES_WRONG_PAYLOAD;
 break;
-	case (global::Mist.Common.NetResult)24:
-_res = (global::Mist.Common.NetResult)24;
+	case global::Mist.Common.NetResult.RES_WRONG_FORCED_FUSE_ITEM:
+_res = global::Mist.Common.NetResult.RES_WRONG_FORCED_FUSE_ITEM;
 break;
-	case (global::Mist.Common.NetResult)25:
-_res = (global::Mist.Common.NetResult)25;
+	case global::Mist.Common.NetResult.RES_WRONG_FUSE_ITEM_LEVEL:
+_res = global::Mist.Common.NetResult.RES_WRONG_FUSE_ITEM_LEVEL;
 break;
-	case (global::Mist.Common.NetResult)26:
-_res = (global::Mist.Common.NetResult)26;
+	case global::Mist.Common.NetResult.RES_ALREADY_EXIST_NICKNAME:
+_res = global::Mist.Common.NetResult.RES_ALREADY_EXIST_NICKNAME;
 break;
-	case (global::Mist.Common.NetResult)27:
-_res = (global::Mist.Common.NetResult)27;
+	case global::Mist.Common.NetResult.RES_SANDBOX_NOT_AGREE:
+_res = global::Mist.Common.NetResult.RES_SANDBOX_NOT_AGREE;
 break;
-	case (global::Mist.Common.NetResult)28:
-_res = (global::Mist.Common.NetResult)28;
+	case global::Mist.Common.NetResult.RES_GIFT_ALREADY_RECEIVED:
+_res = global::Mist.Common.NetResult.RES_GIFT_ALREADY_RECEIVED;
 break;
-	case (global::Mist.Common.NetResult)29:
-_res = (global::Mist.Common.NetResult)29;
+	case global::Mist.Common.NetResult.RES_UNREGISTERED_PRODUCT_PRICE:
+_res = global::Mist.Common.NetResult.RES_UNREGISTERED_PRODUCT_PRICE;
 break;
-	case (global::Mist.Common.NetResult)30:
-_res = (global::Mist.Common.NetResult)30;
+	case global::Mist.Common.NetResult.RES_ALREADY_USED_FORCE_PURCHASE:
+_res = global::Mist.Common.NetResult.RES_ALREADY_USED_FORCE_PURCHASE;
 break;
-	case (global::Mist.Common.NetResult)31:
-_res = (global::Mist.Common.NetResult)31;
+	case global::Mist.Common.NetResult.RES_ALREADY_USED_TOTALCOUPON_PURCHASE:
+_res = global::Mist.Common.NetResult.RES_ALREADY_USED_TOTALCOUPON_PURCHASE;
 break;
-	case (global::Mist.Common.NetResult)32:
-_res = (global::Mist.Common.NetResult)32;
+	case global::Mist.Common.NetResult.RES_NOT_EXIST_CUR_SLIDE:
+_res = global::Mist.Common.NetResult.RES_NOT_EXIST_CUR_SLIDE;
 break;
-	case (global::Mist.Common.NetResult)33:
-_res = (global::Mist.Common.NetResult)33;
+	case global::Mist.Common.NetResult.RES_SUCCESS_ADD_SLIDE:
+_res = global::Mist.Common.NetResult.RES_SUCCESS_ADD_SLIDE;
 break;
-	case (global::Mist.Common.NetResult)34:
-_res = (global::Mist.Common.NetResult)34;
+	case global::Mist.Common.NetResult.RES_EXCEED_PLAYER_ASSET:
+_res = global::Mist.Common.NetResult.RES_EXCEED_PLAYER_ASSET;
 break;
-	case (global::Mist.Common.NetResult)35:
-_res = (global::Mist.Common.NetResult)35;
+	case global::Mist.Common.NetResult.RES_WRONG_ASSET_RANGE:
+_res = global::Mist.Common.NetResult.RES_WRONG_ASSET_RANGE;
 break;
-	case (global::Mist.Common.NetResult)36:
-_res = (global::Mist.Common.NetResult)36;
+	case global::Mist.Common.NetResult.RES_WRONG_ASSET_PIECE:
+_res = global::Mist.Common.NetResult.RES_WRONG_ASSET_PIECE;
 break;
-	case (global::Mist.Common.NetResult)37:
-_res = (global::Mist.Common.NetResult)37;
+	case global::Mist.Common.NetResult.RES_NOT_FOUND_ASSET_PIECE:
+_res = global::Mist.Common.NetResult.RES_NOT_FOUND_ASSET_PIECE;
 break;
-	case (global::Mist.Common.NetResult)38:
-_res = (global::Mist.Common.NetResult)38;
+	case global::Mist.Common.NetResult.RES_NOT_EXIST_RELOADED_ITEM:
+_res = global::Mist.Common.NetResult.RES_NOT_EXIST_RELOADED_ITEM;
 break;
-	case (global::Mist.Common.NetResult)39:
-_res = (global::Mist.Common.NetResult)39;
+	case global::Mist.Common.NetResult.RES_NOT_ENOUGH_CASH:
+_res = global::Mist.Common.NetResult.RES_NOT_ENOUGH_CASH;
 break;
-	case (global::Mist.Common.NetResult)40:
-_res = (global::Mist.Common.NetResult)40;
+	case global::Mist.Common.NetResult.RES_NULL_SCRATCH_TOKEN:
+_res = global::Mist.Common.NetResult.RES_NULL_SCRATCH_TOKEN;
 break;
-	case (global::Mist.Common.NetResult)41:
-_res = (global::Mist.Common.NetResult)41;
+	case global::Mist.Common.NetResult.RES_NOT_EXIST_SCRATCH_TOKEN:
+_res = global::Mist.Common.NetResult.RES_NOT_EXIST_SCRATCH_TOKEN;
 break;
-	case (global::Mist.Common.NetResult)42:
-_res = (global::Mist.Common.NetResult)42;
+	case global::Mist.Common.NetResult.RES_WRONG_SCRATCH_CARD:
+_res = global::Mist.Common.NetResult.RES_WRONG_SCRATCH_CARD;
 break;
-	case (global::Mist.Common.NetResult)43:
-_res = (global::Mist.Common.NetResult)43;
+	case global::Mist.Common.NetResult.RES_WRONG_SCRATCH_TYPE:
+_res = global::Mist.Common.NetResult.RES_WRONG_SCRATCH_TYPE;
 break;
-	case (global::Mist.Common.NetResult)44:
-_res = (global::Mist.Common.NetResult)44;
+	case global::Mist.Common.NetResult.RES_NOT_READY_CONTENTS_SCRATCH_ITEM:
+_res = global::Mist.Common.NetResult.RES_NOT_READY_CONTENTS_SCRATCH_ITEM;
 break;
-	case (global::Mist.Common.NetResult)45:
-_res = (global::Mist.Common.NetResult)45;
+	case global::Mist.Common.NetResult.RES_GET_AWARD_GACHA_ITEM:
+_res = global::Mist.Common.NetResult.RES_GET_AWARD_GACHA_ITEM;
 break;
-	case (global::Mist.Common.NetResult)46:
-_res = (global::Mist.Common.NetResult)46;
+	case global::Mist.Common.NetResult.RES_NOT_EXIST_BUY_ATTEMPT:
+_res = global::Mist.Common.NetResult.RES_NOT_EXIST_BUY_ATTEMPT;
 break;
-	case (global::Mist.Common.NetResult)47:
-_res = (global::Mist.Common.NetResult)47;
+	case global::Mist.Common.NetResult.RES_VERIFY_FAIL_SCRATCH_ITEM:
+_res = global::Mist.Common.NetResult.RES_VERIFY_FAIL_SCRATCH_ITEM;
 break;
-	case (global::Mist.Common.NetResult)48:
-_res = (global::Mist.Common.NetResult)48;
+	case global::Mist.Common.NetResult.RES_ALREADY_SCRATCHED:
+_res = global::Mist.Common.NetResult.RES_ALREADY_SCRATCHED;
 break;
-	case (global::Mist.Common.NetResult)49:
-_res = (global::Mist.Common.NetResult)49;
+	case global::Mist.Common.NetResult.RES_NOT_FOUND_MOBILE_PRODUCT_INFO:
+_res = global::Mist.Common.NetResult.RES_NOT_FOUND_MOBILE_PRODUCT_INFO;
 break;
-	case (global::Mist.Common.NetResult)50:
-_res = (global::Mist.Common.NetResult)50;
+	case global::Mist.Common.NetResult.RES_ALREADY_WAITING_BUY_ATTEMPT:
+_res = global::Mist.Common.NetResult.RES_ALREADY_WAITING_BUY_ATTEMPT;
 break;
-	case (global::Mist.Common.NetResult)51:
-_res = (global::Mist.Common.NetResult)51;
+	case global::Mist.Common.NetResult.RES_FAIL_TRY_ADD_BATTERY:
+_res = global::Mist.Common.NetResult.RES_FAIL_TRY_ADD_BATTERY;
 break;
-	case (global::Mist.Common.NetResult)52:
-_res = (global::Mist.Common.NetResult)52;
+	case global::Mist.Common.NetResult.RES_NOT_ENOUGH_BATTERY:
+_res = global::Mist.Common.NetResult.RES_NOT_ENOUGH_BATTERY;
 break;
-	case (global::Mist.Common.NetResult)53:
-_res = (global::Mist.Common.NetResult)53;
+	case global::Mist.Common.NetResult.RES_ITEM_ALREADY_SOLD_OUT:
+_res = global::Mist.Common.NetResult.RES_ITEM_ALREADY_SOLD_OUT;
 break;
-	case (global::Mist.Common.NetResult)54:
-_res = (global::Mist.Common.NetResult)54;
+	case global::Mist.Common.NetResult.RES_INVALID_PURCHASE_INFO:
+_res = global::Mist.Common.NetResult.RES_INVALID_PURCHASE_INFO;
 break;
-	case (global::Mist.Common.NetResult)55:
-_res = (global::Mist.Common.NetResult)55;
+	case global::Mist.Common.NetResult.RES_INVALID_LENGTH_PASSWORD:
+_res = global::Mist.Common.NetResult.RES_INVALID_LENGTH_PASSWORD;
 break;
-	case (global::Mist.Common.NetResult)56:
-_res = (global::Mist.Common.NetResult)56;
+	case global::Mist.Common.NetResult.RES_WRONG_CURRENT_PASSWORD:
+_res = global::Mist.Common.NetResult.RES_WRONG_CURRENT_PASSWORD;
 break;
-	case (global::Mist.Common.NetResult)57:
-_res = (global::Mist.Common.NetResult)57;
+	case global::Mist.Common.NetResult.RES_INSUFFICIENT_SUBSCRIPTION_ASSET:
+_res = global::Mist.Common.NetResult.RES_INSUFFICIENT_SUBSCRIPTION_ASSET;
 break;
-	case (global::Mist.Common.NetResult)58:
-_res = (global::Mist.Common.NetResult)58;
+	case global::Mist.Common.NetResult.RES_ALREADY_EXIST_SUBSCRIPTION:
+_res = global::Mist.Common.NetResult.RES_ALREADY_EXIST_SUBSCRIPTION;
 break;
-	case (global::Mist.Common.NetResult)59:
-_res = (global::Mist.Common.NetResult)59;
+	case global::Mist.Common.NetResult.RES_ALREADY_EQUIPPED_ELEMENTAL:
+_res = global::Mist.Common.NetResult.RES_ALREADY_EQUIPPED_ELEMENTAL;
 break;
-	case (global::Mist.Common.NetResult)60:
-_res = (global::Mist.Common.NetResult)60;
+	case global::Mist.Common.NetResult.RES_ALREADY_EQUIPPED_SLOT_TARGET:
+_res = global::Mist.Common.NetResult.RES_ALREADY_EQUIPPED_SLOT_TARGET;
 break;
-	case (global::Mist.Common.NetResult)61:
-_res = (global::Mist.Common.NetResult)61;
+	case global::Mist.Common.NetResult.RES_NOT_EXIST_EQUIPPING_INFO:
+_res = global::Mist.Common.NetResult.RES_NOT_EXIST_EQUIPPING_INFO;
 break;
-	case (global::Mist.Common.NetResult)62:
-_res = (global::Mist.Common.NetResult)62;
+	case global::Mist.Common.NetResult.RES_EXPIRED_SLIDE:
+_res = global::Mist.Common.NetResult.RES_EXPIRED_SLIDE;
 break;
-	case (global::Mist.Common.NetResult)63:
-_res = (global::Mist.Common.NetResult)63;
+	case global::Mist.Common.NetResult.RES_ALREADY_EXIST_COUPON_PURCHASE:
+_res = global::Mist.Common.NetResult.RES_ALREADY_EXIST_COUPON_PURCHASE;
 break;
-	case (global::Mist.Common.NetResult)64:
-_res = (global::Mist.Common.NetResult)64;
+	case global::Mist.Common.NetResult.RES_MISSING_ITEM:
+_res = global::Mist.Common.NetResult.RES_MISSING_ITEM;
 break;
-	case (global::Mist.Common.NetResult)65:
-_res = (global::Mist.Common.NetResult)65;
+	case global::Mist.Common.NetResult.RES_NO_ITEM_CAPACITY:
+_res = global::Mist.Common.NetResult.RES_NO_ITEM_CAPACITY;
 break;
-	case (global::Mist.Common.NetResult)66:
-_res = (global::Mist.Common.NetResult)66;
+	case global::Mist.Common.NetResult.RES_ECHO_DIVERT:
+_res = global::Mist.Common.NetResult.RES_ECHO_DIVERT;
 break;
-	case (global::Mist.Common.NetResult)67:
-_res = (global::Mist.Common.NetResult)67;
+	case global::Mist.Common.NetResult.RES_MODIFIED_PURCHASE_PRODUCT:
+_res = global::Mist.Common.NetResult.RES_MODIFIED_PURCHASE_PRODUCT;
 break;
-	case (global::Mist.Common.NetResult)68:
-_res = (global::Mist.Common.NetResult)68;
+	case global::Mist.Common.NetResult.RES_INVALID_AES_REGION:
+_res = global::Mist.Common.NetResult.RES_INVALID_AES_REGION;
 break;
-	case (global::Mist.Common.NetResult)69:
-_res = (global::Mist.Common.NetResult)69;
+	case global::Mist.Common.NetResult.RES_INVALID_AES_CSPRODUCT:
+_res = global::Mist.Common.NetResult.RES_INVALID_AES_CSPRODUCT;
 break;
-	case (global::Mist.Common.NetResult)70:
-_res = (global::Mist.Common.NetResult)70;
+	case global::Mist.Common.NetResult.RES_INVALID_AES_ERROR:
+_res = global::Mist.Common.NetResult.RES_INVALID_AES_ERROR;
 break;
-	case (global::Mist.Common.NetResult)71:
-_res = (global::Mist.Common.NetResult)71;
+	case global::Mist.Common.NetResult.RES_FAIL_PLATFORM_PURCHASE:
+_res = global::Mist.Common.NetResult.RES_FAIL_PLATFORM_PURCHASE;
 break;
-	case (global::Mist.Common.NetResult)72:
-_res = (global::Mist.Common.NetResult)72;
+	case global::Mist.Common.NetResult.RES_INVALID_PAYLOAD:
+_res = global::Mist.Common.NetResult.RES_INVALID_PAYLOAD;
 break;
-	case (global::Mist.Common.NetResult)73:
-_res = (global::Mist.Common.NetResult)73;
+	case global::Mist.Common.NetResult.RES_FAIL_PLATFORM_QUEST:
+_res = global::Mist.Common.NetResult.RES_FAIL_PLATFORM_QUEST;
 break;
-	case (global::Mist.Common.NetResult)74:
-_res = (global::Mist.Common.NetResult)74;
+	case global::Mist.Common.NetResult.RES_NEED_LOGIN:
+_res = global::Mist.Common.NetResult.RES_NEED_LOGIN;
 break;
-	case (global::Mist.Common.NetResult)75:
-_res = (global::Mist.Common.NetResult)75;
+	case global::Mist.Common.NetResult.RES_ALREADY_APPLIED_OFFERWALL:
+_res = global::Mist.Common.NetResult.RES_ALREADY_APPLIED_OFFERWALL;
 break;
-	case (global::Mist.Common.NetResult)76:
-_res = (global::Mist.Common.NetResult)76;
+	case global::Mist.Common.NetResult.RES_RESIGN_CALL:
+_res = global::Mist.Common.NetResult.RES_RESIGN_CALL;
 break;
-	case (global::Mist.Common.NetResult)77:
-_res = (global::Mist.Common.NetResult)77;
+	case global::Mist.Common.NetResult.RES_NOT_EXIST_AUTH_TOKEN:
+_res = global::Mist.Common.NetResult.RES_NOT_EXIST_AUTH_TOKEN;
 break;
-	case (global::Mist.Common.NetResult)78:
-_res = (global::Mist.Common.NetResult)78;
+	case global::Mist.Common.NetResult.RES_NOT_CONFIRM_PAYMENTID:
+_res = global::Mist.Common.NetResult.RES_NOT_CONFIRM_PAYMENTID;
 break;
-	case (global::Mist.Common.NetResult)79:
-_res = (global::Mist.Common.NetResult)79;
+	case global::Mist.Common.NetResult.RES_FAIL_DB_PROCESS:
+_res = global::Mist.Common.NetResult.RES_FAIL_DB_PROCESS;
 break;
-	case (global::Mist.Common.NetResult)80:
-_res = (global::Mist.Common.NetResult)80;
+	case global::Mist.Common.NetResult.RES_NOT_AUTH_TCMAC:
+_res = global::Mist.Common.NetResult.RES_NOT_AUTH_TCMAC;
 break;
-	case (global::Mist.Common.NetResult)81:
-_res = (global::Mist.Common.NetResult)81;
+	case global::Mist.Common.NetResult.RES_WWWERROR:
+_res = global::Mist.Common.NetResult.RES_WWWERROR;
 break;
-	case (global::Mist.Common.NetResult)82:
-_res = (global::Mist.Common.NetResult)82;
+	case global::Mist.Common.NetResult.RES_LOGIN_NEED_RESIGN_SESSIONID:
+_res = global::Mist.Common.NetResult.RES_LOGIN_NEED_RESIGN_SESSIONID;
 break;
-	case (global::Mist.Common.NetResult)83:
-_res = (global::Mist.Common.NetResult)83;
+	case global::Mist.Common.NetResult.RES_LOGIN_NEED_RESIGN_TCMAC:
+_res = global::Mist.Common.NetResult.RES_LOGIN_NEED_RESIGN_TCMAC;
 break;
-	case (global::Mist.Common.NetResult)84:
-_res = (global::Mist.Common.NetResult)84;
+	case global::Mist.Common.NetResult.RES_SIGN_SRC_LIST_NULL:
+_res = global::Mist.Common.NetResult.RES_SIGN_SRC_LIST_NULL;
 break;
-	case (global::Mist.Common.NetResult)85:
-_res = (global::Mist.Common.NetResult)85;
+	case global::Mist.Common.NetResult.RES_SIGN_LENGTH_NOT_BLOCK_SIZE:
+_res = global::Mist.Common.NetResult.RES_SIGN_LENGTH_NOT_BLOCK_SIZE;
 break;
-	case (global::Mist.Common.NetResult)86:
-_res = (global::Mist.Common.NetResult)86;
+	case global::Mist.Common.NetResult.RES_EXCEED_ASSET_UPPER_LIMIT:
+_res = global::Mist.Common.NetResult.RES_EXCEED_ASSET_UPPER_LIMIT;
 break;
-	case (global::Mist.Common.NetResult)87:
-_res = (global::Mist.Common.NetResult)87;
+	case global::Mist.Common.NetResult.RES_NOT_SUPPORTED_CASH_PLATFORM:
+_res = global::Mist.Common.NetResult.RES_NOT_SUPPORTED_CASH_PLATFORM;
 break;
-	case (global::Mist.Common.NetResult)88:
-_res = (global::Mist.Common.NetResult)88;
+	case global::Mist.Common.NetResult.RES_TOS_BLOCKED:
+_res = global::Mist.Common.NetResult.RES_TOS_BLOCKED;
 break;
-	case (global::Mist.Common.NetResult)89:
-_res = (global::Mist.Common.NetResult)89;
+	case global::Mist.Common.NetResult.RES_WRONG_VALUE_COUPON:
+_res = global::Mist.Common.NetResult.RES_WRONG_VALUE_COUPON;
 break;
-	case (global::Mist.Common.NetResult)90:
-_res = (global::Mist.Common.NetResult)90;
+	case global::Mist.Common.NetResult.RES_ALREADY_USED_COUPON:
+_res = global::Mist.Common.NetResult.RES_ALREADY_USED_COUPON;
 break;
-	case (global::Mist.Common.NetResult)91:
-_res = (global::Mist.Common.NetResult)91;
+	case global::Mist.Common.NetResult.RES_ALREADY_END_COUPON:
+_res = global::Mist.Common.NetResult.RES_ALREADY_END_COUPON;
 break;
-	case (global::Mist.Common.NetResult)92:
-_res = (global::Mist.Common.NetResult)92;
+	case global::Mist.Common.NetResult.RES_OUTDATED_COUPON:
+_res = global::Mist.Common.NetResult.RES_OUTDATED_COUPON;
 break;
-	case (global::Mist.Common.NetResult)93:
-_res = (global::Mist.Common.NetResult)93;
+	case global::Mist.Common.NetResult.RES_WRONG_DATE_EVENT_COUPON:
+_res = global::Mist.Common.NetResult.RES_WRONG_DATE_EVENT_COUPON;
 break;
-	case (global::Mist.Common.NetResult)94:
-_res = (global::Mist.Common.NetResult)94;
+	case global::Mist.Common.NetResult.RES_ALREADY_USED_EVENT_COUPON:
+_res = global::Mist.Common.NetResult.RES_ALREADY_USED_EVENT_COUPON;
 break;
-	case (global::Mist.Common.NetResult)95:
-_res = (global::Mist.Common.NetResult)95;
+	case global::Mist.Common.NetResult.RES_NOT_OPENED_COUPON:
+_res = global::Mist.Common.NetResult.RES_NOT_OPENED_COUPON;
 break;
-	case (global::Mist.Common.NetResult)96:
-_res = (global::Mist.Common.NetResult)96;
+	case global::Mist.Common.NetResult.RES_ALREADY_USED_LIMITED_TIME:
+_res = global::Mist.Common.NetResult.RES_ALREADY_USED_LIMITED_TIME;
 break;
-	case (global::Mist.Common.NetResult)97:
-_res = (global::Mist.Common.NetResult)97;
+	case global::Mist.Common.NetResult.RES_NOT_EXIST_PLATFORMPASS:
+_res = global::Mist.Common.NetResult.RES_NOT_EXIST_PLATFORMPASS;
 break;
-	case (global::Mist.Common.NetResult)98:
-_res = (global::Mist.Common.NetResult)98;
+	case global::Mist.Common.NetResult.RES_FAIL_RECOVER_PLATFORMPASS:
+_res = global::Mist.Common.NetResult.RES_FAIL_RECOVER_PLATFORMPASS;
 break;
-	case (global::Mist.Common.NetResult)99:
-_res = (global::Mist.Common.NetResult)99;
+	case global::Mist.Common.NetResult.RES_FAIL_LOAD_PLATFORMPASSINFO:
+_res = global::Mist.Common.NetResult.RES_FAIL_LOAD_PLATFORMPASSINFO;
 break;
-	case (global::Mist.Common.NetResult)100:
-_res = (global::Mist.Common.NetResult)100;
+	case global::Mist.Common.NetResult.RES_DIVERTED_REWARD:
+_res = global::Mist.Common.NetResult.RES_DIVERTED_REWARD;
 break;
-	case (global::Mist.Common.NetResult)101:
-_res = (global::Mist.Common.NetResult)101;
+	case global::Mist.Common.NetResult.RES_AUTH_FAIL_OPENID:
+_res = global::Mist.Common.NetResult.RES_AUTH_FAIL_OPENID;
 break;
-	case (global::Mist.Common.NetResult)102:
-_res = (global::Mist.Common.NetResult)102;
+	case global::Mist.Common.NetResult.RES_AUTH_FAIL_APP_VERSION:
+_res = global::Mist.Common.NetResult.RES_AUTH_FAIL_APP_VERSION;
 break;
-	case (global::Mist.Common.NetResult)103:
-_res = (global::Mist.Common.NetResult)103;
+	case global::Mist.Common.NetResult.RES_APP_VERSION_MISSING:
+_res = global::Mist.Common.NetResult.RES_APP_VERSION_MISSING;
 break;
-	case (global::Mist.Common.NetResult)104:
-_res = (global::Mist.Common.NetResult)104;
+	case global::Mist.Common.NetResult.RES_ASSET_MISSING:
+_res = global::Mist.Common.NetResult.RES_ASSET_MISSING;
 break;
-	case (global::Mist.Common.NetResult)105:
-_res = (global::Mist.Common.NetResult)105;
+	case global::Mist.Common.NetResult.RES_ALREADY_APPLIED_TENCENT:
+_res = global::Mist.Common.NetResult.RES_ALREADY_APPLIED_TENCENT;
 break;
-	case (global::Mist.Common.NetResult)106:
-_res = (global::Mist.Common.NetResult)106;
+	case global::Mist.Common.NetResult.RES_ALREADY_APPLIED_TENCENT2:
+_res = global::Mist.Common.NetResult.RES_ALREADY_APPLIED_TENCENT2;
 break;
-	case (global::Mist.Common.NetResult)107:
-_res = (global::Mist.Common.NetResult)107;
+	case global::Mist.Common.NetResult.RES_UNFIXED_SDK_ERROR:
+_res = global::Mist.Common.NetResult.RES_UNFIXED_SDK_ERROR;
 break;
-	case (global::Mist.Common.NetResult)108:
-_res = (global::Mist.Common.NetResult)108;
+	case global::Mist.Common.NetResult.RES_IAP_DISABLED:
+_res = global::Mist.Common.NetResult.RES_IAP_DISABLED;
 break;
-	case (global::Mist.Common.NetResult)109:
-_res = (global::Mist.Common.NetResult)109;
+	case global::Mist.Common.NetResult.RES_WECHAT_RESIGN_CALL:
+_res = global::Mist.Common.NetResult.RES_WECHAT_RESIGN_CALL;
 break;
-	case (global::Mist.Common.NetResult)110:
-_res = (global::Mist.Common.NetResult)110;
+	case global::Mist.Common.NetResult.RES_NEW_USER_HEAVEN_EVENT:
+_res = global::Mist.Common.NetResult.RES_NEW_USER_HEAVEN_EVENT;
 break;
-	case (global::Mist.Common.NetResult)111:
-_res = (global::Mist.Common.NetResult)111;
+	case global::Mist.Common.NetResult.RES_INCORRECT_CHANNELING_KEY:
+_res = global::Mist.Common.NetResult.RES_INCORRECT_CHANNELING_KEY;
 break;
-	case (global::Mist.Common.NetResult)112:
-_res = (global::Mist.Common.NetResult)112;
+	case global::Mist.Common.NetResult.RES_ALREADY_NEXT_DAY_PACK:
+_res = global::Mist.Common.NetResult.RES_ALREADY_NEXT_DAY_PACK;
 break;
-	case (global::Mist.Common.NetResult)113:
-_res = (global::Mist.Common.NetResult)113;
+	case global::Mist.Common.NetResult.RES_LACK_CONDITION_PACKAGE:
+_res = global::Mist.Common.NetResult.RES_LACK_CONDITION_PACKAGE;
 break;
-	case (global::Mist.Common.NetResult)114:
-_res = (global::Mist.Common.NetResult)114;
+	case global::Mist.Common.NetResult.RES_INCORRECT_LOGIN_TYPE:
+_res = global::Mist.Common.NetResult.RES_INCORRECT_LOGIN_TYPE;
 break;
-	case (global::Mist.Common.NetResult)115:
-_res = (global::Mist.Common.NetResult)115;
+	case global::Mist.Common.NetResult.RES_INACTIVE_QUEST:
+_res = global::Mist.Common.NetResult.RES_INACTIVE_QUEST;
 break;
-	case (global::Mist.Common.NetResult)116:
-_res = (global::Mist.Common.NetResult)116;
+	case global::Mist.Common.NetResult.RES_INACTIVE_LIVEOP:
+_res = global::Mist.Common.NetResult.RES_INACTIVE_LIVEOP;
 break;
-	case (global::Mist.Common.NetResult)117:
-_res = (global::Mist.Common.NetResult)117;
+	case global::Mist.Common.NetResult.RES_ALREADY_PENTALPHA_COUPON:
+_res = global::Mist.Common.NetResult.RES_ALREADY_PENTALPHA_COUPON;
 break;
-	case (global::Mist.Common.NetResult)118:
-_res = (global::Mist.Common.NetResult)118;
+	case global::Mist.Common.NetResult.RES_WRONG_PENTALPHA_COUPON:
+_res = global::Mist.Common.NetResult.RES_WRONG_PENTALPHA_COUPON;
 break;
-	case (global::Mist.Common.NetResult)119:
-_res = (global::Mist.Common.NetResult)119;
+	case global::Mist.Common.NetResult.RES_INSERT_FAIL_PENTALPHA_ACTIVATION:
+_res = global::Mist.Common.NetResult.RES_INSERT_FAIL_PENTALPHA_ACTIVATION;
 break;
-	case (global::Mist.Common.NetResult)120:
-_res = (global::Mist.Common.NetResult)120;
+	case global::Mist.Common.NetResult.RES_NOT_EXIST_PENTALPHA_USERKEY:
+_res = global::Mist.Common.NetResult.RES_NOT_EXIST_PENTALPHA_USERKEY;
 break;
-	case (global::Mist.Common.NetResult)121:
-_res = (global::Mist.Common.NetResult)121;
+	case global::Mist.Common.NetResult.RES_UPDATE_FAIL_PENTALPHA_ACTIVATION:
+_res = global::Mist.Common.NetResult.RES_UPDATE_FAIL_PENTALPHA_ACTIVATION;
 break;
-	case (global::Mist.Common.NetResult)122:
-_res = (global::Mist.Common.NetResult)122;
+	case global::Mist.Common.NetResult.RES_NOT_FINISHED_PENTALPHA:
+_res = global::Mist.Common.NetResult.RES_NOT_FINISHED_PENTALPHA;
 break;
-	case (global::Mist.Common.NetResult)123:
-_res = (global::Mist.Common.NetResult)123;
+	case global::Mist.Common.NetResult.RES_NOT_EXIST_PENTALPHA:
+_res = global::Mist.Common.NetResult.RES_NOT_EXIST_PENTALPHA;
 break;
-	case (global::Mist.Common.NetResult)124:
-_res = (global::Mist.Common.NetResult)124;
+	case global::Mist.Common.NetResult.RES_INCORRECT_PENTALPHA_SPEND_VALUE:
+_res = global::Mist.Common.NetResult.RES_INCORRECT_PENTALPHA_SPEND_VALUE;
 break;
-	case (global::Mist.Common.NetResult)125:
-_res = (global::Mist.Common.NetResult)125;
+	case global::Mist.Common.NetResult.RES_INCORRECT_PENTALPHA_ACTIVATION_VALUE:
+_res = global::Mist.Common.NetResult.RES_INCORRECT_PENTALPHA_ACTIVATION_VALUE;
 break;
-	case (global::Mist.Common.NetResult)126:
-_res = (global::Mist.Common.NetResult)126;
+	case global::Mist.Common.NetResult.RES_NOT_AVAILABLE_LEVEL_UP_COUPON:
+_res = global::Mist.Common.NetResult.RES_NOT_AVAILABLE_LEVEL_UP_COUPON;
 break;
-	case (global::Mist.Common.NetResult)127:
-_res = (global::Mist.Common.NetResult)127;
+	case global::Mist.Common.NetResult.RES_ALREADY_END_LEVEL_UP_COUPON:
+_res = global::Mist.Common.NetResult.RES_ALREADY_END_LEVEL_UP_COUPON;
 break;
-	case (global::Mist.Common.NetResult)128:
-_res = (global::Mist.Common.NetResult)128;
+	case global::Mist.Common.NetResult.RES_NOT_AVAILABLE_ADVANCED_USER_COUPON:
+_res = global::Mist.Common.NetResult.RES_NOT_AVAILABLE_ADVANCED_USER_COUPON;
 break;
-	case (global::Mist.Common.NetResult)129:
-_res = (global::Mist.Common.NetResult)129;
+	case global::Mist.Common.NetResult.RES_WRONG_LEVEL_ADVANCED_USER_COUPON:
+_res = global::Mist.Common.NetResult.RES_WRONG_LEVEL_ADVANCED_USER_COUPON;
 break;
-	case (global::Mist.Common.NetResult)130:
-_res = (global::Mist.Common.NetResult)130;
+	case global::Mist.Common.NetResult.RES_NOT_AVAILABLE_RIGHT_NOW_COUPON:
+_res = global::Mist.Common.NetResult.RES_NOT_AVAILABLE_RIGHT_NOW_COUPON;
 break;
-	case (global::Mist.Common.NetResult)131:
-_res = (global::Mist.Common.NetResult)131;
+	case global::Mist.Common.NetResult.RES_WRONG_TIME_PERIOD_COUPON:
+_res = global::Mist.Common.NetResult.RES_WRONG_TIME_PERIOD_COUPON;
 break;
-	case (global::Mist.Common.NetResult)132:
-_res = (global::Mist.Common.NetResult)132;
+	case global::Mist.Common.NetResult.RES_ALREADY_APPLIED_COUPON_THIS_TIME:
+_res = global::Mist.Common.NetResult.RES_ALREADY_APPLIED_COUPON_THIS_TIME;
 break;
-	case (global::Mist.Common.NetResult)133:
-_res = (global::Mist.Common.NetResult)133;
+	case global::Mist.Common.NetResult.RES_AUTOLOGIN_BY_NEED_ACTION:
+_res = global::Mist.Common.NetResult.RES_AUTOLOGIN_BY_NEED_ACTION;
 break;
-	case (global::Mist.Common.NetResult)134:
-_res = (global::Mist.Common.NetResult)134;
+	case global::Mist.Common.NetResult.RES_NOT_EXIST_AD_ATT_REPORT:
+_res = global::Mist.Common.NetResult.RES_NOT_EXIST_AD_ATT_REPORT;
 break;
-	case (global::Mist.Common.NetResult)135:
-_res = (global::Mist.Common.NetResult)135;
+	case global::Mist.Common.NetResult.RES_WRONG_MUSIC:
+_res = global::Mist.Common.NetResult.RES_WRONG_MUSIC;
 break;
-	case (global::Mist.Common.NetResult)136:
-_res = (global::Mist.Common.NetResult)136;
+	case global::Mist.Common.NetResult.RES_BLOCKED_ASSET_EXPIRED_BY_PAUSING:
+_res = global::Mist.Common.NetResult.RES_BLOCKED_ASSET_EXPIRED_BY_PAUSING;
 break;
-	case (global::Mist.Common.NetResult)137:
-_res = (global::Mist.Common.NetResult)137;
+	case global::Mist.Common.NetResult.RES_ALREADY_USED_PACKAGE_COUPON:
+_res = global::Mist.Common.NetResult.RES_ALREADY_USED_PACKAGE_COUPON;
 break;
-	case (global::Mist.Common.NetResult)138:
-_res = (global::Mist.Common.NetResult)138;
+	case global::Mist.Common.NetResult.RES_WRONG_ASSET_TYPE_CS:
+_res = global::Mist.Common.NetResult.RES_WRONG_ASSET_TYPE_CS;
 break;
-	case (global::Mist.Common.NetResult)139:
-_res = (global::Mist.Common.NetResult)139;
+	case global::Mist.Common.NetResult.RES_CHANGED_USED_ASSET:
+_res = global::Mist.Common.NetResult.RES_CHANGED_USED_ASSET;
 break;
-	case (global::Mist.Common.NetResult)140:
-_res = (global::Mist.Common.NetResult)140;
+	case global::Mist.Common.NetResult.RES_ALREADY_CLEAR_ASSET_EXPIRE_TIME:
+_res = global::Mist.Common.NetResult.RES_ALREADY_CLEAR_ASSET_EXPIRE_TIME;
 break;
-	case (global::Mist.Common.NetResult)141:
-_res = (global::Mist.Common.NetResult)141;
+	case global::Mist.Common.NetResult.RES_FULL_SISED_EVENT:
+_res = global::Mist.Common.NetResult.RES_FULL_SISED_EVENT;
 break;
-	case (global::Mist.Common.NetResult)142:
-_res = (global::Mist.Common.NetResult)142;
+	case global::Mist.Common.NetResult.RES_INVALID_INFO_ITEM_COUPON:
+_res = global::Mist.Common.NetResult.RES_INVALID_INFO_ITEM_COUPON;
 break;
-	case (global::Mist.Common.NetResult)143:
-_res = (global::Mist.Common.NetResult)143;
+	case global::Mist.Common.NetResult.RES_INCORRECT_CHAMBER_PROGRESS_STATE:
+_res = global::Mist.Common.NetResult.RES_INCORRECT_CHAMBER_PROGRESS_STATE;
 break;
-	case (global::Mist.Common.NetResult)144:
-_res = (global::Mist.Common.NetResult)144;
+	case global::Mist.Common.NetResult.RES_ALREADY_EXIST_FRIEND_COUPON:
+_res = global::Mist.Common.NetResult.RES_ALREADY_EXIST_FRIEND_COUPON;
 break;
-	case (global::Mist.Common.NetResult)145:
-_res = (global::Mist.Common.NetResult)145;
+	case global::Mist.Common.NetResult.RES_WRONG_LOGIN_TYPE_COUPON:
+_res = global::Mist.Common.NetResult.RES_WRONG_LOGIN_TYPE_COUPON;
 break;
-	case (global::Mist.Common.NetResult)146:
-_res = (global::Mist.Common.NetResult)146;
+	case global::Mist.Common.NetResult.RES_INCORRYECT_CHAMBER_PROGRESS_STATE:
+_res = global::Mist.Common.NetResult.RES_INCORRYECT_CHAMBER_PROGRESS_STATE;
 break;
-	case (global::Mist.Common.NetResult)147:
-_res = (global::Mist.Common.NetResult)147;
+	case global::Mist.Common.NetResult.RES_OVERFLOWED_RESULT:
+_res = global::Mist.Common.NetResult.RES_OVERFLOWED_RESULT;
 break;
-	case (global::Mist.Common.NetResult)148:
-_res = (global::Mist.Common.NetResult)148;
+	case global::Mist.Common.NetResult.RES_ALREADY_EXIST_RECENT_AD_SHOW:
+_res = global::Mist.Common.NetResult.RES_ALREADY_EXIST_RECENT_AD_SHOW;
 break;
-	case (global::Mist.Common.NetResult)149:
-_res = (global::Mist.Common.NetResult)149;
+	case global::Mist.Common.NetResult.RES_NOT_UPDATED_AD_ID:
+_res = global::Mist.Common.NetResult.RES_NOT_UPDATED_AD_ID;
 break;
-	case (global::Mist.Common.NetResult)150:
-_res = (global::Mist.Common.NetResult)150;
+	case global::Mist.Common.NetResult.RES_INVALID_WORD:
+_res = global::Mist.Common.NetResult.RES_INVALID_WORD;
 break;
-	case (global::Mist.Common.NetResult)151:
-_res = (global::Mist.Common.NetResult)151;
+	case global::Mist.Common.NetResult.RES_NOT_DETECTED_CHAMBER_IN_PROGRESS:
+_res = global::Mist.Common.NetResult.RES_NOT_DETECTED_CHAMBER_IN_PROGRESS;
 break;
-	case (global::Mist.Common.NetResult)152:
-_res = (global::Mist.Common.NetResult)152;
+	case global::Mist.Common.NetResult.RES_INVALID_REQID:
+_res = global::Mist.Common.NetResult.RES_INVALID_REQID;
 break;
-	case (global::Mist.Common.NetResult)153:
-_res = (global::Mist.Common.NetResult)153;
+	case global::Mist.Common.NetResult.RES_NOT_AVALIABLE_REQ_STATE:
+_res = global::Mist.Common.NetResult.RES_NOT_AVALIABLE_REQ_STATE;
 break;
-	case (global::Mist.Common.NetResult)154:
-_res = (global::Mist.Common.NetResult)154;
+	case global::Mist.Common.NetResult.RES_INADEQUATE_REQUEST:
+_res = global::Mist.Common.NetResult.RES_INADEQUATE_REQUEST;
 break;
-	case (global::Mist.Common.NetResult)155:
-_res = (global::Mist.Common.NetResult)155;
+	case global::Mist.Common.NetResult.RES_INVALID_PAGE_NO:
+_res = global::Mist.Common.NetResult.RES_INVALID_PAGE_NO;
 break;
-	case (global::Mist.Common.NetResult)156:
-_res = (global::Mist.Common.NetResult)156;
+	case global::Mist.Common.NetResult.RES_DATA_NOT_READY:
+_res = global::Mist.Common.NetResult.RES_DATA_NOT_READY;
 break;
-	case (global::Mist.Common.NetResult)157:
-_res = (global::Mist.Common.NetResult)157;
+	case global::Mist.Common.NetResult.RES_WRONG_COMPLETE_QUEST:
+_res = global::Mist.Common.NetResult.RES_WRONG_COMPLETE_QUEST;
 break;
-	case (global::Mist.Common.NetResult)158:
-_res = (global::Mist.Common.NetResult)158;
+	case global::Mist.Common.NetResult.RES_NOT_READY_COMPLETE_QUEST:
+_res = global::Mist.Common.NetResult.RES_NOT_READY_COMPLETE_QUEST;
 break;
-	case (global::Mist.Common.NetResult)159:
-_res = (global::Mist.Common.NetResult)159;
+	case global::Mist.Common.NetResult.RES_INVALID_INFO_APP:
+_res = global::Mist.Common.NetResult.RES_INVALID_INFO_APP;
 break;
-	case (global::Mist.Common.NetResult)160:
-_res = (global::Mist.Common.NetResult)160;
+	case global::Mist.Common.NetResult.RES_INVALID_KOONG_SCRATCH_CODE:
+_res = global::Mist.Common.NetResult.RES_INVALID_KOONG_SCRATCH_CODE;
 break;
-	case (global::Mist.Common.NetResult)161:
-_res = (global::Mist.Common.NetResult)161;
+	case global::Mist.Common.NetResult.RES_ALREADY_SCRATCHED_KOONG:
+_res = global::Mist.Common.NetResult.RES_ALREADY_SCRATCHED_KOONG;
 break;
-	case (global::Mist.Common.NetResult)162:
-_res = (global::Mist.Common.NetResult)162;
+	case global::Mist.Common.NetResult.RES_INVALID_REGISTRATION_ID:
+_res = global::Mist.Common.NetResult.RES_INVALID_REGISTRATION_ID;
 break;
-	case (global::Mist.Common.NetResult)163:
-_res = (global::Mist.Common.NetResult)163;
+	case global::Mist.Common.NetResult.RES_INVALID_MARKETINGID:
+_res = global::Mist.Common.NetResult.RES_INVALID_MARKETINGID;
 break;
-	case (global::Mist.Common.NetResult)164:
-_res = (global::Mist.Common.NetResult)164;
+	case global::Mist.Common.NetResult.RES_INVALID_CAMPAIGNID:
+_res = global::Mist.Common.NetResult.RES_INVALID_CAMPAIGNID;
 break;
-	case (global::Mist.Common.NetResult)165:
-_res = (global::Mist.Common.NetResult)165;
+	case global::Mist.Common.NetResult.RES_INVALID_MRKT_AFF_PAIR:
+_res = global::Mist.Common.NetResult.RES_INVALID_MRKT_AFF_PAIR;
 break;
-	case (global::Mist.Common.NetResult)166:
-_res = (global::Mist.Common.NetResult)166;
+	case global::Mist.Common.NetResult.RES_RESERVED_166:
+_res = global::Mist.Common.NetResult.RES_RESERVED_166;
 break;
-	case (global::Mist.Common.NetResult)167:
-_res = (global::Mist.Common.NetResult)167;
+	case global::Mist.Common.NetResult.RES_RESERVED_167:
+_res = global::Mist.Common.NetResult.RES_RESERVED_167;
 break;
-	case (global::Mist.Common.NetResult)168:
-_res = (global::Mist.Common.NetResult)168;
+	case global::Mist.Common.NetResult.RES_RESERVED_168:
+_res = global::Mist.Common.NetResult.RES_RESERVED_168;
 break;
-	case (global::Mist.Common.NetResult)169:
-_res = (global::Mist.Common.NetResult)169;
+	case global::Mist.Common.NetResult.RES_RESERVED_169:
+_res = global::Mist.Common.NetResult.RES_RESERVED_169;
 break;
-	case (global::Mist.Common.NetResult)170:
-_res = (global::Mist.Common.NetResult)170;
+	case global::Mist.Common.NetResult.RES_UNSELECTED_POST:
+_res = global::Mist.Common.NetResult.RES_UNSELECTED_POST;
 break;
-	case (global::Mist.Common.NetResult)171:
-_res = (global::Mist.Common.NetResult)171;
+	case global::Mist.Common.NetResult.RES_INVALID_REPLY:
+_res = global::Mist.Common.NetResult.RES_INVALID_REPLY;
 break;
-	case (global::Mist.Common.NetResult)172:
-_res = (global::Mist.Common.NetResult)172;
+	case global::Mist.Common.NetResult.RES_INVALID_DATA_IN_THIS_SERVERCHANNEL:
+_res = global::Mist.Common.NetResult.RES_INVALID_DATA_IN_THIS_SERVERCHANNEL;
 break;
-	case (global::Mist.Common.NetResult)173:
-_res = (global::Mist.Common.NetResult)173;
+	case global::Mist.Common.NetResult.RES_OTHER_SERVERCHANNEL_BATTERY_INFORMATION:
+_res = global::Mist.Common.NetResult.RES_OTHER_SERVERCHANNEL_BATTERY_INFORMATION;
 break;
-	case (global::Mist.Common.NetResult)174:
-_res = (global::Mist.Common.NetResult)174;
+	case global::Mist.Common.NetResult.RES_OTHER_SERVERCHANNEL_AUTH_FAIL_OPENID:
+_res = global::Mist.Common.NetResult.RES_OTHER_SERVERCHANNEL_AUTH_FAIL_OPENID;
 break;
-	case (global::Mist.Common.NetResult)175:
-_res = (global::Mist.Common.NetResult)175;
+	case global::Mist.Common.NetResult.RES_OTHER_SERVERCHANNEL_AUTH_FAIL_APP_VERSION:
+_res = global::Mist.Common.NetResult.RES_OTHER_SERVERCHANNEL_AUTH_FAIL_APP_VERSION;
 break;
-	case (global::Mist.Common.NetResult)176:
-_res = (global::Mist.Common.NetResult)176;
+	case global::Mist.Common.NetResult.RES_OTHER_SERVERCHANNEL_WWWEXCEPTION:
+_res = global::Mist.Common.NetResult.RES_OTHER_SERVERCHANNEL_WWWEXCEPTION;
 break;
-	case (global::Mist.Common.NetResult)177:
-_res = (global::Mist.Common.NetResult)177;
+	case global::Mist.Common.NetResult.RES_INVALID_APP_VERSION_SERVERCHANNEL_REGION:
+_res = global::Mist.Common.NetResult.RES_INVALID_APP_VERSION_SERVERCHANNEL_REGION;
 break;
-	case (global::Mist.Common.NetResult)178:
-_res = (global::Mist.Common.NetResult)178;
+	case global::Mist.Common.NetResult.RES_NOT_EXISTED_CHAMBER_GROUP:
+_res = global::Mist.Common.NetResult.RES_NOT_EXISTED_CHAMBER_GROUP;
 break;
-	case (global::Mist.Common.NetResult)179:
-_res = (global::Mist.Common.NetResult)179;
+	case global::Mist.Common.NetResult.RES_NOT_CORRECTED_CHAMBER_PROGRESS_STATE:
+_res = global::Mist.Common.NetResult.RES_NOT_CORRECTED_CHAMBER_PROGRESS_STATE;
 break;
-	case (global::Mist.Common.NetResult)180:
-_res = (global::Mist.Common.NetResult)180;
+	case global::Mist.Common.NetResult.RES_NOT_CORRECTED_CHAMBER_START_INFO:
+_res = global::Mist.Common.NetResult.RES_NOT_CORRECTED_CHAMBER_START_INFO;
 break;
-	case (global::Mist.Common.NetResult)181:
-_res = (global::Mist.Common.NetResult)181;
+	case global::Mist.Common.NetResult.RES_USE_POINT_CARD_COIN:
+_res = global::Mist.Common.NetResult.RES_USE_POINT_CARD_COIN;
 break;
-	case (global::Mist.Common.NetResult)182:
-_res = (global::Mist.Common.NetResult)182;
+	case global::Mist.Common.NetResult.RES_USE_POINT_CARD_CASH_BONUS:
+_res = global::Mist.Common.NetResult.RES_USE_POINT_CARD_CASH_BONUS;
 break;
-	case (global::Mist.Common.NetResult)183:
-_res = (global::Mist.Common.NetResult)183;
+	case global::Mist.Common.NetResult.RES_USE_POINT_CARD_BUFF:
+_res = global::Mist.Common.NetResult.RES_USE_POINT_CARD_BUFF;
 break;
-	case (global::Mist.Common.NetResult)184:
-_res = (global::Mist.Common.NetResult)184;
+	case global::Mist.Common.NetResult.RES_USE_POINT_CARD_ORBIT_CARD_ELEMENTAL:
+_res = global::Mist.Common.NetResult.RES_USE_POINT_CARD_ORBIT_CARD_ELEMENTAL;
 break;
-	case (global::Mist.Common.NetResult)185:
-_res = (global::Mist.Common.NetResult)185;
+	case global::Mist.Common.NetResult.RES_USE_POINT_CARD_EVOLUTION_CARD_ELEMENTAL:
+_res = global::Mist.Common.NetResult.RES_USE_POINT_CARD_EVOLUTION_CARD_ELEMENTAL;
 break;
-	case (global::Mist.Common.NetResult)186:
-_res = (global::Mist.Common.NetResult)186;
+	case global::Mist.Common.NetResult.RES_USE_POINT_CARD_COLLECTION_CARD_ELEMENTAL:
+_res = global::Mist.Common.NetResult.RES_USE_POINT_CARD_COLLECTION_CARD_ELEMENTAL;
 break;
-	case (global::Mist.Common.NetResult)187:
-_res = (global::Mist.Common.NetResult)187;
+	case global::Mist.Common.NetResult.RES_USE_POINT_CARD_ITEM:
+_res = global::Mist.Common.NetResult.RES_USE_POINT_CARD_ITEM;
 break;
-	case (global::Mist.Common.NetResult)188:
-_res = (global::Mist.Common.NetResult)188;
+	case global::Mist.Common.NetResult.RES_GET_POINT_CARD_COIN:
+_res = global::Mist.Common.NetResult.RES_GET_POINT_CARD_COIN;
 break;
-	case (global::Mist.Common.NetResult)189:
-_res = (global::Mist.Common.NetResult)189;
+	case global::Mist.Common.NetResult.RES_GET_POINT_CARD_CASH_BONUS:
+_res = global::Mist.Common.NetResult.RES_GET_POINT_CARD_CASH_BONUS;
 break;
-	case (global::Mist.Common.NetResult)190:
-_res = (global::Mist.Common.NetResult)190;
+	case global::Mist.Common.NetResult.RES_GET_POINT_CARD_BUFF:
+_res = global::Mist.Common.NetResult.RES_GET_POINT_CARD_BUFF;
 break;
-	case (global::Mist.Common.NetResult)191:
-_res = (global::Mist.Common.NetResult)191;
+	case global::Mist.Common.NetResult.RES_GET_POINT_CARD_ORBIT_CARD_ELEMENTAL:
+_res = global::Mist.Common.NetResult.RES_GET_POINT_CARD_ORBIT_CARD_ELEMENTAL;
 break;
-	case (global::Mist.Common.NetResult)192:
-_res = (global::Mist.Common.NetResult)192;
+	case global::Mist.Common.NetResult.RES_GET_POINT_CARD_EVOLUTION_CARD_ELEMENTAL:
+_res = global::Mist.Common.NetResult.RES_GET_POINT_CARD_EVOLUTION_CARD_ELEMENTAL;
 break;
-	case (global::Mist.Common.NetResult)193:
-_res = (global::Mist.Common.NetResult)193;
+	case global::Mist.Common.NetResult.RES_GET_POINT_CARD_COLLECTION_CARD_ELEMENTAL:
+_res = global::Mist.Common.NetResult.RES_GET_POINT_CARD_COLLECTION_CARD_ELEMENTAL;
 break;
-	case (global::Mist.Common.NetResult)194:
-_res = (global::Mist.Common.NetResult)194;
+	case global::Mist.Common.NetResult.RES_GET_POINT_CARD_ITEM:
+_res = global::Mist.Common.NetResult.RES_GET_POINT_CARD_ITEM;
 break;
-	case (global::Mist.Common.NetResult)195:
-_res = (global::Mist.Common.NetResult)195;
+	case global::Mist.Common.NetResult.RES_GET_POINT_CARD_SALE_ITEM:
+_res = global::Mist.Common.NetResult.RES_GET_POINT_CARD_SALE_ITEM;
 break;
-	case (global::Mist.Common.NetResult)196:
-_res = (global::Mist.Common.NetResult)196;
+	case global::Mist.Common.NetResult.RES_ADD_POINT_CARD_SIMPLE_TOKEN:
+_res = global::Mist.Common.NetResult.RES_ADD_POINT_CARD_SIMPLE_TOKEN;
 break;
-	case (global::Mist.Common.NetResult)197:
-_res = (global::Mist.Common.NetResult)197;
+	case global::Mist.Common.NetResult.RES_CONVERTED_USER_ASSET_FOR_POINT_CARD:
+_res = global::Mist.Common.NetResult.RES_CONVERTED_USER_ASSET_FOR_POINT_CARD;
 break;
-	case (global::Mist.Common.NetResult)198:
-_res = (global::Mist.Common.NetResult)198;
+	case global::Mist.Common.NetResult.RES_USER_LEVEL_OVER_SERVER:
+_res = global::Mist.Common.NetResult.RES_USER_LEVEL_OVER_SERVER;
 break;
-	case (global::Mist.Common.NetResult)199:
-_res = (global::Mist.Common.NetResult)199;
+	case global::Mist.Common.NetResult.RES_INVALID_BIRTH:
+_res = global::Mist.Common.NetResult.RES_INVALID_BIRTH;
 break;
-	case (global::Mist.Common.NetResult)200:
-_res = (global::Mist.Common.NetResult)200;
+	case global::Mist.Common.NetResult.RES_USE_POINT_CARD_VIP:
+_res = global::Mist.Common.NetResult.RES_USE_POINT_CARD_VIP;
 break;
-	case (global::Mist.Common.NetResult)201:
-_res = (global::Mist.Common.NetResult)201;
+	case global::Mist.Common.NetResult.RES_GET_POINT_CARD_VIP:
+_res = global::Mist.Common.NetResult.RES_GET_POINT_CARD_VIP;
 break;
-	case (global::Mist.Common.NetResult)202:
-_res = (global::Mist.Common.NetResult)202;
+	case global::Mist.Common.NetResult.RES_USE_POINT_CARD_EXP:
+_res = global::Mist.Common.NetResult.RES_USE_POINT_CARD_EXP;
 break;
-	case (global::Mist.Common.NetResult)203:
-_res = (global::Mist.Common.NetResult)203;
+	case global::Mist.Common.NetResult.RES_GET_POINT_CARD_EXP:
+_res = global::Mist.Common.NetResult.RES_GET_POINT_CARD_EXP;
 break;
-	case (global::Mist.Common.NetResult)204:
-_res = (global::Mist.Common.NetResult)204;
+	case global::Mist.Common.NetResult.RES_WRONG_INFO_SLEEP_CYCLE:
+_res = global::Mist.Common.NetResult.RES_WRONG_INFO_SLEEP_CYCLE;
 break;
-	case (global::Mist.Common.NetResult)205:
-_res = (global::Mist.Common.NetResult)205;
+	case global::Mist.Common.NetResult.RES_NOT_AVAILABLE_SERVICE_CAUSE_SLEEP_CYCLE:
+_res = global::Mist.Common.NetResult.RES_NOT_AVAILABLE_SERVICE_CAUSE_SLEEP_CYCLE;
 break;
 	default:
 		// Any code not listed above raises here, including 0 and 8, which the switch leaves out;

@@ -158,7 +158,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 	{
 		if (obj.GetType() != typeof(Mist.Common.S2C_VerifyRewardAndCoupon))
 			TypeModel.ThrowUnexpectedSubtype(typeof(Mist.Common.S2C_VerifyRewardAndCoupon), obj.GetType());
-		if (obj.res != (Mist.Common.NetResult)1)
+		if (obj.res != Mist.Common.NetResult.RES_WWWEXCEPTION)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			if ((int)obj.res >= 1 && (int)obj.res <= 205 && (int)obj.res != 8) ProtoWriter.WriteInt32((int)obj.res, writer);
@@ -1636,413 +1636,413 @@ public sealed partial class ProtocolSerializer : TypeModel
 		Mist.Common.NetResult result = default(Mist.Common.NetResult);
 		int num = source.ReadInt32();
 		if (num == 1)
-			result = (Mist.Common.NetResult) 1;
+			result = Mist.Common.NetResult.RES_WWWEXCEPTION;
 		else if (num == 2)
-			result = (Mist.Common.NetResult) 2;
+			result = Mist.Common.NetResult.RES_PARSEEXCEPTION;
 		else if (num == 3)
-			result = (Mist.Common.NetResult) 3;
+			result = Mist.Common.NetResult.RES_TIMEOUTEXCEPTION;
 		else if (num == 4)
-			result = (Mist.Common.NetResult) 4;
+			result = Mist.Common.NetResult.RES_COULD_NOT_REGISTER_RESOLVER;
 		else if (num == 5)
-			result = (Mist.Common.NetResult) 5;
+			result = Mist.Common.NetResult.RES_UNKNOWN;
 		else if (num == 6)
-			result = (Mist.Common.NetResult) 6;
+			result = Mist.Common.NetResult.RES_TEST;
 		else if (num == 7)
-			result = (Mist.Common.NetResult) 7;
+			result = Mist.Common.NetResult.RES_TEST2;
 		else if (num == 9)
-			result = (Mist.Common.NetResult) 9;
+			result = Mist.Common.NetResult.RES_SUCCESS;
 		else if (num == 10)
-			result = (Mist.Common.NetResult) 10;
+			result = Mist.Common.NetResult.RES_UNDEFINED;
 		else if (num == 11)
-			result = (Mist.Common.NetResult) 11;
+			result = Mist.Common.NetResult.RES_DIVERT;
 		else if (num == 12)
-			result = (Mist.Common.NetResult) 12;
+			result = Mist.Common.NetResult.RES_PARAM_ERR;
 		else if (num == 13)
-			result = (Mist.Common.NetResult) 13;
+			result = Mist.Common.NetResult.RES_SLIDE_NONE;
 		else if (num == 14)
-			result = (Mist.Common.NetResult) 14;
+			result = Mist.Common.NetResult.RES_FAIL_ADDSLIDE;
 		else if (num == 15)
-			result = (Mist.Common.NetResult) 15;
+			result = Mist.Common.NetResult.RES_FAIL_UPDATE_SLIDE;
 		else if (num == 16)
-			result = (Mist.Common.NetResult) 16;
+			result = Mist.Common.NetResult.RES_USER_NOT_EXIST;
 		else if (num == 17)
-			result = (Mist.Common.NetResult) 17;
+			result = Mist.Common.NetResult.RES_GET_SESSIONID_ERROR;
 		else if (num == 18)
-			result = (Mist.Common.NetResult) 18;
+			result = Mist.Common.NetResult.RES_DECRYPT_FAILED;
 		else if (num == 19)
-			result = (Mist.Common.NetResult) 19;
+			result = Mist.Common.NetResult.RES_REALMPASS_ERROR;
 		else if (num == 20)
-			result = (Mist.Common.NetResult) 20;
+			result = Mist.Common.NetResult.RES_INVALID_NICKNAME;
 		else if (num == 21)
-			result = (Mist.Common.NetResult) 21;
+			result = Mist.Common.NetResult.RES_COMMITFULL_INTIMATE_EXP;
 		else if (num == 22)
-			result = (Mist.Common.NetResult) 22;
+			result = Mist.Common.NetResult.RES_ALREADY_WAITING_FOR_CONNECT;
 		else if (num == 23)
-			result = (Mist.Common.NetResult) 23;
+			result = Mist.Common.NetResult.RES_WRONG_PAYLOAD;
 		else if (num == 24)
-			result = (Mist.Common.NetResult) 24;
+			result = Mist.Common.NetResult.RES_WRONG_FORCED_FUSE_ITEM;
 		else if (num == 25)
-			result = (Mist.Common.NetResult) 25;
+			result = Mist.Common.NetResult.RES_WRONG_FUSE_ITEM_LEVEL;
 		else if (num == 26)
-			result = (Mist.Common.NetResult) 26;
+			result = Mist.Common.NetResult.RES_ALREADY_EXIST_NICKNAME;
 		else if (num == 27)
-			result = (Mist.Common.NetResult) 27;
+			result = Mist.Common.NetResult.RES_SANDBOX_NOT_AGREE;
 		else if (num == 28)
-			result = (Mist.Common.NetResult) 28;
+			result = Mist.Common.NetResult.RES_GIFT_ALREADY_RECEIVED;
 		else if (num == 29)
-			result = (Mist.Common.NetResult) 29;
+			result = Mist.Common.NetResult.RES_UNREGISTERED_PRODUCT_PRICE;
 		else if (num == 30)
-			result = (Mist.Common.NetResult) 30;
+			result = Mist.Common.NetResult.RES_ALREADY_USED_FORCE_PURCHASE;
 		else if (num == 31)
-			result = (Mist.Common.NetResult) 31;
+			result = Mist.Common.NetResult.RES_ALREADY_USED_TOTALCOUPON_PURCHASE;
 		else if (num == 32)
-			result = (Mist.Common.NetResult) 32;
+			result = Mist.Common.NetResult.RES_NOT_EXIST_CUR_SLIDE;
 		else if (num == 33)
-			result = (Mist.Common.NetResult) 33;
+			result = Mist.Common.NetResult.RES_SUCCESS_ADD_SLIDE;
 		else if (num == 34)
-			result = (Mist.Common.NetResult) 34;
+			result = Mist.Common.NetResult.RES_EXCEED_PLAYER_ASSET;
 		else if (num == 35)
-			result = (Mist.Common.NetResult) 35;
+			result = Mist.Common.NetResult.RES_WRONG_ASSET_RANGE;
 		else if (num == 36)
-			result = (Mist.Common.NetResult) 36;
+			result = Mist.Common.NetResult.RES_WRONG_ASSET_PIECE;
 		else if (num == 37)
-			result = (Mist.Common.NetResult) 37;
+			result = Mist.Common.NetResult.RES_NOT_FOUND_ASSET_PIECE;
 		else if (num == 38)
-			result = (Mist.Common.NetResult) 38;
+			result = Mist.Common.NetResult.RES_NOT_EXIST_RELOADED_ITEM;
 		else if (num == 39)
-			result = (Mist.Common.NetResult) 39;
+			result = Mist.Common.NetResult.RES_NOT_ENOUGH_CASH;
 		else if (num == 40)
-			result = (Mist.Common.NetResult) 40;
+			result = Mist.Common.NetResult.RES_NULL_SCRATCH_TOKEN;
 		else if (num == 41)
-			result = (Mist.Common.NetResult) 41;
+			result = Mist.Common.NetResult.RES_NOT_EXIST_SCRATCH_TOKEN;
 		else if (num == 42)
-			result = (Mist.Common.NetResult) 42;
+			result = Mist.Common.NetResult.RES_WRONG_SCRATCH_CARD;
 		else if (num == 43)
-			result = (Mist.Common.NetResult) 43;
+			result = Mist.Common.NetResult.RES_WRONG_SCRATCH_TYPE;
 		else if (num == 44)
-			result = (Mist.Common.NetResult) 44;
+			result = Mist.Common.NetResult.RES_NOT_READY_CONTENTS_SCRATCH_ITEM;
 		else if (num == 45)
-			result = (Mist.Common.NetResult) 45;
+			result = Mist.Common.NetResult.RES_GET_AWARD_GACHA_ITEM;
 		else if (num == 46)
-			result = (Mist.Common.NetResult) 46;
+			result = Mist.Common.NetResult.RES_NOT_EXIST_BUY_ATTEMPT;
 		else if (num == 47)
-			result = (Mist.Common.NetResult) 47;
+			result = Mist.Common.NetResult.RES_VERIFY_FAIL_SCRATCH_ITEM;
 		else if (num == 48)
-			result = (Mist.Common.NetResult) 48;
+			result = Mist.Common.NetResult.RES_ALREADY_SCRATCHED;
 		else if (num == 49)
-			result = (Mist.Common.NetResult) 49;
+			result = Mist.Common.NetResult.RES_NOT_FOUND_MOBILE_PRODUCT_INFO;
 		else if (num == 50)
-			result = (Mist.Common.NetResult) 50;
+			result = Mist.Common.NetResult.RES_ALREADY_WAITING_BUY_ATTEMPT;
 		else if (num == 51)
-			result = (Mist.Common.NetResult) 51;
+			result = Mist.Common.NetResult.RES_FAIL_TRY_ADD_BATTERY;
 		else if (num == 52)
-			result = (Mist.Common.NetResult) 52;
+			result = Mist.Common.NetResult.RES_NOT_ENOUGH_BATTERY;
 		else if (num == 53)
-			result = (Mist.Common.NetResult) 53;
+			result = Mist.Common.NetResult.RES_ITEM_ALREADY_SOLD_OUT;
 		else if (num == 54)
-			result = (Mist.Common.NetResult) 54;
+			result = Mist.Common.NetResult.RES_INVALID_PURCHASE_INFO;
 		else if (num == 55)
-			result = (Mist.Common.NetResult) 55;
+			result = Mist.Common.NetResult.RES_INVALID_LENGTH_PASSWORD;
 		else if (num == 56)
-			result = (Mist.Common.NetResult) 56;
+			result = Mist.Common.NetResult.RES_WRONG_CURRENT_PASSWORD;
 		else if (num == 57)
-			result = (Mist.Common.NetResult) 57;
+			result = Mist.Common.NetResult.RES_INSUFFICIENT_SUBSCRIPTION_ASSET;
 		else if (num == 58)
-			result = (Mist.Common.NetResult) 58;
+			result = Mist.Common.NetResult.RES_ALREADY_EXIST_SUBSCRIPTION;
 		else if (num == 59)
-			result = (Mist.Common.NetResult) 59;
+			result = Mist.Common.NetResult.RES_ALREADY_EQUIPPED_ELEMENTAL;
 		else if (num == 60)
-			result = (Mist.Common.NetResult) 60;
+			result = Mist.Common.NetResult.RES_ALREADY_EQUIPPED_SLOT_TARGET;
 		else if (num == 61)
-			result = (Mist.Common.NetResult) 61;
+			result = Mist.Common.NetResult.RES_NOT_EXIST_EQUIPPING_INFO;
 		else if (num == 62)
-			result = (Mist.Common.NetResult) 62;
+			result = Mist.Common.NetResult.RES_EXPIRED_SLIDE;
 		else if (num == 63)
-			result = (Mist.Common.NetResult) 63;
+			result = Mist.Common.NetResult.RES_ALREADY_EXIST_COUPON_PURCHASE;
 		else if (num == 64)
-			result = (Mist.Common.NetResult) 64;
+			result = Mist.Common.NetResult.RES_MISSING_ITEM;
 		else if (num == 65)
-			result = (Mist.Common.NetResult) 65;
+			result = Mist.Common.NetResult.RES_NO_ITEM_CAPACITY;
 		else if (num == 66)
-			result = (Mist.Common.NetResult) 66;
+			result = Mist.Common.NetResult.RES_ECHO_DIVERT;
 		else if (num == 67)
-			result = (Mist.Common.NetResult) 67;
+			result = Mist.Common.NetResult.RES_MODIFIED_PURCHASE_PRODUCT;
 		else if (num == 68)
-			result = (Mist.Common.NetResult) 68;
+			result = Mist.Common.NetResult.RES_INVALID_AES_REGION;
 		else if (num == 69)
-			result = (Mist.Common.NetResult) 69;
+			result = Mist.Common.NetResult.RES_INVALID_AES_CSPRODUCT;
 		else if (num == 70)
-			result = (Mist.Common.NetResult) 70;
+			result = Mist.Common.NetResult.RES_INVALID_AES_ERROR;
 		else if (num == 71)
-			result = (Mist.Common.NetResult) 71;
+			result = Mist.Common.NetResult.RES_FAIL_PLATFORM_PURCHASE;
 		else if (num == 72)
-			result = (Mist.Common.NetResult) 72;
+			result = Mist.Common.NetResult.RES_INVALID_PAYLOAD;
 		else if (num == 73)
-			result = (Mist.Common.NetResult) 73;
+			result = Mist.Common.NetResult.RES_FAIL_PLATFORM_QUEST;
 		else if (num == 74)
-			result = (Mist.Common.NetResult) 74;
+			result = Mist.Common.NetResult.RES_NEED_LOGIN;
 		else if (num == 75)
-			result = (Mist.Common.NetResult) 75;
+			result = Mist.Common.NetResult.RES_ALREADY_APPLIED_OFFERWALL;
 		else if (num == 76)
-			result = (Mist.Common.NetResult) 76;
+			result = Mist.Common.NetResult.RES_RESIGN_CALL;
 		else if (num == 77)
-			result = (Mist.Common.NetResult) 77;
+			result = Mist.Common.NetResult.RES_NOT_EXIST_AUTH_TOKEN;
 		else if (num == 78)
-			result = (Mist.Common.NetResult) 78;
+			result = Mist.Common.NetResult.RES_NOT_CONFIRM_PAYMENTID;
 		else if (num == 79)
-			result = (Mist.Common.NetResult) 79;
+			result = Mist.Common.NetResult.RES_FAIL_DB_PROCESS;
 		else if (num == 80)
-			result = (Mist.Common.NetResult) 80;
+			result = Mist.Common.NetResult.RES_NOT_AUTH_TCMAC;
 		else if (num == 81)
-			result = (Mist.Common.NetResult) 81;
+			result = Mist.Common.NetResult.RES_WWWERROR;
 		else if (num == 82)
-			result = (Mist.Common.NetResult) 82;
+			result = Mist.Common.NetResult.RES_LOGIN_NEED_RESIGN_SESSIONID;
 		else if (num == 83)
-			result = (Mist.Common.NetResult) 83;
+			result = Mist.Common.NetResult.RES_LOGIN_NEED_RESIGN_TCMAC;
 		else if (num == 84)
-			result = (Mist.Common.NetResult) 84;
+			result = Mist.Common.NetResult.RES_SIGN_SRC_LIST_NULL;
 		else if (num == 85)
-			result = (Mist.Common.NetResult) 85;
+			result = Mist.Common.NetResult.RES_SIGN_LENGTH_NOT_BLOCK_SIZE;
 		else if (num == 86)
-			result = (Mist.Common.NetResult) 86;
+			result = Mist.Common.NetResult.RES_EXCEED_ASSET_UPPER_LIMIT;
 		else if (num == 87)
-			result = (Mist.Common.NetResult) 87;
+			result = Mist.Common.NetResult.RES_NOT_SUPPORTED_CASH_PLATFORM;
 		else if (num == 88)
-			result = (Mist.Common.NetResult) 88;
+			result = Mist.Common.NetResult.RES_TOS_BLOCKED;
 		else if (num == 89)
-			result = (Mist.Common.NetResult) 89;
+			result = Mist.Common.NetResult.RES_WRONG_VALUE_COUPON;
 		else if (num == 90)
-			result = (Mist.Common.NetResult) 90;
+			result = Mist.Common.NetResult.RES_ALREADY_USED_COUPON;
 		else if (num == 91)
-			result = (Mist.Common.NetResult) 91;
+			result = Mist.Common.NetResult.RES_ALREADY_END_COUPON;
 		else if (num == 92)
-			result = (Mist.Common.NetResult) 92;
+			result = Mist.Common.NetResult.RES_OUTDATED_COUPON;
 		else if (num == 93)
-			result = (Mist.Common.NetResult) 93;
+			result = Mist.Common.NetResult.RES_WRONG_DATE_EVENT_COUPON;
 		else if (num == 94)
-			result = (Mist.Common.NetResult) 94;
+			result = Mist.Common.NetResult.RES_ALREADY_USED_EVENT_COUPON;
 		else if (num == 95)
-			result = (Mist.Common.NetResult) 95;
+			result = Mist.Common.NetResult.RES_NOT_OPENED_COUPON;
 		else if (num == 96)
-			result = (Mist.Common.NetResult) 96;
+			result = Mist.Common.NetResult.RES_ALREADY_USED_LIMITED_TIME;
 		else if (num == 97)
-			result = (Mist.Common.NetResult) 97;
+			result = Mist.Common.NetResult.RES_NOT_EXIST_PLATFORMPASS;
 		else if (num == 98)
-			result = (Mist.Common.NetResult) 98;
+			result = Mist.Common.NetResult.RES_FAIL_RECOVER_PLATFORMPASS;
 		else if (num == 99)
-			result = (Mist.Common.NetResult) 99;
+			result = Mist.Common.NetResult.RES_FAIL_LOAD_PLATFORMPASSINFO;
 		else if (num == 100)
-			result = (Mist.Common.NetResult) 100;
+			result = Mist.Common.NetResult.RES_DIVERTED_REWARD;
 		else if (num == 101)
-			result = (Mist.Common.NetResult) 101;
+			result = Mist.Common.NetResult.RES_AUTH_FAIL_OPENID;
 		else if (num == 102)
-			result = (Mist.Common.NetResult) 102;
+			result = Mist.Common.NetResult.RES_AUTH_FAIL_APP_VERSION;
 		else if (num == 103)
-			result = (Mist.Common.NetResult) 103;
+			result = Mist.Common.NetResult.RES_APP_VERSION_MISSING;
 		else if (num == 104)
-			result = (Mist.Common.NetResult) 104;
+			result = Mist.Common.NetResult.RES_ASSET_MISSING;
 		else if (num == 105)
-			result = (Mist.Common.NetResult) 105;
+			result = Mist.Common.NetResult.RES_ALREADY_APPLIED_TENCENT;
 		else if (num == 106)
-			result = (Mist.Common.NetResult) 106;
+			result = Mist.Common.NetResult.RES_ALREADY_APPLIED_TENCENT2;
 		else if (num == 107)
-			result = (Mist.Common.NetResult) 107;
+			result = Mist.Common.NetResult.RES_UNFIXED_SDK_ERROR;
 		else if (num == 108)
-			result = (Mist.Common.NetResult) 108;
+			result = Mist.Common.NetResult.RES_IAP_DISABLED;
 		else if (num == 109)
-			result = (Mist.Common.NetResult) 109;
+			result = Mist.Common.NetResult.RES_WECHAT_RESIGN_CALL;
 		else if (num == 110)
-			result = (Mist.Common.NetResult) 110;
+			result = Mist.Common.NetResult.RES_NEW_USER_HEAVEN_EVENT;
 		else if (num == 111)
-			result = (Mist.Common.NetResult) 111;
+			result = Mist.Common.NetResult.RES_INCORRECT_CHANNELING_KEY;
 		else if (num == 112)
-			result = (Mist.Common.NetResult) 112;
+			result = Mist.Common.NetResult.RES_ALREADY_NEXT_DAY_PACK;
 		else if (num == 113)
-			result = (Mist.Common.NetResult) 113;
+			result = Mist.Common.NetResult.RES_LACK_CONDITION_PACKAGE;
 		else if (num == 114)
-			result = (Mist.Common.NetResult) 114;
+			result = Mist.Common.NetResult.RES_INCORRECT_LOGIN_TYPE;
 		else if (num == 115)
-			result = (Mist.Common.NetResult) 115;
+			result = Mist.Common.NetResult.RES_INACTIVE_QUEST;
 		else if (num == 116)
-			result = (Mist.Common.NetResult) 116;
+			result = Mist.Common.NetResult.RES_INACTIVE_LIVEOP;
 		else if (num == 117)
-			result = (Mist.Common.NetResult) 117;
+			result = Mist.Common.NetResult.RES_ALREADY_PENTALPHA_COUPON;
 		else if (num == 118)
-			result = (Mist.Common.NetResult) 118;
+			result = Mist.Common.NetResult.RES_WRONG_PENTALPHA_COUPON;
 		else if (num == 119)
-			result = (Mist.Common.NetResult) 119;
+			result = Mist.Common.NetResult.RES_INSERT_FAIL_PENTALPHA_ACTIVATION;
 		else if (num == 120)
-			result = (Mist.Common.NetResult) 120;
+			result = Mist.Common.NetResult.RES_NOT_EXIST_PENTALPHA_USERKEY;
 		else if (num == 121)
-			result = (Mist.Common.NetResult) 121;
+			result = Mist.Common.NetResult.RES_UPDATE_FAIL_PENTALPHA_ACTIVATION;
 		else if (num == 122)
-			result = (Mist.Common.NetResult) 122;
+			result = Mist.Common.NetResult.RES_NOT_FINISHED_PENTALPHA;
 		else if (num == 123)
-			result = (Mist.Common.NetResult) 123;
+			result = Mist.Common.NetResult.RES_NOT_EXIST_PENTALPHA;
 		else if (num == 124)
-			result = (Mist.Common.NetResult) 124;
+			result = Mist.Common.NetResult.RES_INCORRECT_PENTALPHA_SPEND_VALUE;
 		else if (num == 125)
-			result = (Mist.Common.NetResult) 125;
+			result = Mist.Common.NetResult.RES_INCORRECT_PENTALPHA_ACTIVATION_VALUE;
 		else if (num == 126)
-			result = (Mist.Common.NetResult) 126;
+			result = Mist.Common.NetResult.RES_NOT_AVAILABLE_LEVEL_UP_COUPON;
 		else if (num == 127)
-			result = (Mist.Common.NetResult) 127;
+			result = Mist.Common.NetResult.RES_ALREADY_END_LEVEL_UP_COUPON;
 		else if (num == 128)
-			result = (Mist.Common.NetResult) 128;
+			result = Mist.Common.NetResult.RES_NOT_AVAILABLE_ADVANCED_USER_COUPON;
 		else if (num == 129)
-			result = (Mist.Common.NetResult) 129;
+			result = Mist.Common.NetResult.RES_WRONG_LEVEL_ADVANCED_USER_COUPON;
 		else if (num == 130)
-			result = (Mist.Common.NetResult) 130;
+			result = Mist.Common.NetResult.RES_NOT_AVAILABLE_RIGHT_NOW_COUPON;
 		else if (num == 131)
-			result = (Mist.Common.NetResult) 131;
+			result = Mist.Common.NetResult.RES_WRONG_TIME_PERIOD_COUPON;
 		else if (num == 132)
-			result = (Mist.Common.NetResult) 132;
+			result = Mist.Common.NetResult.RES_ALREADY_APPLIED_COUPON_THIS_TIME;
 		else if (num == 133)
-			result = (Mist.Common.NetResult) 133;
+			result = Mist.Common.NetResult.RES_AUTOLOGIN_BY_NEED_ACTION;
 		else if (num == 134)
-			result = (Mist.Common.NetResult) 134;
+			result = Mist.Common.NetResult.RES_NOT_EXIST_AD_ATT_REPORT;
 		else if (num == 135)
-			result = (Mist.Common.NetResult) 135;
+			result = Mist.Common.NetResult.RES_WRONG_MUSIC;
 		else if (num == 136)
-			result = (Mist.Common.NetResult) 136;
+			result = Mist.Common.NetResult.RES_BLOCKED_ASSET_EXPIRED_BY_PAUSING;
 		else if (num == 137)
-			result = (Mist.Common.NetResult) 137;
+			result = Mist.Common.NetResult.RES_ALREADY_USED_PACKAGE_COUPON;
 		else if (num == 138)
-			result = (Mist.Common.NetResult) 138;
+			result = Mist.Common.NetResult.RES_WRONG_ASSET_TYPE_CS;
 		else if (num == 139)
-			result = (Mist.Common.NetResult) 139;
+			result = Mist.Common.NetResult.RES_CHANGED_USED_ASSET;
 		else if (num == 140)
-			result = (Mist.Common.NetResult) 140;
+			result = Mist.Common.NetResult.RES_ALREADY_CLEAR_ASSET_EXPIRE_TIME;
 		else if (num == 141)
-			result = (Mist.Common.NetResult) 141;
+			result = Mist.Common.NetResult.RES_FULL_SISED_EVENT;
 		else if (num == 142)
-			result = (Mist.Common.NetResult) 142;
+			result = Mist.Common.NetResult.RES_INVALID_INFO_ITEM_COUPON;
 		else if (num == 143)
-			result = (Mist.Common.NetResult) 143;
+			result = Mist.Common.NetResult.RES_INCORRECT_CHAMBER_PROGRESS_STATE;
 		else if (num == 144)
-			result = (Mist.Common.NetResult) 144;
+			result = Mist.Common.NetResult.RES_ALREADY_EXIST_FRIEND_COUPON;
 		else if (num == 145)
-			result = (Mist.Common.NetResult) 145;
+			result = Mist.Common.NetResult.RES_WRONG_LOGIN_TYPE_COUPON;
 		else if (num == 146)
-			result = (Mist.Common.NetResult) 146;
+			result = Mist.Common.NetResult.RES_INCORRYECT_CHAMBER_PROGRESS_STATE;
 		else if (num == 147)
-			result = (Mist.Common.NetResult) 147;
+			result = Mist.Common.NetResult.RES_OVERFLOWED_RESULT;
 		else if (num == 148)
-			result = (Mist.Common.NetResult) 148;
+			result = Mist.Common.NetResult.RES_ALREADY_EXIST_RECENT_AD_SHOW;
 		else if (num == 149)
-			result = (Mist.Common.NetResult) 149;
+			result = Mist.Common.NetResult.RES_NOT_UPDATED_AD_ID;
 		else if (num == 150)
-			result = (Mist.Common.NetResult) 150;
+			result = Mist.Common.NetResult.RES_INVALID_WORD;
 		else if (num == 151)
-			result = (Mist.Common.NetResult) 151;
+			result = Mist.Common.NetResult.RES_NOT_DETECTED_CHAMBER_IN_PROGRESS;
 		else if (num == 152)
-			result = (Mist.Common.NetResult) 152;
+			result = Mist.Common.NetResult.RES_INVALID_REQID;
 		else if (num == 153)
-			result = (Mist.Common.NetResult) 153;
+			result = Mist.Common.NetResult.RES_NOT_AVALIABLE_REQ_STATE;
 		else if (num == 154)
-			result = (Mist.Common.NetResult) 154;
+			result = Mist.Common.NetResult.RES_INADEQUATE_REQUEST;
 		else if (num == 155)
-			result = (Mist.Common.NetResult) 155;
+			result = Mist.Common.NetResult.RES_INVALID_PAGE_NO;
 		else if (num == 156)
-			result = (Mist.Common.NetResult) 156;
+			result = Mist.Common.NetResult.RES_DATA_NOT_READY;
 		else if (num == 157)
-			result = (Mist.Common.NetResult) 157;
+			result = Mist.Common.NetResult.RES_WRONG_COMPLETE_QUEST;
 		else if (num == 158)
-			result = (Mist.Common.NetResult) 158;
+			result = Mist.Common.NetResult.RES_NOT_READY_COMPLETE_QUEST;
 		else if (num == 159)
-			result = (Mist.Common.NetResult) 159;
+			result = Mist.Common.NetResult.RES_INVALID_INFO_APP;
 		else if (num == 160)
-			result = (Mist.Common.NetResult) 160;
+			result = Mist.Common.NetResult.RES_INVALID_KOONG_SCRATCH_CODE;
 		else if (num == 161)
-			result = (Mist.Common.NetResult) 161;
+			result = Mist.Common.NetResult.RES_ALREADY_SCRATCHED_KOONG;
 		else if (num == 162)
-			result = (Mist.Common.NetResult) 162;
+			result = Mist.Common.NetResult.RES_INVALID_REGISTRATION_ID;
 		else if (num == 163)
-			result = (Mist.Common.NetResult) 163;
+			result = Mist.Common.NetResult.RES_INVALID_MARKETINGID;
 		else if (num == 164)
-			result = (Mist.Common.NetResult) 164;
+			result = Mist.Common.NetResult.RES_INVALID_CAMPAIGNID;
 		else if (num == 165)
-			result = (Mist.Common.NetResult) 165;
+			result = Mist.Common.NetResult.RES_INVALID_MRKT_AFF_PAIR;
 		else if (num == 166)
-			result = (Mist.Common.NetResult) 166;
+			result = Mist.Common.NetResult.RES_RESERVED_166;
 		else if (num == 167)
-			result = (Mist.Common.NetResult) 167;
+			result = Mist.Common.NetResult.RES_RESERVED_167;
 		else if (num == 168)
-			result = (Mist.Common.NetResult) 168;
+			result = Mist.Common.NetResult.RES_RESERVED_168;
 		else if (num == 169)
-			result = (Mist.Common.NetResult) 169;
+			result = Mist.Common.NetResult.RES_RESERVED_169;
 		else if (num == 170)
-			result = (Mist.Common.NetResult) 170;
+			result = Mist.Common.NetResult.RES_UNSELECTED_POST;
 		else if (num == 171)
-			result = (Mist.Common.NetResult) 171;
+			result = Mist.Common.NetResult.RES_INVALID_REPLY;
 		else if (num == 172)
-			result = (Mist.Common.NetResult) 172;
+			result = Mist.Common.NetResult.RES_INVALID_DATA_IN_THIS_SERVERCHANNEL;
 		else if (num == 173)
-			result = (Mist.Common.NetResult) 173;
+			result = Mist.Common.NetResult.RES_OTHER_SERVERCHANNEL_BATTERY_INFORMATION;
 		else if (num == 174)
-			result = (Mist.Common.NetResult) 174;
+			result = Mist.Common.NetResult.RES_OTHER_SERVERCHANNEL_AUTH_FAIL_OPENID;
 		else if (num == 175)
-			result = (Mist.Common.NetResult) 175;
+			result = Mist.Common.NetResult.RES_OTHER_SERVERCHANNEL_AUTH_FAIL_APP_VERSION;
 		else if (num == 176)
-			result = (Mist.Common.NetResult) 176;
+			result = Mist.Common.NetResult.RES_OTHER_SERVERCHANNEL_WWWEXCEPTION;
 		else if (num == 177)
-			result = (Mist.Common.NetResult) 177;
+			result = Mist.Common.NetResult.RES_INVALID_APP_VERSION_SERVERCHANNEL_REGION;
 		else if (num == 178)
-			result = (Mist.Common.NetResult) 178;
+			result = Mist.Common.NetResult.RES_NOT_EXISTED_CHAMBER_GROUP;
 		else if (num == 179)
-			result = (Mist.Common.NetResult) 179;
+			result = Mist.Common.NetResult.RES_NOT_CORRECTED_CHAMBER_PROGRESS_STATE;
 		else if (num == 180)
-			result = (Mist.Common.NetResult) 180;
+			result = Mist.Common.NetResult.RES_NOT_CORRECTED_CHAMBER_START_INFO;
 		else if (num == 181)
-			result = (Mist.Common.NetResult) 181;
+			result = Mist.Common.NetResult.RES_USE_POINT_CARD_COIN;
 		else if (num == 182)
-			result = (Mist.Common.NetResult) 182;
+			result = Mist.Common.NetResult.RES_USE_POINT_CARD_CASH_BONUS;
 		else if (num == 183)
-			result = (Mist.Common.NetResult) 183;
+			result = Mist.Common.NetResult.RES_USE_POINT_CARD_BUFF;
 		else if (num == 184)
-			result = (Mist.Common.NetResult) 184;
+			result = Mist.Common.NetResult.RES_USE_POINT_CARD_ORBIT_CARD_ELEMENTAL;
 		else if (num == 185)
-			result = (Mist.Common.NetResult) 185;
+			result = Mist.Common.NetResult.RES_USE_POINT_CARD_EVOLUTION_CARD_ELEMENTAL;
 		else if (num == 186)
-			result = (Mist.Common.NetResult) 186;
+			result = Mist.Common.NetResult.RES_USE_POINT_CARD_COLLECTION_CARD_ELEMENTAL;
 		else if (num == 187)
-			result = (Mist.Common.NetResult) 187;
+			result = Mist.Common.NetResult.RES_USE_POINT_CARD_ITEM;
 		else if (num == 188)
-			result = (Mist.Common.NetResult) 188;
+			result = Mist.Common.NetResult.RES_GET_POINT_CARD_COIN;
 		else if (num == 189)
-			result = (Mist.Common.NetResult) 189;
+			result = Mist.Common.NetResult.RES_GET_POINT_CARD_CASH_BONUS;
 		else if (num == 190)
-			result = (Mist.Common.NetResult) 190;
+			result = Mist.Common.NetResult.RES_GET_POINT_CARD_BUFF;
 		else if (num == 191)
-			result = (Mist.Common.NetResult) 191;
+			result = Mist.Common.NetResult.RES_GET_POINT_CARD_ORBIT_CARD_ELEMENTAL;
 		else if (num == 192)
-			result = (Mist.Common.NetResult) 192;
+			result = Mist.Common.NetResult.RES_GET_POINT_CARD_EVOLUTION_CARD_ELEMENTAL;
 		else if (num == 193)
-			result = (Mist.Common.NetResult) 193;
+			result = Mist.Common.NetResult.RES_GET_POINT_CARD_COLLECTION_CARD_ELEMENTAL;
 		else if (num == 194)
-			result = (Mist.Common.NetResult) 194;
+			result = Mist.Common.NetResult.RES_GET_POINT_CARD_ITEM;
 		else if (num == 195)
-			result = (Mist.Common.NetResult) 195;
+			result = Mist.Common.NetResult.RES_GET_POINT_CARD_SALE_ITEM;
 		else if (num == 196)
-			result = (Mist.Common.NetResult) 196;
+			result = Mist.Common.NetResult.RES_ADD_POINT_CARD_SIMPLE_TOKEN;
 		else if (num == 197)
-			result = (Mist.Common.NetResult) 197;
+			result = Mist.Common.NetResult.RES_CONVERTED_USER_ASSET_FOR_POINT_CARD;
 		else if (num == 198)
-			result = (Mist.Common.NetResult) 198;
+			result = Mist.Common.NetResult.RES_USER_LEVEL_OVER_SERVER;
 		else if (num == 199)
-			result = (Mist.Common.NetResult) 199;
+			result = Mist.Common.NetResult.RES_INVALID_BIRTH;
 		else if (num == 200)
-			result = (Mist.Common.NetResult) 200;
+			result = Mist.Common.NetResult.RES_USE_POINT_CARD_VIP;
 		else if (num == 201)
-			result = (Mist.Common.NetResult) 201;
+			result = Mist.Common.NetResult.RES_GET_POINT_CARD_VIP;
 		else if (num == 202)
-			result = (Mist.Common.NetResult) 202;
+			result = Mist.Common.NetResult.RES_USE_POINT_CARD_EXP;
 		else if (num == 203)
-			result = (Mist.Common.NetResult) 203;
+			result = Mist.Common.NetResult.RES_GET_POINT_CARD_EXP;
 		else if (num == 204)
-			result = (Mist.Common.NetResult) 204;
+			result = Mist.Common.NetResult.RES_WRONG_INFO_SLEEP_CYCLE;
 		else if (num == 205)
-			result = (Mist.Common.NetResult) 205;
+			result = Mist.Common.NetResult.RES_NOT_AVAILABLE_SERVICE_CAUSE_SLEEP_CYCLE;
 		else
 			source.ThrowEnumException(typeof (Mist.Common.NetResult), num);
 		return result;
