@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 public sealed partial class ProtocolSerializer : TypeModel
 {
     /// <summary>
-    /// Filled by the static constructor in ProtocolSerializer.74.cs; its values are the keys that
+    /// Filled by the static constructor in ProtocolSerializer.KnownTypes.cs; its values are the keys that
     /// GetKeyImpl returns and the case numbers below.
     /// </summary>
     private static readonly Dictionary<Type, int> knownTypes;
