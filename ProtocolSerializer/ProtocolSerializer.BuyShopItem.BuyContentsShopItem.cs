@@ -1,6 +1,6 @@
 public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel {
     private static Mist.Common.S2C_BuyShopItem Read(Mist.Common.S2C_BuyShopItem instance, global::ProtoBuf.ProtoReader source) {
-        Mist.Common.NetResult oneofResult = default(Mist.Common.NetResult);
+        Mist.Common.NetResult res = default(Mist.Common.NetResult);
         int num;
         // ReadFieldHeader returns 0 at the end of the message, so fields may arrive in any order
         // and the loop stops only there.
@@ -12,15 +12,15 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                         // stored, so reference tracking sees it as soon as it exists.
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new Mist.Common.S2C_BuyShopItem(), source);
                     }
-                    var tokenEnum = source.ReadInt32();
+                    var value = source.ReadInt32();
                     // Only codes 1 through 205 other than 8 are accepted; any other value,
                     // including 0, makes the reader throw instead of storing an undefined result.
-                    if (tokenEnum >= 1 && tokenEnum <= 205 && tokenEnum != 8) {
-                        oneofResult = (Mist.Common.NetResult)tokenEnum;
+                    if (value >= 1 && value <= 205 && value != 8) {
+                        res = (Mist.Common.NetResult)value;
                     } else {
-                        source.ThrowEnumException(typeof(Mist.Common.NetResult), tokenEnum);
+                        source.ThrowEnumException(typeof(Mist.Common.NetResult), value);
                     }
-                    instance.res = oneofResult;
+                    instance.res = res;
                     continue;
                 }
                 case 2: {
@@ -39,8 +39,8 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                         // Each entry is length-delimited, and EndSubItem must pair with this token
                         // so the reader resumes right after the entry.
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::Mist.Common.PlayerAsset oneof = Read((global::Mist.Common.PlayerAsset)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token, source); value.Add(oneof);
+                        global::Mist.Common.PlayerAsset item = Read((global::Mist.Common.PlayerAsset)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source); value.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -56,8 +56,8 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     var fieldNumber = source.FieldNumber;
                     do {
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::Mist.Common.PlayerAsset oneof = Read((global::Mist.Common.PlayerAsset)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token, source); value.Add(oneof);
+                        global::Mist.Common.PlayerAsset item = Read((global::Mist.Common.PlayerAsset)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source); value.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -73,8 +73,8 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     var fieldNumber = source.FieldNumber;
                     do {
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::Mist.Common.ItemInfoArgs oneof = Read((global::Mist.Common.ItemInfoArgs)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token, source); value.Add(oneof);
+                        global::Mist.Common.ItemInfoArgs item = Read((global::Mist.Common.ItemInfoArgs)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source); value.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -90,8 +90,8 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     var fieldNumber = source.FieldNumber;
                     do {
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::Mist.Common.EquipInfo oneof = Read((global::Mist.Common.EquipInfo)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token, source); value.Add(oneof);
+                        global::Mist.Common.EquipInfo item = Read((global::Mist.Common.EquipInfo)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source); value.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     continue;

@@ -12,7 +12,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
     private static Mist.Common.S2C_LoginResponse Read(Mist.Common.S2C_LoginResponse obj, ProtoReader reader) {
         // This local holds the mapped result until a case matches. It is written to obj only after
         // the switch, so an unknown code never reaches obj.res.
-        Mist.Common.NetResult oneofres = default(Mist.Common.NetResult);
+        Mist.Common.NetResult res = default(Mist.Common.NetResult);
         int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message, which ends the loop. Every case
         // ends with continue, so the loop always moves on to the next header and never falls out
@@ -36,616 +36,616 @@ public sealed partial class ProtocolSerializer : TypeModel {
                         // Each wire number maps to exactly one member. A result code added later
                         // needs its own case here, or that number throws when it is read.
                         case 1:
-                            oneofres = Mist.Common.NetResult.NetResult_Failed;
+                            res = Mist.Common.NetResult.NetResult_Failed;
                             break;
                         case 2:
-                            oneofres = Mist.Common.NetResult.NetResult_OutOfMemory;
+                            res = Mist.Common.NetResult.NetResult_OutOfMemory;
                             break;
                         case 3:
-                            oneofres = Mist.Common.NetResult.NetResult_InvalidRequest;
+                            res = Mist.Common.NetResult.NetResult_InvalidRequest;
                             break;
                         case 4:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundUserInfo;
+                            res = Mist.Common.NetResult.NetResult_NotFoundUserInfo;
                             break;
                         case 5:
-                            oneofres = Mist.Common.NetResult.NetResult_AccountLocked;
+                            res = Mist.Common.NetResult.NetResult_AccountLocked;
                             break;
                         case 6:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyPlayerID;
+                            res = Mist.Common.NetResult.NetResult_AlreadyPlayerID;
                             break;
                         case 7:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyPlayerName;
+                            res = Mist.Common.NetResult.NetResult_AlreadyPlayerName;
                             break;
                         case 9:
-                            oneofres = Mist.Common.NetResult.NetResult_FailedFacebookAuth;
+                            res = Mist.Common.NetResult.NetResult_FailedFacebookAuth;
                             break;
                         case 10:
-                            oneofres = Mist.Common.NetResult.NetResult_FailedGooglePlusAuth;
+                            res = Mist.Common.NetResult.NetResult_FailedGooglePlusAuth;
                             break;
                         case 11:
-                            oneofres = Mist.Common.NetResult.NetResult_CanNotMakePlayerID;
+                            res = Mist.Common.NetResult.NetResult_CanNotMakePlayerID;
                             break;
                         case 12:
-                            oneofres = Mist.Common.NetResult.NetResult_CanNotMakePlayerNickName;
+                            res = Mist.Common.NetResult.NetResult_CanNotMakePlayerNickName;
                             break;
                         case 13:
-                            oneofres = Mist.Common.NetResult.NetResult_CanNotMakePlayerDisplayName;
+                            res = Mist.Common.NetResult.NetResult_CanNotMakePlayerDisplayName;
                             break;
                         case 14:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyBlockPlayerID;
+                            res = Mist.Common.NetResult.NetResult_AlreadyBlockPlayerID;
                             break;
                         case 15:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyBlockPlayerNickname;
+                            res = Mist.Common.NetResult.NetResult_AlreadyBlockPlayerNickname;
                             break;
                         case 16:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyBlockPlayerDisplayname;
+                            res = Mist.Common.NetResult.NetResult_AlreadyBlockPlayerDisplayname;
                             break;
                         case 17:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundPlayerNickname;
+                            res = Mist.Common.NetResult.NetResult_NotFoundPlayerNickname;
                             break;
                         case 18:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundPlayerDisplayname;
+                            res = Mist.Common.NetResult.NetResult_NotFoundPlayerDisplayname;
                             break;
                         case 19:
-                            oneofres = Mist.Common.NetResult.NetResult_NotSupportOperator;
+                            res = Mist.Common.NetResult.NetResult_NotSupportOperator;
                             break;
                         case 20:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedApprovalTime;
+                            res = Mist.Common.NetResult.NetResult_ExceedApprovalTime;
                             break;
                         case 21:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundSignInID;
+                            res = Mist.Common.NetResult.NetResult_NotFoundSignInID;
                             break;
                         case 22:
-                            oneofres = Mist.Common.NetResult.NetResult_Index;
+                            res = Mist.Common.NetResult.NetResult_Index;
                             break;
                         case 23:
-                            oneofres = Mist.Common.NetResult.NetResult_AchievementLocked;
+                            res = Mist.Common.NetResult.NetResult_AchievementLocked;
                             break;
                         case 24:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFindAchievementID;
+                            res = Mist.Common.NetResult.NetResult_NotFindAchievementID;
                             break;
                         case 25:
-                            oneofres = Mist.Common.NetResult.NetResult_UnmatchedVersion;
+                            res = Mist.Common.NetResult.NetResult_UnmatchedVersion;
                             break;
                         case 26:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFindPushurl;
+                            res = Mist.Common.NetResult.NetResult_NotFindPushurl;
                             break;
                         case 27:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFindPushDNS;
+                            res = Mist.Common.NetResult.NetResult_NotFindPushDNS;
                             break;
                         case 28:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFindGameserverDNS;
+                            res = Mist.Common.NetResult.NetResult_NotFindGameserverDNS;
                             break;
                         case 29:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundCPInfo;
+                            res = Mist.Common.NetResult.NetResult_NotFoundCPInfo;
                             break;
                         case 30:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFindGameserverIP;
+                            res = Mist.Common.NetResult.NetResult_NotFindGameserverIP;
                             break;
                         case 31:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFindGameserverPort;
+                            res = Mist.Common.NetResult.NetResult_NotFindGameserverPort;
                             break;
                         case 32:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFindPlayerServerversion;
+                            res = Mist.Common.NetResult.NetResult_NotFindPlayerServerversion;
                             break;
                         case 33:
-                            oneofres = Mist.Common.NetResult.NetResult_NotMatchedSecurekey;
+                            res = Mist.Common.NetResult.NetResult_NotMatchedSecurekey;
                             break;
                         case 34:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundUser;
+                            res = Mist.Common.NetResult.NetResult_NotFoundUser;
                             break;
                         case 35:
-                            oneofres = Mist.Common.NetResult.NetResult_Banned;
+                            res = Mist.Common.NetResult.NetResult_Banned;
                             break;
                         case 36:
-                            oneofres = Mist.Common.NetResult.NetResult_Suspended;
+                            res = Mist.Common.NetResult.NetResult_Suspended;
                             break;
                         case 37:
-                            oneofres = Mist.Common.NetResult.NetResult_WrongPassword;
+                            res = Mist.Common.NetResult.NetResult_WrongPassword;
                             break;
                         case 38:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyLastMail;
+                            res = Mist.Common.NetResult.NetResult_AlreadyLastMail;
                             break;
                         case 39:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundFile;
+                            res = Mist.Common.NetResult.NetResult_NotFoundFile;
                             break;
                         case 40:
-                            oneofres = Mist.Common.NetResult.NetResult_FailedUpload;
+                            res = Mist.Common.NetResult.NetResult_FailedUpload;
                             break;
                         case 41:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyFriend;
+                            res = Mist.Common.NetResult.NetResult_AlreadyFriend;
                             break;
                         case 42:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadySentFriendRequest;
+                            res = Mist.Common.NetResult.NetResult_AlreadySentFriendRequest;
                             break;
                         case 43:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyNotFriend;
+                            res = Mist.Common.NetResult.NetResult_AlreadyNotFriend;
                             break;
                         case 44:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyRequestArenaEntryNumber;
+                            res = Mist.Common.NetResult.NetResult_AlreadyRequestArenaEntryNumber;
                             break;
                         case 45:
-                            oneofres = Mist.Common.NetResult.NetResult_ArenaSeasonDoesNotExist;
+                            res = Mist.Common.NetResult.NetResult_ArenaSeasonDoesNotExist;
                             break;
                         case 46:
-                            oneofres = Mist.Common.NetResult.NetResult_SaveGameDataLengthLeak;
+                            res = Mist.Common.NetResult.NetResult_SaveGameDataLengthLeak;
                             break;
                         case 47:
-                            oneofres = Mist.Common.NetResult.NetResult_FoundFindPlayerIndex;
+                            res = Mist.Common.NetResult.NetResult_FoundFindPlayerIndex;
                             break;
                         case 48:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedPrizeMail;
+                            res = Mist.Common.NetResult.NetResult_ExceedPrizeMail;
                             break;
                         case 49:
-                            oneofres = Mist.Common.NetResult.NetResult_InvalidPrizeType;
+                            res = Mist.Common.NetResult.NetResult_InvalidPrizeType;
                             break;
                         case 50:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedBlackList;
+                            res = Mist.Common.NetResult.NetResult_ExceedBlackList;
                             break;
                         case 51:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyBlacked;
+                            res = Mist.Common.NetResult.NetResult_AlreadyBlacked;
                             break;
                         case 52:
-                            oneofres = Mist.Common.NetResult.NetResult_NotBlacked;
+                            res = Mist.Common.NetResult.NetResult_NotBlacked;
                             break;
                         case 53:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundGuildMember;
+                            res = Mist.Common.NetResult.NetResult_NotFoundGuildMember;
                             break;
                         case 54:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundGuildOwner;
+                            res = Mist.Common.NetResult.NetResult_NotFoundGuildOwner;
                             break;
                         case 55:
-                            oneofres = Mist.Common.NetResult.NetResult_NotPossibleSessionDesignation;
+                            res = Mist.Common.NetResult.NetResult_NotPossibleSessionDesignation;
                             break;
                         case 56:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundGuildLeader;
+                            res = Mist.Common.NetResult.NetResult_NotFoundGuildLeader;
                             break;
                         case 57:
-                            oneofres = Mist.Common.NetResult.NetResult_GuildDeclarationNoPermissions;
+                            res = Mist.Common.NetResult.NetResult_GuildDeclarationNoPermissions;
                             break;
                         case 58:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedGuildPromotion;
+                            res = Mist.Common.NetResult.NetResult_ExceedGuildPromotion;
                             break;
                         case 59:
-                            oneofres = Mist.Common.NetResult.NetResult_GuildNameDuplicate;
+                            res = Mist.Common.NetResult.NetResult_GuildNameDuplicate;
                             break;
                         case 60:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedGuildMember;
+                            res = Mist.Common.NetResult.NetResult_ExceedGuildMember;
                             break;
                         case 61:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundGuild;
+                            res = Mist.Common.NetResult.NetResult_NotFoundGuild;
                             break;
                         case 62:
-                            oneofres = Mist.Common.NetResult.NetResult_NotOwnerChange;
+                            res = Mist.Common.NetResult.NetResult_NotOwnerChange;
                             break;
                         case 63:
-                            oneofres = Mist.Common.NetResult.NetResult_NotBondGuildMember;
+                            res = Mist.Common.NetResult.NetResult_NotBondGuildMember;
                             break;
                         case 64:
-                            oneofres = Mist.Common.NetResult.NetResult_NotBondGuildOwner;
+                            res = Mist.Common.NetResult.NetResult_NotBondGuildOwner;
                             break;
                         case 65:
-                            oneofres = Mist.Common.NetResult.NetResult_NotBondGuildLeader;
+                            res = Mist.Common.NetResult.NetResult_NotBondGuildLeader;
                             break;
                         case 66:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedBondOff;
+                            res = Mist.Common.NetResult.NetResult_ExceedBondOff;
                             break;
                         case 67:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyConnectGuild;
+                            res = Mist.Common.NetResult.NetResult_AlreadyConnectGuild;
                             break;
                         case 68:
-                            oneofres = Mist.Common.NetResult.NetResult_CancelGuildPlaceChange;
+                            res = Mist.Common.NetResult.NetResult_CancelGuildPlaceChange;
                             break;
                         case 69:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundGuildConnect;
+                            res = Mist.Common.NetResult.NetResult_NotFoundGuildConnect;
                             break;
                         case 70:
-                            oneofres = Mist.Common.NetResult.NetResult_GuildDonationFailure;
+                            res = Mist.Common.NetResult.NetResult_GuildDonationFailure;
                             break;
                         case 71:
-                            oneofres = Mist.Common.NetResult.NetResult_NotConnectGuild;
+                            res = Mist.Common.NetResult.NetResult_NotConnectGuild;
                             break;
                         case 72:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundGuildMasterConnect;
+                            res = Mist.Common.NetResult.NetResult_NotFoundGuildMasterConnect;
                             break;
                         case 73:
-                            oneofres = Mist.Common.NetResult.NetResult_NotChangeGuildMasterConnect;
+                            res = Mist.Common.NetResult.NetResult_NotChangeGuildMasterConnect;
                             break;
                         case 74:
-                            oneofres = Mist.Common.NetResult.NetResult_NotConnectGuildMaster;
+                            res = Mist.Common.NetResult.NetResult_NotConnectGuildMaster;
                             break;
                         case 75:
-                            oneofres = Mist.Common.NetResult.NetResult_MaxApplyCount;
+                            res = Mist.Common.NetResult.NetResult_MaxApplyCount;
                             break;
                         case 76:
-                            oneofres = Mist.Common.NetResult.NetResult_Duplicate;
+                            res = Mist.Common.NetResult.NetResult_Duplicate;
                             break;
                         case 77:
-                            oneofres = Mist.Common.NetResult.NetResult_GuildDoesNotExist;
+                            res = Mist.Common.NetResult.NetResult_GuildDoesNotExist;
                             break;
                         case 78:
-                            oneofres = Mist.Common.NetResult.NetResult_NoExistBatchRequestEntry;
+                            res = Mist.Common.NetResult.NetResult_NoExistBatchRequestEntry;
                             break;
                         case 79:
-                            oneofres = Mist.Common.NetResult.NetResult_ContractAccountFailure;
+                            res = Mist.Common.NetResult.NetResult_ContractAccountFailure;
                             break;
                         case 80:
-                            oneofres = Mist.Common.NetResult.NetResult_NotConnecting;
+                            res = Mist.Common.NetResult.NetResult_NotConnecting;
                             break;
                         case 81:
-                            oneofres = Mist.Common.NetResult.NetResult_InvalidMail;
+                            res = Mist.Common.NetResult.NetResult_InvalidMail;
                             break;
                         case 82:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceededUsePerDay;
+                            res = Mist.Common.NetResult.NetResult_ExceededUsePerDay;
                             break;
                         case 83:
-                            oneofres = Mist.Common.NetResult.NetResult_NoExistDropItem;
+                            res = Mist.Common.NetResult.NetResult_NoExistDropItem;
                             break;
                         case 84:
-                            oneofres = Mist.Common.NetResult.NetResult_FailedJson;
+                            res = Mist.Common.NetResult.NetResult_FailedJson;
                             break;
                         case 85:
-                            oneofres = Mist.Common.NetResult.NetResult_Policy;
+                            res = Mist.Common.NetResult.NetResult_Policy;
                             break;
                         case 86:
-                            oneofres = Mist.Common.NetResult.NetResult_FacebookAlreadyRewarded;
+                            res = Mist.Common.NetResult.NetResult_FacebookAlreadyRewarded;
                             break;
                         case 87:
-                            oneofres = Mist.Common.NetResult.NetResult_InquriyForJoinReferenceGroup;
+                            res = Mist.Common.NetResult.NetResult_InquriyForJoinReferenceGroup;
                             break;
                         case 88:
-                            oneofres = Mist.Common.NetResult.NetResult_InvalidPrize;
+                            res = Mist.Common.NetResult.NetResult_InvalidPrize;
                             break;
                         case 89:
-                            oneofres = Mist.Common.NetResult.NetResult_NotRegistered;
+                            res = Mist.Common.NetResult.NetResult_NotRegistered;
                             break;
                         case 90:
-                            oneofres = Mist.Common.NetResult.NetResult_NotEnoughResource;
+                            res = Mist.Common.NetResult.NetResult_NotEnoughResource;
                             break;
                         case 91:
-                            oneofres = Mist.Common.NetResult.NetResult_NotEnoughEnergy;
+                            res = Mist.Common.NetResult.NetResult_NotEnoughEnergy;
                             break;
                         case 92:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyMyFriend;
+                            res = Mist.Common.NetResult.NetResult_AlreadyMyFriend;
                             break;
                         case 93:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyMyGuild;
+                            res = Mist.Common.NetResult.NetResult_AlreadyMyGuild;
                             break;
                         case 94:
-                            oneofres = Mist.Common.NetResult.NetResult_Stop;
+                            res = Mist.Common.NetResult.NetResult_Stop;
                             break;
                         case 95:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundProductCode;
+                            res = Mist.Common.NetResult.NetResult_NotFoundProductCode;
                             break;
                         case 96:
-                            oneofres = Mist.Common.NetResult.NetResult_LevelDifference;
+                            res = Mist.Common.NetResult.NetResult_LevelDifference;
                             break;
                         case 97:
-                            oneofres = Mist.Common.NetResult.NetResult_DayFailure;
+                            res = Mist.Common.NetResult.NetResult_DayFailure;
                             break;
                         case 98:
-                            oneofres = Mist.Common.NetResult.NetResult_NotDrawingCashHistoryAll;
+                            res = Mist.Common.NetResult.NetResult_NotDrawingCashHistoryAll;
                             break;
                         case 99:
-                            oneofres = Mist.Common.NetResult.NetResult_NotDrawingCashHistoryPaid;
+                            res = Mist.Common.NetResult.NetResult_NotDrawingCashHistoryPaid;
                             break;
                         case 100:
-                            oneofres = Mist.Common.NetResult.NetResult_NotDrawingCashHistoryFree;
+                            res = Mist.Common.NetResult.NetResult_NotDrawingCashHistoryFree;
                             break;
                         case 101:
-                            oneofres = Mist.Common.NetResult.NetResult_NotDrawingPaymentHistoryAll;
+                            res = Mist.Common.NetResult.NetResult_NotDrawingPaymentHistoryAll;
                             break;
                         case 102:
-                            oneofres = Mist.Common.NetResult.NetResult_AttendanceRewardFailure;
+                            res = Mist.Common.NetResult.NetResult_AttendanceRewardFailure;
                             break;
                         case 103:
-                            oneofres = Mist.Common.NetResult.NetResult_PurchaseCash;
+                            res = Mist.Common.NetResult.NetResult_PurchaseCash;
                             break;
                         case 104:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyMaxSlot;
+                            res = Mist.Common.NetResult.NetResult_AlreadyMaxSlot;
                             break;
                         case 105:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedRankingTier;
+                            res = Mist.Common.NetResult.NetResult_ExceedRankingTier;
                             break;
                         case 106:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyTryOn;
+                            res = Mist.Common.NetResult.NetResult_AlreadyTryOn;
                             break;
                         case 107:
-                            oneofres = Mist.Common.NetResult.NetResult_NotCanBuySlot;
+                            res = Mist.Common.NetResult.NetResult_NotCanBuySlot;
                             break;
                         case 108:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyUnlock;
+                            res = Mist.Common.NetResult.NetResult_AlreadyUnlock;
                             break;
                         case 109:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundSupportInquiry;
+                            res = Mist.Common.NetResult.NetResult_NotFoundSupportInquiry;
                             break;
                         case 110:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundSupportInquiryByUserID;
+                            res = Mist.Common.NetResult.NetResult_NotFoundSupportInquiryByUserID;
                             break;
                         case 111:
-                            oneofres = Mist.Common.NetResult.NetResult_FailSendMailBySupportInquiry;
+                            res = Mist.Common.NetResult.NetResult_FailSendMailBySupportInquiry;
                             break;
                         case 112:
-                            oneofres = Mist.Common.NetResult.NetResult_FailReplySupportInquiry;
+                            res = Mist.Common.NetResult.NetResult_FailReplySupportInquiry;
                             break;
                         case 113:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundMyFriendLog;
+                            res = Mist.Common.NetResult.NetResult_NotFoundMyFriendLog;
                             break;
                         case 114:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyMailRead;
+                            res = Mist.Common.NetResult.NetResult_AlreadyMailRead;
                             break;
                         case 115:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyTrySlot;
+                            res = Mist.Common.NetResult.NetResult_AlreadyTrySlot;
                             break;
                         case 116:
-                            oneofres = Mist.Common.NetResult.NetResult_SuccessLoadingHistory;
+                            res = Mist.Common.NetResult.NetResult_SuccessLoadingHistory;
                             break;
                         case 117:
-                            oneofres = Mist.Common.NetResult.NetResult_FoundFindFriendIndex;
+                            res = Mist.Common.NetResult.NetResult_FoundFindFriendIndex;
                             break;
                         case 118:
-                            oneofres = Mist.Common.NetResult.NetResult_NotDrawingArenaReward;
+                            res = Mist.Common.NetResult.NetResult_NotDrawingArenaReward;
                             break;
                         case 119:
-                            oneofres = Mist.Common.NetResult.NetResult_NotDrawingTimeSpecialDeal;
+                            res = Mist.Common.NetResult.NetResult_NotDrawingTimeSpecialDeal;
                             break;
                         case 120:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadySoldOut;
+                            res = Mist.Common.NetResult.NetResult_AlreadySoldOut;
                             break;
                         case 121:
-                            oneofres = Mist.Common.NetResult.NetResult_NotEnoughCash;
+                            res = Mist.Common.NetResult.NetResult_NotEnoughCash;
                             break;
                         case 122:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyExistsNickname;
+                            res = Mist.Common.NetResult.NetResult_AlreadyExistsNickname;
                             break;
                         case 123:
-                            oneofres = Mist.Common.NetResult.NetResult_NotExistsNickname;
+                            res = Mist.Common.NetResult.NetResult_NotExistsNickname;
                             break;
                         case 124:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyAcceptGuildJoinNotify;
+                            res = Mist.Common.NetResult.NetResult_AlreadyAcceptGuildJoinNotify;
                             break;
                         case 125:
-                            oneofres = Mist.Common.NetResult.NetResult_GuildAlreadyContract;
+                            res = Mist.Common.NetResult.NetResult_GuildAlreadyContract;
                             break;
                         case 126:
-                            oneofres = Mist.Common.NetResult.NetResult_RequestSoulStoneTransfer;
+                            res = Mist.Common.NetResult.NetResult_RequestSoulStoneTransfer;
                             break;
                         case 127:
-                            oneofres = Mist.Common.NetResult.NetResult_NotEnoughItem;
+                            res = Mist.Common.NetResult.NetResult_NotEnoughItem;
                             break;
                         case 128:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedContractCard;
+                            res = Mist.Common.NetResult.NetResult_ExceedContractCard;
                             break;
                         case 129:
-                            oneofres = Mist.Common.NetResult.NetResult_NotExistsContractCardInInventory;
+                            res = Mist.Common.NetResult.NetResult_NotExistsContractCardInInventory;
                             break;
                         case 130:
-                            oneofres = Mist.Common.NetResult.NetResult_NotAllowEnhanceNextLevel;
+                            res = Mist.Common.NetResult.NetResult_NotAllowEnhanceNextLevel;
                             break;
                         case 131:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyContractStep;
+                            res = Mist.Common.NetResult.NetResult_AlreadyContractStep;
                             break;
                         case 132:
-                            oneofres = Mist.Common.NetResult.NetResult_NotEnoughSoul;
+                            res = Mist.Common.NetResult.NetResult_NotEnoughSoul;
                             break;
                         case 133:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedFusionCount;
+                            res = Mist.Common.NetResult.NetResult_ExceedFusionCount;
                             break;
                         case 134:
-                            oneofres = Mist.Common.NetResult.NetResult_CantBeFused;
+                            res = Mist.Common.NetResult.NetResult_CantBeFused;
                             break;
                         case 135:
-                            oneofres = Mist.Common.NetResult.NetResult_GuildSearchFailure;
+                            res = Mist.Common.NetResult.NetResult_GuildSearchFailure;
                             break;
                         case 136:
-                            oneofres = Mist.Common.NetResult.NetResult_NoMoreChangeGuildName;
+                            res = Mist.Common.NetResult.NetResult_NoMoreChangeGuildName;
                             break;
                         case 137:
-                            oneofres = Mist.Common.NetResult.NetResult_UnexpectedError;
+                            res = Mist.Common.NetResult.NetResult_UnexpectedError;
                             break;
                         case 138:
-                            oneofres = Mist.Common.NetResult.NetResult_ObsoleteVersion;
+                            res = Mist.Common.NetResult.NetResult_ObsoleteVersion;
                             break;
                         case 139:
-                            oneofres = Mist.Common.NetResult.NetResult_NotEnoughInventory;
+                            res = Mist.Common.NetResult.NetResult_NotEnoughInventory;
                             break;
                         case 140:
-                            oneofres = Mist.Common.NetResult.NetResult_GuildChatFailure;
+                            res = Mist.Common.NetResult.NetResult_GuildChatFailure;
                             break;
                         case 141:
-                            oneofres = Mist.Common.NetResult.NetResult_WorldChatFailure;
+                            res = Mist.Common.NetResult.NetResult_WorldChatFailure;
                             break;
                         case 142:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedWeeklyMissionCount;
+                            res = Mist.Common.NetResult.NetResult_ExceedWeeklyMissionCount;
                             break;
                         case 143:
-                            oneofres = Mist.Common.NetResult.NetResult_ChallengeDonationFailure;
+                            res = Mist.Common.NetResult.NetResult_ChallengeDonationFailure;
                             break;
                         case 144:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedTerritoryAssistCount;
+                            res = Mist.Common.NetResult.NetResult_ExceedTerritoryAssistCount;
                             break;
                         case 145:
-                            oneofres = Mist.Common.NetResult.NetResult_NotMatchDrawingReward;
+                            res = Mist.Common.NetResult.NetResult_NotMatchDrawingReward;
                             break;
                         case 146:
-                            oneofres = Mist.Common.NetResult.NetResult_NotMatchVerifyReceipt;
+                            res = Mist.Common.NetResult.NetResult_NotMatchVerifyReceipt;
                             break;
                         case 147:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedContractMaster;
+                            res = Mist.Common.NetResult.NetResult_ExceedContractMaster;
                             break;
                         case 148:
-                            oneofres = Mist.Common.NetResult.NetResult_CantRevivalContractCard;
+                            res = Mist.Common.NetResult.NetResult_CantRevivalContractCard;
                             break;
                         case 149:
-                            oneofres = Mist.Common.NetResult.NetResult_FailedCGWarGuildMatchingRule;
+                            res = Mist.Common.NetResult.NetResult_FailedCGWarGuildMatchingRule;
                             break;
                         case 150:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedChangeCGWarGuildScale;
+                            res = Mist.Common.NetResult.NetResult_ExceedChangeCGWarGuildScale;
                             break;
                         case 151:
-                            oneofres = Mist.Common.NetResult.NetResult_CantChangeCGWarGuildScale;
+                            res = Mist.Common.NetResult.NetResult_CantChangeCGWarGuildScale;
                             break;
                         case 152:
-                            oneofres = Mist.Common.NetResult.NetResult_CantChangeCGWarGuildState;
+                            res = Mist.Common.NetResult.NetResult_CantChangeCGWarGuildState;
                             break;
                         case 153:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyApplyCGWarGuild;
+                            res = Mist.Common.NetResult.NetResult_AlreadyApplyCGWarGuild;
                             break;
                         case 154:
-                            oneofres = Mist.Common.NetResult.NetResult_FailedRequestCGWarMatching;
+                            res = Mist.Common.NetResult.NetResult_FailedRequestCGWarMatching;
                             break;
                         case 155:
-                            oneofres = Mist.Common.NetResult.NetResult_FailedGetCGWarTerritory;
+                            res = Mist.Common.NetResult.NetResult_FailedGetCGWarTerritory;
                             break;
                         case 156:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyVisitCGWarTerritory;
+                            res = Mist.Common.NetResult.NetResult_AlreadyVisitCGWarTerritory;
                             break;
                         case 157:
-                            oneofres = Mist.Common.NetResult.NetResult_FailedAttackCGWarTerritroyByOwnMember;
+                            res = Mist.Common.NetResult.NetResult_FailedAttackCGWarTerritroyByOwnMember;
                             break;
                         case 158:
-                            oneofres = Mist.Common.NetResult.NetResult_FailedCGWarGetPrize;
+                            res = Mist.Common.NetResult.NetResult_FailedCGWarGetPrize;
                             break;
                         case 159:
-                            oneofres = Mist.Common.NetResult.NetResult_FailedCheckCGWarState;
+                            res = Mist.Common.NetResult.NetResult_FailedCheckCGWarState;
                             break;
                         case 160:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundCGWarTerritory;
+                            res = Mist.Common.NetResult.NetResult_NotFoundCGWarTerritory;
                             break;
                         case 161:
-                            oneofres = Mist.Common.NetResult.NetResult_CGWarTerritoryHpAlreadyRecovered;
+                            res = Mist.Common.NetResult.NetResult_CGWarTerritoryHpAlreadyRecovered;
                             break;
                         case 162:
-                            oneofres = Mist.Common.NetResult.NetResult_CGWarTerritoryDurationExpired;
+                            res = Mist.Common.NetResult.NetResult_CGWarTerritoryDurationExpired;
                             break;
                         case 163:
-                            oneofres = Mist.Common.NetResult.NetResult_FailedPCGuardAction;
+                            res = Mist.Common.NetResult.NetResult_FailedPCGuardAction;
                             break;
                         case 164:
-                            oneofres = Mist.Common.NetResult.NetResult_FailedGuardExpired;
+                            res = Mist.Common.NetResult.NetResult_FailedGuardExpired;
                             break;
                         case 165:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedPCGuardRegistrationTime;
+                            res = Mist.Common.NetResult.NetResult_ExceedPCGuardRegistrationTime;
                             break;
                         case 166:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedPCGuardCancelTime;
+                            res = Mist.Common.NetResult.NetResult_ExceedPCGuardCancelTime;
                             break;
                         case 167:
-                            oneofres = Mist.Common.NetResult.NetResult_FailedSetGuardInformation;
+                            res = Mist.Common.NetResult.NetResult_FailedSetGuardInformation;
                             break;
                         case 168:
-                            oneofres = Mist.Common.NetResult.NetResult_NotEnoughGuardContributionWallet;
+                            res = Mist.Common.NetResult.NetResult_NotEnoughGuardContributionWallet;
                             break;
                         case 169:
-                            oneofres = Mist.Common.NetResult.NetResult_FailedDonationGuardContribution;
+                            res = Mist.Common.NetResult.NetResult_FailedDonationGuardContribution;
                             break;
                         case 170:
-                            oneofres = Mist.Common.NetResult.NetResult_CGWarTerritoryAlreadySELfDestructed;
+                            res = Mist.Common.NetResult.NetResult_CGWarTerritoryAlreadySELfDestructed;
                             break;
                         case 171:
-                            oneofres = Mist.Common.NetResult.NetResult_UnableToSetCGWarConfig;
+                            res = Mist.Common.NetResult.NetResult_UnableToSetCGWarConfig;
                             break;
                         case 172:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedPCGuardMaxCount;
+                            res = Mist.Common.NetResult.NetResult_ExceedPCGuardMaxCount;
                             break;
                         case 173:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyUsedPurchaseToken;
+                            res = Mist.Common.NetResult.NetResult_AlreadyUsedPurchaseToken;
                             break;
                         case 174:
-                            oneofres = Mist.Common.NetResult.NetResult_LeaderCanNotLeaveGuild;
+                            res = Mist.Common.NetResult.NetResult_LeaderCanNotLeaveGuild;
                             break;
                         case 175:
-                            oneofres = Mist.Common.NetResult.NetResult_WrongVerifyReceipt;
+                            res = Mist.Common.NetResult.NetResult_WrongVerifyReceipt;
                             break;
                         case 176:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyCGWarGuildMatching;
+                            res = Mist.Common.NetResult.NetResult_AlreadyCGWarGuildMatching;
                             break;
                         case 177:
-                            oneofres = Mist.Common.NetResult.NetResult_UnknownSignDate;
+                            res = Mist.Common.NetResult.NetResult_UnknownSignDate;
                             break;
                         case 178:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyAttendance;
+                            res = Mist.Common.NetResult.NetResult_AlreadyAttendance;
                             break;
                         case 179:
-                            oneofres = Mist.Common.NetResult.NetResult_NotAttendanceDate;
+                            res = Mist.Common.NetResult.NetResult_NotAttendanceDate;
                             break;
                         case 180:
-                            oneofres = Mist.Common.NetResult.NetResult_UnknownRewardType;
+                            res = Mist.Common.NetResult.NetResult_UnknownRewardType;
                             break;
                         case 181:
-                            oneofres = Mist.Common.NetResult.NetResult_NotAvailableRequest;
+                            res = Mist.Common.NetResult.NetResult_NotAvailableRequest;
                             break;
                         case 182:
-                            oneofres = Mist.Common.NetResult.NetResult_InvalidGuildInformation;
+                            res = Mist.Common.NetResult.NetResult_InvalidGuildInformation;
                             break;
                         case 183:
-                            oneofres = Mist.Common.NetResult.NetResult_InvalidRequestParameter;
+                            res = Mist.Common.NetResult.NetResult_InvalidRequestParameter;
                             break;
                         case 184:
-                            oneofres = Mist.Common.NetResult.NetResult_RetryRequest;
+                            res = Mist.Common.NetResult.NetResult_RetryRequest;
                             break;
                         case 185:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyRecon;
+                            res = Mist.Common.NetResult.NetResult_AlreadyRecon;
                             break;
                         case 186:
-                            oneofres = Mist.Common.NetResult.NetResult_NotGuildJoined;
+                            res = Mist.Common.NetResult.NetResult_NotGuildJoined;
                             break;
                         case 187:
-                            oneofres = Mist.Common.NetResult.NetResult_NotLeaderGuild;
+                            res = Mist.Common.NetResult.NetResult_NotLeaderGuild;
                             break;
                         case 188:
-                            oneofres = Mist.Common.NetResult.NetResult_NotRequestTime;
+                            res = Mist.Common.NetResult.NetResult_NotRequestTime;
                             break;
                         case 189:
-                            oneofres = Mist.Common.NetResult.NetResult_InvalidMatchTime;
+                            res = Mist.Common.NetResult.NetResult_InvalidMatchTime;
                             break;
                         case 190:
-                            oneofres = Mist.Common.NetResult.NetResult_NotOutOfEquipment;
+                            res = Mist.Common.NetResult.NetResult_NotOutOfEquipment;
                             break;
                         case 191:
-                            oneofres = Mist.Common.NetResult.NetResult_NotOutOfExclusiveEquipment;
+                            res = Mist.Common.NetResult.NetResult_NotOutOfExclusiveEquipment;
                             break;
                         case 192:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyLastMonthRegistered;
+                            res = Mist.Common.NetResult.NetResult_AlreadyLastMonthRegistered;
                             break;
                         case 193:
-                            oneofres = Mist.Common.NetResult.NetResult_ContractMasterDownNotAvailable;
+                            res = Mist.Common.NetResult.NetResult_ContractMasterDownNotAvailable;
                             break;
                         case 194:
-                            oneofres = Mist.Common.NetResult.NetResult_CollectionNotCompleted;
+                            res = Mist.Common.NetResult.NetResult_CollectionNotCompleted;
                             break;
                         case 195:
-                            oneofres = Mist.Common.NetResult.NetResult_LackOfOwnedCardByContract;
+                            res = Mist.Common.NetResult.NetResult_LackOfOwnedCardByContract;
                             break;
                         case 196:
-                            oneofres = Mist.Common.NetResult.NetResult_ExceedContractLimit;
+                            res = Mist.Common.NetResult.NetResult_ExceedContractLimit;
                             break;
                         case 197:
-                            oneofres = Mist.Common.NetResult.NetResult_NotFoundRerollTarget;
+                            res = Mist.Common.NetResult.NetResult_NotFoundRerollTarget;
                             break;
                         case 198:
-                            oneofres = Mist.Common.NetResult.NetResult_InvalidRerollTarget;
+                            res = Mist.Common.NetResult.NetResult_InvalidRerollTarget;
                             break;
                         case 199:
-                            oneofres = Mist.Common.NetResult.NetResult_OutOfRerollCount;
+                            res = Mist.Common.NetResult.NetResult_OutOfRerollCount;
                             break;
                         case 200:
-                            oneofres = Mist.Common.NetResult.NetResult_NotTidalActivate;
+                            res = Mist.Common.NetResult.NetResult_NotTidalActivate;
                             break;
                         case 201:
-                            oneofres = Mist.Common.NetResult.NetResult_CantBuyProduct;
+                            res = Mist.Common.NetResult.NetResult_CantBuyProduct;
                             break;
                         case 202:
-                            oneofres = Mist.Common.NetResult.NetResult_CantSell;
+                            res = Mist.Common.NetResult.NetResult_CantSell;
                             break;
                         case 203:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadyTerritory;
+                            res = Mist.Common.NetResult.NetResult_AlreadyTerritory;
                             break;
                         case 204:
-                            oneofres = Mist.Common.NetResult.NetResult_AlreadySevereDamage;
+                            res = Mist.Common.NetResult.NetResult_AlreadySevereDamage;
                             break;
                         case 205:
-                            oneofres = Mist.Common.NetResult.NetResult_CrackFileDetected;
+                            res = Mist.Common.NetResult.NetResult_CrackFileDetected;
                             break;
                         // Any wire value with no case here throws, which aborts the whole read.
                         // The break after the call is never reached, and fields already read are
@@ -655,7 +655,7 @@ public sealed partial class ProtocolSerializer : TypeModel {
                             // Assigned only after a case matched; the default branch throws before
                             // reaching here. Together with the field-order rule, a second field 1
                             // in the same message replaces the first result.
-                            obj.res = oneofres;
+                            obj.res = res;
                             continue;
                         }
                 // Field 2 is a varint int64 that overwrites playerid each time it appears.
