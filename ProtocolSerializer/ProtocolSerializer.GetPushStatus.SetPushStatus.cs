@@ -258,20 +258,20 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     // Booleans travel as varints, where true is 1 and false is 0. An absent field
                     // leaves the flag at its current value, which is false on a freshly created
                     // instance.
-                    bool typedVal1 = source.ReadBoolean();
-                    value.allowNoticePush = typedVal1;
+                    bool allowNoticePush = source.ReadBoolean();
+                    value.allowNoticePush = allowNoticePush;
                     }
                     continue;
                 case 4: {
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_GetPushStatus(), source);
-                    bool typedVal2 = source.ReadBoolean();
-                    value.allowGamePush = typedVal2;
+                    bool allowGamePush = source.ReadBoolean();
+                    value.allowGamePush = allowGamePush;
                     }
                     continue;
                 case 5: {
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_GetPushStatus(), source);
-                    bool typedVal3 = source.ReadBoolean();
-                    value.allowNightNoticePush = typedVal3;
+                    bool allowNightNoticePush = source.ReadBoolean();
+                    value.allowNightNoticePush = allowNightNoticePush;
                     }
                     continue;
                 default: {
@@ -320,12 +320,12 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         // six bytes, and with all flags false it is 10 00 18 00 20 00.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(typedVal, writer);
-        bool typedVal1 = value.allowGamePush;
+        bool allowGamePush = value.allowGamePush;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(typedVal1, writer);
-        bool typedVal2 = value.allowNightNoticePush;
+        global::ProtoBuf.ProtoWriter.WriteBoolean(allowGamePush, writer);
+        bool allowNightNoticePush = value.allowNightNoticePush;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(typedVal2, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(allowNightNoticePush, writer);
         // Unknown fields captured by an earlier Read are written back after the known ones. This
         // lets a message round-trip without losing them. The cast requires C2S_SetPushStatus to
         // implement ProtoBuf.IExtensible.
@@ -364,14 +364,14 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
                     continue;
                 case 3: {
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.C2S_SetPushStatus(), source);
-                    bool typedVal1 = source.ReadBoolean();
-                    value.allowGamePush = typedVal1;
+                    bool allowGamePush = source.ReadBoolean();
+                    value.allowGamePush = allowGamePush;
                     }
                     continue;
                 case 4: {
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.C2S_SetPushStatus(), source);
-                    bool typedVal2 = source.ReadBoolean();
-                    value.allowNightNoticePush = typedVal2;
+                    bool allowNightNoticePush = source.ReadBoolean();
+                    value.allowNightNoticePush = allowNightNoticePush;
                     }
                     continue;
                 default: {

@@ -29,8 +29,8 @@ public sealed partial class ProtocolSerializer : TypeModel
 				
 	// The cast accepts any int32. Only the switch below decides whether the number is a known
 	// result code.
-	global::Mist.Common.NetResult baseEnumValue_286 = (global::Mist.Common.NetResult)source.ReadInt32();
-	switch(baseEnumValue_286)
+	global::Mist.Common.NetResult res = (global::Mist.Common.NetResult)source.ReadInt32();
+	switch(res)
 	{
 	// Each case maps the wire number to the same enum number. For example, 42 on the wire becomes
 	// NetResult 42.
@@ -650,7 +650,7 @@ break;
 		// Any code not listed above raises here, including 0 and 8, which the switch leaves out;
 		// only 1–7 and 9–205 are accepted. Because the throw comes before the assignment below,
 		// instance.res keeps whatever value it already had when a code is rejected.
-		source.ThrowEnumException(typeof(global::Mist.Common.NetResult), (int)baseEnumValue_286);
+		source.ThrowEnumException(typeof(global::Mist.Common.NetResult), (int)res);
 	break;
 	}
 
@@ -696,9 +696,9 @@ break;
 				// StartSubItem and EndSubItem must pair around the nested read, and the token
 				// passed to EndSubItem must be the one StartSubItem returned. EndSubItem brings
 				// the reader back to this message's level.
-				SubItemToken token_161 = ProtoReader.StartSubItem(source);
+				SubItemToken token = ProtoReader.StartSubItem(source);
 				value = Read(obj as global::Mist.Common.DSDefaultInfo, source);
-				ProtoReader.EndSubItem(token_161, source);
+				ProtoReader.EndSubItem(token, source);
 				// A null result leaves the existing target_ds_info in place instead of clearing
 				// it.
 				if(value == null) break;
@@ -713,9 +713,9 @@ break;
 				// As with field 5, a repeated field 6 is read into the PlayerBattleInfo already
 				// held.
 				obj = instance.target_battle_info;
-				SubItemToken token_162 = ProtoReader.StartSubItem(source);
+				SubItemToken token = ProtoReader.StartSubItem(source);
 				value = Read(obj as global::Mist.Common.PlayerBattleInfo, source);
-				ProtoReader.EndSubItem(token_162, source);
+				ProtoReader.EndSubItem(token, source);
 				// A null result keeps the previous target_battle_info.
 				if(value == null) break;
 				instance.target_battle_info = value;
@@ -728,9 +728,9 @@ break;
 				global::Mist.Common.PlayerAsset value;
 				// As with field 5, a repeated field 7 is read into the PlayerAsset already held.
 				obj = instance.player_asset;
-				SubItemToken token_163 = ProtoReader.StartSubItem(source);
+				SubItemToken token = ProtoReader.StartSubItem(source);
 				value = Read(obj as global::Mist.Common.PlayerAsset, source);
-				ProtoReader.EndSubItem(token_163, source);
+				ProtoReader.EndSubItem(token, source);
 				// A null result keeps the previous player_asset.
 				if(value == null) break;
 				instance.player_asset = value;

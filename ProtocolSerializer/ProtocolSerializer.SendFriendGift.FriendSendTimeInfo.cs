@@ -16,30 +16,30 @@ using ProtoBuf.Meta;
 						// The instance is created only once a field arrives and is registered with
 						// the reader before any field is assigned.
 						if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_SendFriendGift(), source);
-						global::Mist.Common.NetResult rvalue1 = default(global::Mist.Common.NetResult);
-						int valuetmp1 = source.ReadInt32();
+						global::Mist.Common.NetResult res = default(global::Mist.Common.NetResult);
+						int number = source.ReadInt32();
 						// A result code missing from NetResult throws instead of being stored as a
 						// raw number, so a newer server code fails the whole read.
-						if (global::System.Enum.IsDefined(typeof(global::Mist.Common.NetResult), valuetmp1))
-							rvalue1 = (global::Mist.Common.NetResult) valuetmp1;
+						if (global::System.Enum.IsDefined(typeof(global::Mist.Common.NetResult), number))
+							res = (global::Mist.Common.NetResult) number;
 						else
-							source.ThrowEnumException(typeof(global::Mist.Common.NetResult), valuetmp1);
-						value.res = rvalue1;
+							source.ThrowEnumException(typeof(global::Mist.Common.NetResult), number);
+						value.res = res;
 						break;
 					case 2:
 						if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_SendFriendGift(), source);
-						long vlong2 = source.ReadInt64();
-						value.friend_id = vlong2;
+						long friendId = source.ReadInt64();
+						value.friend_id = friendId;
 						break;
 					case 3:
 						if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_SendFriendGift(), source);
-						int vint3 = source.ReadInt32();
-						value.send_time = vint3;
+						int sendTime = source.ReadInt32();
+						value.send_time = sendTime;
 						break;
 					case 4:
 						if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_SendFriendGift(), source);
-						int vint4 = source.ReadInt32();
-						value.curr_friend_point = vint4;
+						int currFriendPoint = source.ReadInt32();
+						value.curr_friend_point = currFriendPoint;
 						break;
 					default:
 						if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.S2C_SendFriendGift(), source);
@@ -57,13 +57,13 @@ using ProtoBuf.Meta;
 			// Only the exact FriendSendTimeInfo type is accepted; a subclass throws.
 			if (obj != null && obj.GetType() != typeof(global::Mist.Common.FriendSendTimeInfo))
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Mist.Common.FriendSendTimeInfo), obj.GetType());
-			long val1 = obj.friend_id;
+			long friendId = obj.friend_id;
 			// Both fields are written even when zero.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(val1, dest);
-			int val2 = obj.send_time;
+			global::ProtoBuf.ProtoWriter.WriteInt64(friendId, dest);
+			int sendTime = obj.send_time;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(sendTime, dest);
 			// Unknown fields kept while reading are written back after the known ones.
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -81,8 +81,8 @@ using ProtoBuf.Meta;
 						break;
 					case 2:
 						if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.FriendSendTimeInfo(), source);
-						int v2 = source.ReadInt32();
-						value.send_time = v2;
+						int sendTime = source.ReadInt32();
+						value.send_time = sendTime;
 						break;
 					default:
 						if (value == null) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Mist.Common.FriendSendTimeInfo(), source);

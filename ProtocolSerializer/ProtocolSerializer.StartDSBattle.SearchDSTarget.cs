@@ -24,22 +24,22 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
     long member = value.target_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt64(member, dest);
-    string member0 = value.target_name;
+    string targetName = value.target_name;
     // A null name is left out entirely, so the reader keeps whatever target_name it already had.
     // An empty string is still written, as header 0x12 followed by a zero length.
-    if(member0 != null)
+    if(targetName != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.ProtoWriter.WriteString(member0, dest);
+      global::ProtoBuf.ProtoWriter.WriteString(targetName, dest);
     }
-    int member1 = value.target_shard;
+    int targetShard = value.target_shard;
     // A negative int32 written as a varint is also sign-extended to ten bytes, the same as an
     // int64.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, dest);
-    global::ProtoBuf.ProtoWriter.WriteInt32(member1, dest);
-    int member2 = value.revenge_log_issue_time;
+    global::ProtoBuf.ProtoWriter.WriteInt32(targetShard, dest);
+    int revengeLogIssueTime = value.revenge_log_issue_time;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Variant, dest);
-    global::ProtoBuf.ProtoWriter.WriteInt32(member2, dest);
+    global::ProtoBuf.ProtoWriter.WriteInt32(revengeLogIssueTime, dest);
     // This re-emits fields that Read stored through AppendExtensionData, so field numbers unknown
     // here survive a read-then-write round trip. It stays after the known fields.
     global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -282,40 +282,40 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         break;
       case 2:
         if(value == null) { value = new global::Mist.Common.S2C_SearchDSTarget(); ProtoReader.NoteObject(value, source); }
-        long member0 = source.ReadInt64();
-        value.target_id = member0;
+        long targetId = source.ReadInt64();
+        value.target_id = targetId;
         break;
       case 3:
         if(value == null) { value = new global::Mist.Common.S2C_SearchDSTarget(); ProtoReader.NoteObject(value, source); }
         // The null check keeps an existing target_name when the reader gives back null.
-        string member1 = source.ReadString();
-        if(member1 != null)
+        string targetName = source.ReadString();
+        if(targetName != null)
         {
-          value.target_name = member1;
+          value.target_name = targetName;
         }
         break;
       case 4:
         if(value == null) { value = new global::Mist.Common.S2C_SearchDSTarget(); ProtoReader.NoteObject(value, source); }
-        int member2 = source.ReadInt32();
-        value.target_shard = member2;
+        int targetShard = source.ReadInt32();
+        value.target_shard = targetShard;
         break;
       case 5:
         if(value == null) { value = new global::Mist.Common.S2C_SearchDSTarget(); ProtoReader.NoteObject(value, source); }
         {
           // The existing nested object is handed to Read so that a second field 5 merges into the
           // first rather than replacing it. When it is null, Read supplies a new instance.
-          global::Mist.Common.DSDefaultInfo recycle = value.target_ds_info;
+          global::Mist.Common.DSDefaultInfo currentDsInfo = value.target_ds_info;
           // StartSubItem consumes the length prefix and bounds the reader to this sub-message. The
           // token has to reach the matching EndSubItem, which returns the reader to the outer
           // message. The nested Read has to sit between the two.
-          var tok = ProtoReader.StartSubItem(source);
-          global::Mist.Common.DSDefaultInfo member3 = Read(recycle, source);
-          ProtoReader.EndSubItem(tok, source);
+          var token = ProtoReader.StartSubItem(source);
+          global::Mist.Common.DSDefaultInfo targetDsInfo = Read(currentDsInfo, source);
+          ProtoReader.EndSubItem(token, source);
           // Assigning only a non-null result keeps the current target_ds_info when nothing new was
           // built.
-          if(member3 != null)
+          if(targetDsInfo != null)
           {
-            value.target_ds_info = member3;
+            value.target_ds_info = targetDsInfo;
           }
         }
         break;
@@ -324,13 +324,13 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         {
           // This is the same merge-into-existing pattern as field 5, applied to
           // target_battle_info.
-          global::Mist.Common.PlayerBattleInfo recycle0 = value.target_battle_info;
-          var tok0 = ProtoReader.StartSubItem(source);
-          global::Mist.Common.PlayerBattleInfo member4 = Read(recycle0, source);
-          ProtoReader.EndSubItem(tok0, source);
-          if(member4 != null)
+          global::Mist.Common.PlayerBattleInfo currentBattleInfo = value.target_battle_info;
+          var token = ProtoReader.StartSubItem(source);
+          global::Mist.Common.PlayerBattleInfo targetBattleInfo = Read(currentBattleInfo, source);
+          ProtoReader.EndSubItem(token, source);
+          if(targetBattleInfo != null)
           {
-            value.target_battle_info = member4;
+            value.target_battle_info = targetBattleInfo;
           }
         }
         break;
@@ -338,20 +338,20 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
         if(value == null) { value = new global::Mist.Common.S2C_SearchDSTarget(); ProtoReader.NoteObject(value, source); }
         {
           // This is the same merge-into-existing pattern, applied to player_asset.
-          global::Mist.Common.PlayerAsset recycle1 = value.player_asset;
-          var tok1 = ProtoReader.StartSubItem(source);
-          global::Mist.Common.PlayerAsset member5 = Read(recycle1, source);
-          ProtoReader.EndSubItem(tok1, source);
-          if(member5 != null)
+          global::Mist.Common.PlayerAsset currentAsset = value.player_asset;
+          var token = ProtoReader.StartSubItem(source);
+          global::Mist.Common.PlayerAsset playerAsset = Read(currentAsset, source);
+          ProtoReader.EndSubItem(token, source);
+          if(playerAsset != null)
           {
-            value.player_asset = member5;
+            value.player_asset = playerAsset;
           }
         }
         break;
       case 8:
         if(value == null) { value = new global::Mist.Common.S2C_SearchDSTarget(); ProtoReader.NoteObject(value, source); }
-        int member6 = source.ReadInt32();
-        value.ds_pool_key = member6;
+        int dsPoolKey = source.ReadInt32();
+        value.ds_pool_key = dsPoolKey;
         break;
       // Unknown field numbers are stored on the object rather than skipped, so AppendExtensionData
       // can write them back out later.
@@ -385,21 +385,21 @@ public sealed partial class ProtocolSerializer : global::ProtoBuf.Meta.TypeModel
       case 2:
         if(value == null) { value = new global::Mist.Common.C2S_StartDSBattle(); ProtoReader.NoteObject(value, source); }
         // A null result leaves target_name as it was, which matches Write omitting a null name.
-        string member0 = source.ReadString();
-        if(member0 != null)
+        string targetName = source.ReadString();
+        if(targetName != null)
         {
-          value.target_name = member0;
+          value.target_name = targetName;
         }
         break;
       case 3:
         if(value == null) { value = new global::Mist.Common.C2S_StartDSBattle(); ProtoReader.NoteObject(value, source); }
-        int member1 = source.ReadInt32();
-        value.target_shard = member1;
+        int targetShard = source.ReadInt32();
+        value.target_shard = targetShard;
         break;
       case 4:
         if(value == null) { value = new global::Mist.Common.C2S_StartDSBattle(); ProtoReader.NoteObject(value, source); }
-        int member2 = source.ReadInt32();
-        value.revenge_log_issue_time = member2;
+        int revengeLogIssueTime = source.ReadInt32();
+        value.revenge_log_issue_time = revengeLogIssueTime;
         break;
       default:
         // Unknown fields are kept so that Write's AppendExtensionData reproduces them.

@@ -10,7 +10,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// </summary>
     private static global::Mist.Common.S2C_UserInfoFromAuth Read(global::Mist.Common.S2C_UserInfoFromAuth value, ProtoBuf.ProtoReader source)
     {
-        global::Mist.Common.NetResult tmp13 = default(global::Mist.Common.NetResult);
+        global::Mist.Common.NetResult res = default(global::Mist.Common.NetResult);
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
@@ -29,13 +29,13 @@ public sealed partial class ProtocolSerializer : TypeModel
                     // including 0, 8 or 206, throws rather than storing an undefined enum member.
                     if (tmp >= 1 && tmp <= 205 && tmp != 8)
                     {
-                        tmp13 = (global::Mist.Common.NetResult)tmp;
+                        res = (global::Mist.Common.NetResult)tmp;
                     }
                     else
                     {
                         source.ThrowEnumException(typeof(global::Mist.Common.NetResult), tmp);
                     }
-                    value.res = tmp13;
+                    value.res = res;
                     continue;
                 }
                 case 2:
