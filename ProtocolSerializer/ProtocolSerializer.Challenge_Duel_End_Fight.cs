@@ -13,9 +13,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				// The object is created only when a field arrives and is registered with the
 				// reader for reference tracking.
 				if (value == null) {
-					S2C_Challenge_Duel_End_Fight obj = new S2C_Challenge_Duel_End_Fight();
-					ProtoReader.NoteObject (obj, source);
-					value = obj;
+					ProtoReader.NoteObject (value = new S2C_Challenge_Duel_End_Fight(), source);
 				}
 				int num2 = source.ReadInt32 ();
 				// Valid codes are 1 to 205 except 8; anything else throws instead of being stored.
@@ -27,49 +25,37 @@ public sealed partial class ProtocolSerializer : TypeModel
 				value.res = res;
 			} else if (num == 2) {
 				if (value == null) {
-					S2C_Challenge_Duel_End_Fight obj2 = new S2C_Challenge_Duel_End_Fight();
-					ProtoReader.NoteObject (obj2, source);
-					value = obj2;
+					ProtoReader.NoteObject (value = new S2C_Challenge_Duel_End_Fight(), source);
 				}
 				int rank = source.ReadInt32 ();
 				value.rank = rank;
 			} else if (num == 4) {
 				if (value == null) {
-					S2C_Challenge_Duel_End_Fight obj3 = new S2C_Challenge_Duel_End_Fight();
-					ProtoReader.NoteObject (obj3, source);
-					value = obj3;
+					ProtoReader.NoteObject (value = new S2C_Challenge_Duel_End_Fight(), source);
 				}
 				int curr_score = source.ReadInt32 ();
 				value.curr_score = curr_score;
 			} else if (num == 5) {
 				if (value == null) {
-					S2C_Challenge_Duel_End_Fight obj4 = new S2C_Challenge_Duel_End_Fight();
-					ProtoReader.NoteObject (obj4, source);
-					value = obj4;
+					ProtoReader.NoteObject (value = new S2C_Challenge_Duel_End_Fight(), source);
 				}
 				int successive_win = source.ReadInt32 ();
 				value.successive_win = successive_win;
 			} else if (num == 6) {
 				if (value == null) {
-					S2C_Challenge_Duel_End_Fight obj5 = new S2C_Challenge_Duel_End_Fight();
-					ProtoReader.NoteObject (obj5, source);
-					value = obj5;
+					ProtoReader.NoteObject (value = new S2C_Challenge_Duel_End_Fight(), source);
 				}
 				bool is_win = source.ReadBoolean ();
 				value.is_win = is_win;
 			} else if (num == 7) {
 				if (value == null) {
-					S2C_Challenge_Duel_End_Fight obj6 = new S2C_Challenge_Duel_End_Fight();
-					ProtoReader.NoteObject (obj6, source);
-					value = obj6;
+					ProtoReader.NoteObject (value = new S2C_Challenge_Duel_End_Fight(), source);
 				}
 				int clear_time = source.ReadInt32 ();
 				value.clear_time = clear_time;
 			} else if (num == 8) {
 				if (value == null) {
-					S2C_Challenge_Duel_End_Fight obj7 = new S2C_Challenge_Duel_End_Fight();
-					ProtoReader.NoteObject (obj7, source);
-					value = obj7;
+					ProtoReader.NoteObject (value = new S2C_Challenge_Duel_End_Fight(), source);
 				}
 				// Passing the existing asset lets a repeated field 8 merge into it, and a null
 				// result keeps the old one.
@@ -83,9 +69,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 				}
 			} else {
 				if (value == null) {
-					S2C_Challenge_Duel_End_Fight obj8 = new S2C_Challenge_Duel_End_Fight();
-					ProtoReader.NoteObject (obj8, source);
-					value = obj8;
+					ProtoReader.NoteObject (value = new S2C_Challenge_Duel_End_Fight(), source);
 				}
 				// Field 3 and other unknown numbers are kept as extension data.
 				source.AppendExtensionData (value);
@@ -93,9 +77,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 		}
 		// An empty message still returns a new instance, never null.
 		if (value == null) {
-			S2C_Challenge_Duel_End_Fight obj9 = new S2C_Challenge_Duel_End_Fight();
-			ProtoReader.NoteObject (obj9, source);
-			value = obj9;
+			ProtoReader.NoteObject (value = new S2C_Challenge_Duel_End_Fight(), source);
 		}
         return value;
     }
